@@ -1,0 +1,110 @@
+// Stand-in for the host framework (Cobra.Base): written from the callers in src/.
+using System;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
+using Cobra.Context;
+using Cobra.Db;
+
+namespace Cobra.Base
+{
+    /// <summary>
+    /// Base of the host's windows: MainPanel, SafeShow/SafeShowDialog, ReadOnly, the connection handed to the
+    /// form's TableAdapters, and the form-settings events (loaded and applied on Load, made and saved on close).
+    /// </summary>
+    public class BaseForm : Form
+    {
+        public BaseForm()
+        {
+            MainPanel = new Panel { Name = "MainPanel", Dock = DockStyle.Fill };
+            Controls.Add(MainPanel);
+        }
+
+        public Panel MainPanel { get; private set; }
+
+        public virtual bool ReadOnly { get; set; }
+
+        /// <summary>The form's own connection (from ConnectionManager), set by SetConnection.</summary>
+        public SqlConnection Connection { get; protected set; }
+
+        public event FormSettingsHandlingEventHandler ApplyFormSetting;
+        public event FormSettingsHandlingEventHandler MakeFormSetting;
+        public event FormSettingsStorageEventHandler LoadFormSettings;
+        public event FormSettingsStorageEventHandler SaveFormSettings;
+
+        /// <summary>Gives the form's connection to every TableAdapter field of the form (property Connection).</summary>
+        public void SetConnection()
+        {
+            if (Connection == null) Connection = ConnectionManager.GetSqlConnection();
+            for (Type t = GetType(); t != null && t != typeof(BaseForm); t = t.BaseType)
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!f.FieldType.Name.Contains("TableAdapter")) continue;
+                    PropertyInfo p = f.FieldType.GetProperty("Connection", BindingFlags.Instance | BindingFlags.Public);
+                    object adapter = f.GetValue(this);
+                    if (p != null && p.CanWrite && p.PropertyType == typeof(SqlConnection) && adapter != null)
+                        p.SetValue(adapter, Connection, null);
+                }
+        }
+
+        public void SafeShow()
+        {
+            try { Show(); }
+            catch (Exception ex) { CMessageBox.Warning(null, ex); }
+        }
+
+        public DialogResult SafeShowDialog()
+        {
+            try { return ShowDialog(); }
+            catch (Exception ex) { CMessageBox.Warning(null, ex); return DialogResult.Abort; }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            if (LoadFormSettings != null)
+                try
+                {
+                    FormSettingsStorageEventArgs stored = new FormSettingsStorageEventArgs(Name, null);
+                    LoadFormSettings(this, stored);
+                    if (!string.IsNullOrEmpty(stored.Value) && ApplyFormSetting != null)
+                        ApplyFormSetting(this, new FormSettingsHandlingEventArgs { Settings = stored.Value });
+                }
+                catch (Exception ex) { CApplicationContext.Log(ex); }
+            base.OnLoad(e);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (MakeFormSetting != null && SaveFormSettings != null)
+                try
+                {
+                    FormSettingsHandlingEventArgs made = new FormSettingsHandlingEventArgs();
+                    MakeFormSetting(this, made);
+                    SaveFormSettings(this, new FormSettingsStorageEventArgs(Name, made.Settings));
+                }
+                catch (Exception ex) { CApplicationContext.Log(ex); }
+            base.OnFormClosed(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Connection != null) Connection.Dispose();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>A bottom-docked panel of the given height.</summary>
+        internal static Panel NewPanel(string name, DockStyle dock, int size)
+        {
+            Panel panel = new Panel { Name = name, Dock = dock };
+            if (dock == DockStyle.Left || dock == DockStyle.Right) panel.Width = size; else panel.Height = size;
+            return panel;
+        }
+
+        internal static Button NewButton(string name, string text, int x, EventHandler click)
+        {
+            Button button = new Button { Name = name, Text = text, Location = new System.Drawing.Point(x, 7), Size = new System.Drawing.Size(85, 25) };
+            button.Click += click;
+            return button;
+        }
+    }
+}

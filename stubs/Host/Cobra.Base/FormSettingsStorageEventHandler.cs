@@ -1,0 +1,5 @@
+// Stand-in for the host framework (Cobra.Base): written from the callers in src/.
+namespace Cobra.Base
+{
+    public delegate void FormSettingsStorageEventHandler(BaseForm sender, FormSettingsStorageEventArgs args);
+}
