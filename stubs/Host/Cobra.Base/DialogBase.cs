@@ -51,7 +51,6 @@ namespace Cobra.Base
         {
             try
             {
-                Validate();
                 if (HasChanges())
                 {
                     OnValidate();

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Cobra.Base;
+
+namespace Partner.Tests
+{
+    /// <summary>
+    /// Test help for windows. Modal.Next&lt;T&gt;(action) queues an action that a WinForms timer runs on the next
+    /// shown form of type T (typically inside a ShowDialog of the code under test): set its fields, click OK.
+    /// Modal.Answer(...) answers CMessageBox in turn and records its texts in Messages. Call Modal.Reset() in
+    /// [SetUp]/[TearDown]: it rethrows a failure of a queued action, drops what is left and makes CMessageBox
+    /// answer OK without showing (so no message box can block a test).
+    /// </summary>
+    public static class Modal
+    {
+        /// <summary>How long a queued action waits for its form before every modal window is cancelled.</summary>
+        public static int TimeoutMilliseconds = 15000;
+
+        public static readonly List<string> Messages = new List<string>();
+
+        private static readonly Queue<Handler> handlers = new Queue<Handler>();
+        private static readonly HashSet<Form> handled = new HashSet<Form>();
+        private static Timer timer;
+        private static Exception failure;
+
+        /// <summary>Runs the action on the next form of type T that shows up and was not handled yet.</summary>
+        public static void Next<T>(Action<T> action) where T : Form
+        {
+            handlers.Enqueue(new Handler { Type = typeof(T), Action = form => action((T)form) });
+            if (timer == null)
+            {
+                timer = new Timer { Interval = 50 };
+                timer.Tick += Tick;
+            }
+            timer.Start();
+        }
+
+        /// <summary>CMessageBox answers these in turn (then OK); each text goes to Messages.</summary>
+        public static void Answer(params DialogResult[] answers)
+        {
+            Queue<DialogResult> queue = new Queue<DialogResult>(answers);
+            CMessageBox.Answer = text =>
+            {
+                Messages.Add(text);
+                return queue.Count > 0 ? queue.Dequeue() : DialogResult.OK;
+            };
+        }
+
+        /// <summary>The texts CMessageBox showed since the last Reset, one per line.</summary>
+        public static string AllMessages { get { return string.Join("\n", Messages.ToArray()); } }
+
+        /// <summary>Rethrows a failed action; drops queued actions; CMessageBox answers OK and records.</summary>
+        public static void Reset()
+        {
+            if (timer != null) timer.Stop();
+            handlers.Clear();
+            handled.Clear();
+            Messages.Clear();
+            CMessageBox.LastText = null;
+            Answer();
+            Exception failed = failure;
+            failure = null;
+            if (failed != null) throw new Exception("A Modal.Next action failed: " + failed.Message, failed);
+        }
+
+        /// <summary>Lets the message loop run for a while (for windows shown with Show).</summary>
+        public static void Pump(int milliseconds = 100)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            do Application.DoEvents(); while (DateTime.Now < end);
+        }
+
+        private static void Tick(object sender, EventArgs e)
+        {
+            if (handlers.Count == 0) { timer.Stop(); return; }
+            Handler next = handlers.Peek();
+            foreach (Form form in Application.OpenForms)
+            {
+                if (!next.Type.IsInstanceOfType(form) || !form.Visible || handled.Contains(form)) continue;
+                handlers.Dequeue();
+                handled.Add(form);
+                try { next.Action(form); }
+                catch (Exception ex)
+                {
+                    failure = failure ?? ex;
+                    if (!form.IsDisposed) form.Close();
+                }
+                return;
+            }
+            if ((DateTime.Now - next.Queued).TotalMilliseconds > TimeoutMilliseconds)
+            {
+                handlers.Clear();
+                failure = failure ?? new TimeoutException("No " + next.Type.Name + " window appeared.");
+                foreach (Form form in new List<Form>(OpenForms())) if (form.Modal) form.DialogResult = DialogResult.Cancel;
+            }
+        }
+
+        private static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms) yield return form;
+        }
+
+        private class Handler
+        {
+            public Type Type;
+            public Action<Form> Action;
+            public DateTime Queued = DateTime.Now;
+        }
+    }
+}
