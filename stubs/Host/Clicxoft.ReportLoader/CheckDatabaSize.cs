@@ -1,6 +1,7 @@
 // Stand-in for the host framework: the size of a database (spelling of the name as the program uses it).
 using System;
 using System.Data.SqlClient;
+using Cobra.Conto.Data;
 
 namespace Clicxoft.ReportLoader
 {
@@ -12,20 +13,7 @@ namespace Clicxoft.ReportLoader
         /// </summary>
         public decimal DatabaseSize(string databaseName, SqlConnection connection)
         {
-            bool opened = connection.State != System.Data.ConnectionState.Open;
-            if (opened) connection.Open();
-            try
-            {
-                using (SqlCommand command = new SqlCommand("SELECT SUM(size) FROM sys.database_files", connection))
-                {
-                    object pages = command.ExecuteScalar();
-                    return pages == null || pages is DBNull ? 0m : Convert.ToDecimal(pages) * 8m;
-                }
-            }
-            finally
-            {
-                if (opened) connection.Close();
-            }
+            return Convert.ToDecimal(ContoDb.Run(connection, "SELECT SUM(size) FROM sys.database_files") ?? 0) * 8m;
         }
     }
 }

@@ -1,0 +1,56 @@
+// Stand-in for the host framework: the change log (table ChangeLog). A record is identified by its
+// AvatarId when its table has one (else by its Id), with the table's type id.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace Cobra.Conto.Data
+{
+    public static class ChangeLog
+    {
+        /// <summary>Stores one ChangeLog row per changed column of every modified row of the table.</summary>
+        public static void StoreTableChangeLog(DataTable table, int tableTypeId, int userId, SqlConnection connection, SqlTransaction transaction)
+        {
+            const string sql = "INSERT INTO ChangeLog (TableTypeId, RecordId, ContoUserId, ChangeDate, ColumnName, OldValue, NewValue) "
+                + "VALUES (@TableTypeId, @RecordId, @ContoUserId, GETDATE(), @ColumnName, @OldValue, @NewValue)";
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState != DataRowState.Modified) continue;
+                object recordId = table.Columns.Contains("AvatarId") && !row.IsNull("AvatarId") ? row["AvatarId"] : row["Id"];
+                foreach (DataColumn column in table.Columns)
+                {
+                    object oldValue = row[column, DataRowVersion.Original], newValue = row[column, DataRowVersion.Current];
+                    if (column.DataType == typeof(byte[]) || Equals(oldValue, newValue)) continue;
+                    using (SqlCommand command = ContoDb.Command(connection, sql, "@TableTypeId", tableTypeId, "@RecordId", recordId,
+                        "@ContoUserId", userId, "@ColumnName", column.ColumnName, "@OldValue", Text(oldValue), "@NewValue", Text(newValue)))
+                    {
+                        command.Transaction = transaction;
+                        command.ExecuteNonQuery();
+                    }
+                }
+            }
+        }
+
+        private static string Text(object value)
+        {
+            return value is DBNull ? null : Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Shows the changes of the record with the avatar in a plain window.</summary>
+        public static void ShowRecordChangeLog(int avatarId, IWin32Window owner)
+        {
+            DataTable log = ContoDb.Table("SELECT l.ChangeDate AS [Dátum], u.FullName AS [Felhasználó], l.ColumnName AS [Mező], "
+                + "l.OldValue AS [Régi érték], l.NewValue AS [Új érték] FROM ChangeLog l LEFT JOIN ContoUser u ON u.Id = l.ContoUserId "
+                + "WHERE l.RecordId = @RecordId AND l.TableTypeId IN (SELECT TableTypeId FROM Avatar WHERE Id = @RecordId) ORDER BY l.ChangeDate, l.Id",
+                "@RecordId", avatarId);
+            using (Form form = new Form { Text = "Változásnapló", Width = 700, Height = 400, StartPosition = FormStartPosition.CenterParent })
+            {
+                form.Controls.Add(new DataGridView { Name = "logGrid", Dock = DockStyle.Fill, DataSource = log, ReadOnly = true,
+                    AllowUserToAddRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill });
+                form.ShowDialog(owner);
+            }
+        }
+    }
+}
