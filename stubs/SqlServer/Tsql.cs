@@ -1,0 +1,407 @@
+// Stand-in for SQL Server: splits T-SQL batches into statements and translates them to SQLite (token based).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace SqlServer
+{
+    class Tok
+    {
+        public char K; // w word, i quoted identifier, s string, n number, x hex, o operator
+        public string V;
+        public Tok(char k, string v) { K = k; V = v; }
+        public bool Is(params string[] words) { return K == 'w' && words.Any(x => x.Equals(V, StringComparison.OrdinalIgnoreCase)); }
+        public string U { get { return K == 'w' ? V.ToUpperInvariant() : V; } }
+    }
+
+    /// <summary>A parsed statement: plain SQL (Toks), an IF with Then/Else, a BEGIN..END block, a transaction request, ...</summary>
+    class Node
+    {
+        public string Kind = "sql";
+        public List<Tok> Toks = new List<Tok>();
+        public List<Node> Then, Else;
+    }
+
+    class Tsql
+    {
+        static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE" };
+
+        public static List<Tok> Lex(string s)
+        {
+            var t = new List<Tok>(); int i = 0, n = s.Length;
+            while (i < n)
+            {
+                char c = s[i], d = i + 1 < n ? s[i + 1] : '\0';
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '-' && d == '-') { while (i < n && s[i] != '\n') i++; continue; }
+                if (c == '/' && d == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; continue; }
+                if (c == '\'' || ((c == 'N' || c == 'n') && d == '\''))
+                {
+                    if (c != '\'') i++;
+                    var sb = new StringBuilder(); i++;
+                    while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') { sb.Append('\''); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
+                    t.Add(new Tok('s', sb.ToString())); continue;
+                }
+                if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"'; var sb = new StringBuilder(); i++;
+                    while (i < n) { if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
+                    t.Add(new Tok('i', sb.ToString())); continue;
+                }
+                int st = i;
+                if (c == '0' && (d == 'x' || d == 'X')) { i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++; t.Add(new Tok('x', s.Substring(st + 2, i - st - 2))); continue; }
+                if (char.IsDigit(c) || (c == '.' && char.IsDigit(d)))
+                {
+                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.' || ((s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-')))) i += s[i] == 'e' || s[i] == 'E' ? 2 : 1;
+                    t.Add(new Tok('n', s.Substring(st, i - st))); continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
+                {
+                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '$')) i++;
+                    t.Add(new Tok('w', s.Substring(st, i - st))); continue;
+                }
+                string two = s.Substring(i, Math.Min(2, n - i));
+                if (new[] { "<=", ">=", "<>", "!=", "!<", "!>", "||" }.Contains(two)) { t.Add(new Tok('o', two)); i += 2; continue; }
+                t.Add(new Tok('o', c.ToString())); i++;
+            }
+            // [dbo].[X] -> X, sys.x -> one word
+            for (int k = 0; k + 2 < t.Count; k++)
+            {
+                if (t[k + 1].V != "." || t[k + 1].K != 'o' || (t[k].K != 'w' && t[k].K != 'i') || (t[k + 2].K != 'w' && t[k + 2].K != 'i')) continue;
+                if (t[k].V.Equals("dbo", StringComparison.OrdinalIgnoreCase)) { t.RemoveRange(k, 2); k--; }
+                else if (t[k].V.Equals("sys", StringComparison.OrdinalIgnoreCase)) { t[k] = new Tok('w', "sys." + t[k + 2].V); t.RemoveRange(k + 1, 2); }
+            }
+            return t;
+        }
+
+        public static List<Node> Parse(string sql) { var t = Lex(sql); int i = 0; return Block(t, ref i, false); }
+
+        static List<Node> Block(List<Tok> t, ref int i, bool inBlock)
+        {
+            var list = new List<Node>();
+            while (i < t.Count)
+            {
+                if (t[i].V == ";" && t[i].K == 'o') { i++; continue; }
+                if (inBlock && t[i].Is("END")) { i++; return list; }
+                list.Add(One(t, ref i));
+            }
+            if (inBlock) throw new SqlError(102, "Incorrect syntax near 'END'.");
+            return list;
+        }
+
+        static Node One(List<Tok> t, ref int i)
+        {
+            var tk = t[i]; var nx = i + 1 < t.Count ? t[i + 1] : new Tok('o', "");
+            if (tk.Is("IF"))
+            {
+                var n = new Node { Kind = "if" }; int s = ++i;
+                i = End(t, s, s, true); n.Toks = t.GetRange(s, i - s);
+                if (i >= t.Count) throw new SqlError(102, "Incorrect syntax near the IF condition.");
+                n.Then = new List<Node> { One(t, ref i) };
+                while (i < t.Count && t[i].V == ";") i++;
+                n.Else = new List<Node>();
+                if (i < t.Count && t[i].Is("ELSE")) { i++; n.Else.Add(One(t, ref i)); }
+                return n;
+            }
+            if (tk.Is("BEGIN") && !nx.Is("TRAN", "TRANSACTION")) { i++; return new Node { Kind = "block", Then = Block(t, ref i, true) }; }
+            if (tk.Is("BEGIN", "COMMIT", "ROLLBACK", "SAVE"))
+            {
+                var n = new Node { Kind = "tran" }; n.Toks.Add(new Tok('w', tk.U == "SAVE" ? "SAVE" : tk.U)); i++;
+                if (i < t.Count && t[i].Is("TRAN", "TRANSACTION", "WORK")) i++;
+                if (i < t.Count && (t[i].K == 'i' || (t[i].K == 'w' && !Starts.Contains(t[i].U)))) n.Toks.Add(t[i++]);
+                return n;
+            }
+            if (tk.Is("CREATE") && nx.Is("DATABASE")) { i += 3; return new Node { Kind = "createdb", Toks = { t[i - 1] } }; }
+            int st = i;
+            i = End(t, st, i + 1, false);
+            var node = new Node { Toks = t.GetRange(st, i - st) };
+            if (tk.Is("SET", "PRINT", "USE", "GO", "DECLARE")) node.Kind = "noop";
+            return node;
+        }
+
+        /// <summary>The index where the statement starting at s ends (the next statement's first token).</summary>
+        static int End(List<Tok> t, int s, int j, bool cond)
+        {
+            int depth = 0, cs = 0; bool values = false, select = false, set = false;
+            string first = cond ? "" : t[s].U;
+            for (; j < t.Count; j++)
+            {
+                var x = t[j];
+                if (x.K == 'o')
+                {
+                    if (x.V == "(") depth++;
+                    else if (x.V == ")") depth--;
+                    else if (x.V == ";" && depth == 0) return j;
+                    continue;
+                }
+                if (x.K != 'w' || depth > 0) continue;
+                string u = x.U;
+                if (u == "CASE") { cs++; continue; }
+                if (u == "END" && cs > 0) { cs--; continue; }
+                if (u == "VALUES") values = true;
+                if (!Starts.Contains(u) || cs > 0) continue;
+                if (cond) return j;
+                string prev = t[j - 1].U;
+                if (u == "SELECT" && (new[] { "UNION", "ALL", "EXCEPT", "INTERSECT", "AS" }.Contains(prev) || (first == "INSERT" && !values && !select))) { select = true; continue; }
+                if ((u == "DELETE" || u == "UPDATE") && prev == "ON") continue;
+                if (u == "SET" && ((first == "UPDATE" && !set) || prev == "DELETE" || prev == "UPDATE")) { set = true; continue; }
+                if (u == "DROP" && first == "ALTER" && j - s <= 3) continue;
+                if (u == "IF" && (prev == "TABLE" || prev == "INDEX" || prev == "VIEW")) continue;
+                return j;
+            }
+            return t.Count;
+        }
+
+        static int Close(List<Tok> t, int open)
+        {
+            int d = 0;
+            for (int k = open; k < t.Count; k++)
+            {
+                if (t[k].K != 'o') continue;
+                if (t[k].V == "(") d++;
+                else if (t[k].V == ")" && --d == 0) return k;
+            }
+            throw new SqlError(102, "Incorrect syntax: missing ')'.");
+        }
+
+        public static string Q(string name) { return "\"" + name.Replace("\"", "\"\"") + "\""; }
+
+        static readonly HashSet<string> Hints = new HashSet<string> { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "XLOCK" };
+
+        /// <summary>Translates an expression or a DML/query statement token range to SQLite text.</summary>
+        public static string Expr(List<Tok> t, int a, int b)
+        {
+            var sb = new StringBuilder();
+            var limits = new Dictionary<int, string>();
+            for (int i = a; i < b; i++)
+            {
+                string lim;
+                if (limits.TryGetValue(i, out lim)) sb.Append(lim);
+                var x = t[i]; string u = x.U;
+                Tok nx = i + 1 < b ? t[i + 1] : new Tok('o', "");
+                bool call = nx.K == 'o' && nx.V == "(";
+                string o = null;
+                switch (x.K)
+                {
+                    case 'i': o = Q(x.V); break;
+                    case 's': o = "'" + x.V.Replace("'", "''") + "'"; break;
+                    case 'x': o = "X'" + (x.V.Length % 2 == 1 ? "0" : "") + x.V + "'"; break;
+                    case 'n': o = x.V; break;
+                    case 'o': o = x.V == "+" && ((i > a && t[i - 1].K == 's') || nx.K == 's') ? "||" : x.V; break;
+                }
+                if (o == null)
+                {
+                    switch (u)
+                    {
+                        case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP":
+                            o = u == "GETUTCDATE" ? "GETUTCDATE()" : "GETDATE()"; if (call) i = Close(t, i + 1); break;
+                        case "SCOPE_IDENTITY": case "@@IDENTITY": case "IDENT_CURRENT":
+                            o = "last_insert_rowid()"; if (call) i = Close(t, i + 1); break;
+                        case "@@ROWCOUNT": o = "changes()"; break;
+                        case "ISNULL": o = "IFNULL"; break;
+                        case "LEFT": case "RIGHT": o = call ? u + "STR" : u; break;
+                        case "CLUSTERED": case "NONCLUSTERED": case "ROWGUIDCOL": o = ""; break;
+                        case "TEXTIMAGE_ON": o = ""; i++; break;
+                        case "ON": if (nx.K == 'i' && nx.V.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase)) { o = ""; i++; } break;
+                        case "COLLATE": o = "COLLATE NOCASE"; i++; break;
+                        case "NOT": if (nx.Is("FOR")) { o = ""; i += 2; } break;
+                        case "INCLUDE": if (call) { o = ""; i = Close(t, i + 1); } break;
+                        case "WITH":
+                            if (call)
+                            {
+                                int c = Close(t, i + 1);
+                                if (t.Skip(i + 2).Take(c - i - 2).Any(y => y.V == "=" || Hints.Contains(y.U))) { o = ""; i = c; }
+                            }
+                            break;
+                        case "DELETE": if (!nx.Is("FROM")) o = "DELETE FROM"; break;
+                        case "INSERT": if (!nx.Is("INTO")) o = "INSERT INTO"; break;
+                        case "TOP":
+                            {
+                                int e = i + 1; string n;
+                                if (t[e].V == "(") { int c = Close(t, e); n = Expr(t, e + 1, c); e = c + 1; } else { n = Expr(t, e, e + 1); e++; }
+                                if (e < b && t[e].Is("PERCENT")) { e++; n = null; }
+                                int d = 0, k = e;
+                                for (; k < b; k++) { if (t[k].V == "(" && t[k].K == 'o') d++; else if (t[k].V == ")" && t[k].K == 'o' && --d < 0) break; }
+                                if (n != null) { if (k >= b) limits[b] = " LIMIT " + n; else limits[k] = " LIMIT " + n + " "; }
+                                o = ""; i = e - 1; break;
+                            }
+                        case "CONVERT":
+                            if (call)
+                            {
+                                int c = Close(t, i + 1), comma = i + 2;
+                                while (comma < c && t[comma].V != ",") comma++;
+                                o = "CONVERT('" + string.Join("", t.Skip(i + 2).Take(comma - i - 2).Select(y => y.V)) + "'," + Expr(t, comma + 1, c) + ")"; i = c;
+                            }
+                            break;
+                        case "CAST":
+                            if (call)
+                            {
+                                int c = Close(t, i + 1), d = 0, k = i + 2;
+                                for (; k < c; k++) { if (t[k].V == "(") d++; else if (t[k].V == ")") d--; else if (d == 0 && t[k].Is("AS")) break; }
+                                o = "CONVERT('" + string.Join("", t.Skip(k + 1).Take(c - k - 1).Select(y => y.V)) + "'," + Expr(t, i + 2, k) + ")"; i = c;
+                            }
+                            break;
+                        case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
+                            if (call) { o = u + "('" + t[i + 2].V + "',"; i += 3; }
+                            break;
+                        case "OBJECT_ID":
+                            if (call)
+                            {
+                                int c = Close(t, i + 1);
+                                string name = Regex.Replace(t[i + 2].V, @"^(\[?dbo\]?\.)|[\[\]]", "", RegexOptions.IgnoreCase);
+                                o = "(SELECT 1 FROM sqlite_master WHERE type IN ('table','view') AND name = '" + name.Replace("'", "''") + "' COLLATE NOCASE)"; i = c;
+                            }
+                            break;
+                        case "SYS.DATABASE_FILES": o = "(SELECT CAST(page_count * page_size / 8192 AS INTEGER) AS size FROM pragma_page_count(), pragma_page_size())"; break;
+                    }
+                }
+                if (o == null) o = x.V;
+                if (o.Length == 0) continue;
+                if (sb.Length > 0 && o != "." && o != "," && o != ")" && !(sb[sb.Length - 1] == '.' || sb[sb.Length - 1] == '(')) sb.Append(' ');
+                sb.Append(o);
+            }
+            string end;
+            if (limits.TryGetValue(b, out end)) sb.Append(end);
+            return sb.ToString();
+        }
+
+        // ---- statements ----
+        Db db; List<Tok> t;
+        public int Cmd;
+
+        public Tsql(Db db, List<Tok> toks) { this.db = db; t = toks; }
+
+        /// <summary>The SQLite statements for one T-SQL statement.</summary>
+        public List<string> Translate()
+        {
+            string u0 = t[0].U, u1 = t.Count > 1 ? t[1].U : "";
+            Cmd = u0 == "INSERT" ? 0xC3 : u0 == "DELETE" ? 0xC4 : u0 == "UPDATE" ? 0xC5 : u0 == "SELECT" ? 0xC1 : 0;
+            if (u0 == "CREATE" && u1 == "TABLE") return CreateTable();
+            if (u0 == "ALTER" && u1 == "TABLE") return AlterTable();
+            if (u0 == "DROP" && (u1 == "TABLE" || u1 == "VIEW"))
+            {
+                bool ifx = t.Count > 3 && t[2].Is("IF");
+                return t.Skip(ifx ? 4 : 2).Where(x => x.V != ",").Select(x => "DROP " + u1 + (ifx ? " IF EXISTS " : " ") + Q(x.V)).ToList();
+            }
+            if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(t[2].V) };
+            if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
+            if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
+            return new List<string> { Expr(t, 0, t.Count) };
+        }
+
+        List<List<Tok>> Split(int a, int b)
+        {
+            var r = new List<List<Tok>>(); int d = 0, s = a;
+            for (int k = a; k <= b; k++)
+            {
+                if (k == b || (d == 0 && t[k].V == "," && t[k].K == 'o')) { if (k > s) r.Add(t.GetRange(s, k - s)); s = k + 1; continue; }
+                if (t[k].K == 'o' && t[k].V == "(") d++; else if (t[k].K == 'o' && t[k].V == ")") d--;
+            }
+            return r;
+        }
+
+        static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname", RegexOptions.IgnoreCase);
+
+        /// <summary>A column definition; identity is set when it has IDENTITY, rowversion when it is a timestamp.</summary>
+        static string Column(List<Tok> c, bool pkIdentity, out bool identity, out bool rowversion)
+        {
+            int k = 2;
+            string type = c[1].V.ToLowerInvariant();
+            if (c.Count > 2 && c[2].V == "(") { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.V.ToLowerInvariant())) + ")"; k = e + 1; }
+            identity = c.Skip(k).Any(y => y.Is("IDENTITY"));
+            rowversion = type == "timestamp" || type == "rowversion";
+            var rest = new List<Tok>();
+            for (; k < c.Count; k++)
+            {
+                if (c[k].Is("IDENTITY")) { if (k + 1 < c.Count && c[k + 1].V == "(") k = Close(c, k + 1); continue; }
+                if (pkIdentity && c[k].Is("PRIMARY")) { k++; continue; }
+                rest.Add(c[k]);
+            }
+            string r = Expr(rest, 0, rest.Count);
+            if (identity && pkIdentity) return Q(c[0].V) + " INTEGER PRIMARY KEY AUTOINCREMENT " + r;
+            if (rowversion) return Q(c[0].V) + " rowversion DEFAULT (randomblob(8))";
+            if (TextType.IsMatch(type) && !r.Contains("COLLATE")) r += " COLLATE NOCASE";
+            return (Q(c[0].V) + " " + type + " " + r).TrimEnd();
+        }
+
+        List<string> CreateTable()
+        {
+            string table = t[2].V;
+            int open = 3, close = Close(t, open);
+            var els = Split(open + 1, close);
+            string ident = null; List<string> pk = null;
+            foreach (var e in els)
+            {
+                int p = e[0].Is("CONSTRAINT") ? 2 : 0;
+                if (e.Count > p && e[p].Is("PRIMARY")) pk = e.Skip(p).TakeWhile(y => y.V != ")").Where(y => y.K == 'i' || (y.K == 'w' && !y.Is("PRIMARY", "KEY", "CLUSTERED", "NONCLUSTERED", "ASC", "DESC"))).Select(y => y.V).ToList();
+                else if (e.Count > 1 && e.Skip(2).Any(y => y.Is("IDENTITY"))) { ident = e[0].V; if (e.Any(y => y.Is("PRIMARY"))) pk = new List<string> { ident }; }
+            }
+            bool pkIdent = ident != null && pk != null && pk.Count == 1 && pk[0].Equals(ident, StringComparison.OrdinalIgnoreCase);
+            var outEls = new List<string>(); var extra = new List<string>();
+            foreach (var e in els)
+            {
+                bool constraint = e[0].Is("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK");
+                if (constraint)
+                {
+                    if (pkIdent && e.Any(y => y.Is("PRIMARY"))) continue;
+                    outEls.Add(Expr(e, 0, e.Count)); continue;
+                }
+                bool id, rv;
+                outEls.Add(Column(e, pkIdent && e[0].V.Equals(ident, StringComparison.OrdinalIgnoreCase), out id, out rv));
+                if (rv) extra.Add(RowVersionTrigger(table, e[0].V));
+            }
+            var r = new List<string> { "CREATE TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
+            r.AddRange(extra);
+            return r;
+        }
+
+        static string RowVersionTrigger(string table, string col)
+        {
+            return "CREATE TRIGGER " + Q("rv_" + table + "_" + col) + " AFTER UPDATE ON " + Q(table) + " FOR EACH ROW WHEN NEW." + Q(col) + " IS OLD." + Q(col) +
+                " BEGIN UPDATE " + Q(table) + " SET " + Q(col) + " = randomblob(8) WHERE rowid = NEW.rowid; END";
+        }
+
+        List<string> AlterTable()
+        {
+            string table = t[2].V; int p = 3;
+            var r = new List<string>();
+            if (p < t.Count && t[p].Is("WITH")) p += 2;
+            if (p >= t.Count || t[p].Is("CHECK", "NOCHECK", "ALTER", "ENABLE", "DISABLE") || (t[p].Is("DROP") && t[p + 1].Is("CONSTRAINT"))) return r;
+            if (t[p].Is("DROP")) { p += t[p + 1].Is("COLUMN") ? 2 : 1; r.Add("ALTER TABLE " + Q(table) + " DROP COLUMN " + Q(t[p].V)); return r; }
+            if (!t[p].Is("ADD")) throw new SqlError(102, "Incorrect syntax near '" + t[p].V + "'.");
+            p++;
+            string name = "c_" + table + "_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            if (t[p].Is("CONSTRAINT")) { name = t[p + 1].V; p += 2; }
+            if (t[p].Is("DEFAULT"))
+            {
+                int f = p; while (f < t.Count && !t[f].Is("FOR")) f++;
+                string expr = Expr(t, p + 1, f), col = t[f + 1].V, sql = db.TableSql(table);
+                var rx = new Regex("^(\\s*\"" + Regex.Escape(col) + "\"\\s[^\\n]*?)(,?)$", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+                if (!rx.IsMatch(sql)) throw new SqlError(1752, "Column '" + col + "' in table '" + table + "' is invalid for creating a default constraint.");
+                db.SetTableSql(table, rx.Replace(sql, m => m.Groups[1].Value + " DEFAULT " + expr + m.Groups[2].Value, 1));
+                return r;
+            }
+            if (t[p].Is("FOREIGN", "CHECK"))
+            {
+                string sql = db.TableSql(table); int last = sql.LastIndexOf(')');
+                db.SetTableSql(table, sql.Substring(0, last).TrimEnd() + ",\n  CONSTRAINT " + Q(name) + " " + Expr(t, p, t.Count) + "\n)");
+                return r;
+            }
+            if (t[p].Is("PRIMARY", "UNIQUE"))
+            {
+                int o = p; while (t[o].V != "(") o++;
+                r.Add("CREATE UNIQUE INDEX " + Q(name) + " ON " + Q(table) + " " + Expr(t, o, Close(t, o) + 1));
+                return r;
+            }
+            foreach (var c in Split(p, t.Count))
+            {
+                bool id, rv;
+                r.Add("ALTER TABLE " + Q(table) + " ADD COLUMN " + Column(c, false, out id, out rv));
+                if (rv) r.Add(RowVersionTrigger(table, c[0].V));
+            }
+            return r;
+        }
+    }
+}
