@@ -1,0 +1,38 @@
+using System.Configuration;
+using System.Data.SqlClient;
+
+namespace Partner.Tests
+{
+    /// <summary>Test helper: the tests' connection string and one-off commands with @parameters
+    /// given as name/value pairs, e.g. Scalar("SELECT Id FROM X WHERE Name = @n", "@n", name).</summary>
+    public static class TestDb
+    {
+        public static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["Partner"].ConnectionString; }
+        }
+
+        public static int Exec(string sql, params object[] nameValuePairs)
+        {
+            using (SqlConnection connection = new SqlConnection(ConnectionString))
+            using (SqlCommand command = Command(connection, sql, nameValuePairs))
+                return command.ExecuteNonQuery();
+        }
+
+        public static object Scalar(string sql, params object[] nameValuePairs)
+        {
+            using (SqlConnection connection = new SqlConnection(ConnectionString))
+            using (SqlCommand command = Command(connection, sql, nameValuePairs))
+                return command.ExecuteScalar();
+        }
+
+        static SqlCommand Command(SqlConnection connection, string sql, object[] pairs)
+        {
+            connection.Open();
+            SqlCommand command = new SqlCommand(sql, connection);
+            for (int i = 0; i + 1 < pairs.Length; i += 2)
+                command.Parameters.AddWithValue((string)pairs[i], pairs[i + 1] ?? System.DBNull.Value);
+            return command;
+        }
+    }
+}
