@@ -30,7 +30,7 @@ namespace Partner
 
         private void Setting_Load(object sender, EventArgs e)
         {
-            LorlaLiaLicence.Licence.LicenceInformation licenceInformation = new LorlaLiaLicence.Licence.LicenceInformation();
+            ClicXoftLicence.Licence.LicenceInformation licenceInformation = new ClicXoftLicence.Licence.LicenceInformation();
             licenceInformation.Loaded();
 
             // Without the archive licence, the archive group is disabled and no database can be
@@ -226,7 +226,7 @@ namespace Partner
             // the change check runs. Only the settings dataset is checked for changes.
             Cobra.Util.Developer.EndEditBinding(settingTableBindingSource);
             Cobra.Util.Developer.EndEditBinding(systemDefaultBindingSource);
-            return this.settingParamDataSet.HasChanges();
+            return this.settingParamDataSet.HasChanges() || this.settingDataSet.HasChanges();
         }
 
 
@@ -330,7 +330,7 @@ namespace Partner
 
                 try
                 {
-                    Lorlalia.ReportLoader.CreateArchiveDb cb = new Lorlalia.ReportLoader.CreateArchiveDb();
+                    Clicxoft.ReportLoader.CreateArchiveDb cb = new Clicxoft.ReportLoader.CreateArchiveDb();
                     cb.CreateDb(this.archiveDbTextBox.Text, this.Connection);
 
                     wb.Stop();
@@ -362,7 +362,7 @@ namespace Partner
                 cmdDB.Password = "<db-password>";
 
                 SqlConnection con = new SqlConnection(cmdDB.ConnectionString);
-                Lorlalia.ReportLoader.CheckDatabaSize ch = new Lorlalia.ReportLoader.CheckDatabaSize();
+                Clicxoft.ReportLoader.CheckDatabaSize ch = new Clicxoft.ReportLoader.CheckDatabaSize();
 
                 // The returned size is divided by 1000 and rounded to two decimals, so 2346 is
                 // shown as 2.35.
