@@ -181,7 +181,7 @@ namespace SqlServer
                 {
                     string decl = r.GetDataTypeName(i);
                     cols[i] = Col.FromDecl(decl) ?? Col.Infer(rows, i);
-                    cols[i].Name = r.GetName(i);
+                    cols[i].Name = Regex.IsMatch(r.GetName(i), @"[()'|+*/,<>=]") ? "" : r.GetName(i);
                 }
                 w.ColMetadata(cols);
                 foreach (var row in rows) w.Row(cols, row);
@@ -229,6 +229,8 @@ namespace SqlServer
         /// <summary>Replaces a table's CREATE statement in place (adding a constraint or default), as SQLite documents for such changes.</summary>
         public void SetTableSql(string name, string sql)
         {
+            Exec(Regex.Replace(sql, "^CREATE TABLE \"[^\"]+\"", "CREATE TEMP TABLE \"schema_check\""));
+            Exec("DROP TABLE temp.\"schema_check\"");
             long ver = Convert.ToInt64(Scalar("PRAGMA schema_version"));
             Exec("PRAGMA writable_schema=ON");
             try

@@ -192,7 +192,7 @@ namespace SqlServer
                 if (f != null) s = Conv.Date(v).ToString(f, Wire.Inv);
             }
             var m = System.Text.RegularExpressions.Regex.Match(type, @"\((\d+)\)");
-            int n = m.Success ? int.Parse(m.Groups[1].Value) : 30;
+            int n = m.Success ? int.Parse(m.Groups[1].Value) : type.Contains("(") ? int.MaxValue : 30;
             return s.Length > n ? s.Substring(0, n) : s;
         }
     }

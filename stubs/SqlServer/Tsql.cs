@@ -215,8 +215,8 @@ namespace SqlServer
                                 if (t.Skip(i + 2).Take(c - i - 2).Any(y => y.V == "=" || Hints.Contains(y.U))) { o = ""; i = c; }
                             }
                             break;
-                        case "DELETE": if (!nx.Is("FROM")) o = "DELETE FROM"; break;
-                        case "INSERT": if (!nx.Is("INTO")) o = "INSERT INTO"; break;
+                        case "DELETE": if (!nx.Is("FROM") && !(i > a && t[i - 1].Is("ON"))) o = "DELETE FROM"; break;
+                        case "INSERT": if (!nx.Is("INTO") && i == a) o = "INSERT INTO"; break;
                         case "TOP":
                             {
                                 int e = i + 1; string n;
@@ -309,7 +309,7 @@ namespace SqlServer
         {
             int k = 2;
             string type = c[1].V.ToLowerInvariant();
-            if (c.Count > 2 && c[2].V == "(") { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.V.ToLowerInvariant())) + ")"; k = e + 1; }
+            if (c.Count > 2 && c[2].V == "(") { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.Is("max") ? "-1" : y.V)) + ")"; k = e + 1; }
             identity = c.Skip(k).Any(y => y.Is("IDENTITY"));
             rowversion = type == "timestamp" || type == "rowversion";
             var rest = new List<Tok>();
