@@ -106,6 +106,27 @@ namespace SqlServer
                     case "block": Run(n.Then); break;
                     case "tran": Tran(n.Toks[0].V.ToUpperInvariant(), n.Toks.Count > 1 ? n.Toks[1].V : "", w); break;
                     case "noop": break;
+                    case "declare":
+                        foreach (var d in Tsql.Split(n.Toks, 1, n.Toks.Count))
+                        {
+                            int eq = d.FindIndex(x => x.V == "=");
+                            prms[d[0].V] = eq < 0 ? DBNull.Value : Value(d, eq + 1);
+                        }
+                        break;
+                    case "setvar": prms[n.Toks[1].V] = Value(n.Toks, 3); break;
+                    case "selectvar":
+                        {
+                            var names = new List<string>(); var toks = new List<Tok>(n.Toks);
+                            for (int k = 1, d = 0; k + 1 < toks.Count; k++)
+                            {
+                                if (toks[k].V == "(") d++; else if (toks[k].V == ")") d--;
+                                else if (d == 0 && Tsql.Var(toks[k]) && toks[k + 1].V == "=" && (toks[k - 1].V == "," || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
+                            }
+                            var rows = Query(Tsql.Expr(toks, 0, toks.Count), null);
+                            if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
+                            w.Done(doneToken, 0x11, 0xC1, rows.Count);
+                            break;
+                        }
                     case "createdb":
                         string f = FileOf(n.Toks[0].V);
                         if (File.Exists(f)) throw new SqlError(1801, "Database '" + n.Toks[0].V + "' already exists. Choose a different database name.");
@@ -116,6 +137,8 @@ namespace SqlServer
                 }
             }
         }
+
+        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count), null)[0][0]; }
 
         void Statement(Node n)
         {
@@ -197,7 +220,7 @@ namespace SqlServer
                 case "BEGIN":
                     if (tran != null) { depth++; return; }
                     depth = 1;
-                    Exec("BEGIN");
+                    Exec("BEGIN IMMEDIATE");
                     tran = BitConverter.GetBytes(System.Threading.Interlocked.Increment(ref tranCounter));
                     tw.EnvChange(8, tran, null);
                     break;

@@ -197,3 +197,41 @@ namespace SqlServer
         }
     }
 }
+
+namespace SqlServer
+{
+    /// <summary>LIKE as SQL Server does it: case-insensitive also beyond ASCII, with [..] character classes.</summary>
+    [SqliteFunction(Name = "LIKE", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class FLike : Fn
+    {
+        static readonly System.Collections.Generic.Dictionary<string, System.Text.RegularExpressions.Regex> Cache = new System.Collections.Generic.Dictionary<string, System.Text.RegularExpressions.Regex>();
+
+        public override object Invoke(object[] a)
+        {
+            if (Null(a)) return DBNull.Value;
+            string p = Conv.Str(a[0]); System.Text.RegularExpressions.Regex r;
+            lock (Cache)
+                if (!Cache.TryGetValue(p, out r))
+                {
+                    var sb = new System.Text.StringBuilder("^");
+                    for (int i = 0; i < p.Length; i++)
+                    {
+                        char c = p[i]; int e;
+                        if (c == '%') sb.Append(".*");
+                        else if (c == '_') sb.Append('.');
+                        else if (c == '[' && (e = p.IndexOf(']', i + 1)) > i + 1) { sb.Append('[').Append(p.Substring(i + 1, e - i - 1).Replace("\\", "\\\\")).Append(']'); i = e; }
+                        else sb.Append(System.Text.RegularExpressions.Regex.Escape(c.ToString()));
+                    }
+                    Cache[p] = r = new System.Text.RegularExpressions.Regex(sb.Append("$").ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.CultureInvariant);
+                }
+            return r.IsMatch(Conv.Str(a[1])) ? 1L : 0L;
+        }
+    }
+
+    /// <summary>The text columns' collation: case-insensitive, accents kept, trailing spaces ignored.</summary>
+    [SqliteFunction(Name = "CI", FuncType = FunctionType.Collation)]
+    class FCi : Fn
+    {
+        public override int Compare(string x, string y) { return string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), CultureInfo.InvariantCulture, CompareOptions.IgnoreCase); }
+    }
+}

@@ -117,7 +117,9 @@ namespace SqlServer
             int st = i;
             i = End(t, st, i + 1, false);
             var node = new Node { Toks = t.GetRange(st, i - st) };
-            if (tk.Is("SET", "PRINT", "USE", "GO", "DECLARE")) node.Kind = "noop";
+            if (tk.Is("SET", "PRINT", "USE", "GO")) node.Kind = tk.Is("SET") && Var(nx) ? "setvar" : "noop";
+            if (tk.Is("DECLARE")) node.Kind = "declare";
+            if (tk.Is("SELECT") && Var(nx) && i > st + 2 && t[st + 2].V == "=") node.Kind = "selectvar";
             return node;
         }
 
@@ -153,6 +155,8 @@ namespace SqlServer
             }
             return t.Count;
         }
+
+        public static bool Var(Tok x) { return x.K == 'w' && x.V.StartsWith("@") && !x.V.StartsWith("@@"); }
 
         static int Close(List<Tok> t, int open)
         {
@@ -205,7 +209,7 @@ namespace SqlServer
                         case "CLUSTERED": case "NONCLUSTERED": case "ROWGUIDCOL": o = ""; break;
                         case "TEXTIMAGE_ON": o = ""; i++; break;
                         case "ON": if (nx.K == 'i' && nx.V.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase)) { o = ""; i++; } break;
-                        case "COLLATE": o = "COLLATE NOCASE"; i++; break;
+                        case "COLLATE": o = "COLLATE CI"; i++; break;
                         case "NOT": if (nx.Is("FOR")) { o = ""; i += 2; } break;
                         case "INCLUDE": if (call) { o = ""; i = Close(t, i + 1); } break;
                         case "WITH":
@@ -291,7 +295,7 @@ namespace SqlServer
             return new List<string> { Expr(t, 0, t.Count) };
         }
 
-        List<List<Tok>> Split(int a, int b)
+        public static List<List<Tok>> Split(List<Tok> t, int a, int b)
         {
             var r = new List<List<Tok>>(); int d = 0, s = a;
             for (int k = a; k <= b; k++)
@@ -322,7 +326,7 @@ namespace SqlServer
             string r = Expr(rest, 0, rest.Count);
             if (identity && pkIdentity) return Q(c[0].V) + " INTEGER PRIMARY KEY AUTOINCREMENT " + r;
             if (rowversion) return Q(c[0].V) + " rowversion DEFAULT (randomblob(8))";
-            if (TextType.IsMatch(type) && !r.Contains("COLLATE")) r += " COLLATE NOCASE";
+            if (TextType.IsMatch(type) && !r.Contains("COLLATE")) r += " COLLATE CI";
             return (Q(c[0].V) + " " + type + " " + r).TrimEnd();
         }
 
@@ -330,7 +334,7 @@ namespace SqlServer
         {
             string table = t[2].V;
             int open = 3, close = Close(t, open);
-            var els = Split(open + 1, close);
+            var els = Split(t, open + 1, close);
             string ident = null; List<string> pk = null;
             foreach (var e in els)
             {
@@ -395,7 +399,7 @@ namespace SqlServer
                 r.Add("CREATE UNIQUE INDEX " + Q(name) + " ON " + Q(table) + " " + Expr(t, o, Close(t, o) + 1));
                 return r;
             }
-            foreach (var c in Split(p, t.Count))
+            foreach (var c in Split(t, p, t.Count))
             {
                 bool id, rv;
                 r.Add("ALTER TABLE " + Q(table) + " ADD COLUMN " + Column(c, false, out id, out rv));
