@@ -198,8 +198,8 @@ namespace Partner
       // 
       // departmentBindingSource
       // 
-      this.departmentBindingSource.DataMember = "fDepartmentPartner";
-      this.departmentBindingSource.DataSource = this.partnerBindingSource;
+      this.departmentBindingSource.DataMember = "Department";
+      this.departmentBindingSource.DataSource = this.miniPartnerDataSet;
       // 
       // realCountryIdCComboBox
       // 

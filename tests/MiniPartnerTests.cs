@@ -62,10 +62,10 @@ namespace Partner.Tests
             Get<TextEdit>(form, field).Text = text;
         }
 
-        /// <summary>Clicks after the running Modal action has returned, so nested dialogs meet a free timer.</summary>
-        static void Click(Button button)
+        /// <summary>Clicks the buttons in turn once the running Modal action has returned (nested dialogs need the timer).</summary>
+        static void Click(params Button[] buttons)
         {
-            button.BeginInvoke(new MethodInvoker(button.PerformClick));
+            buttons[0].BeginInvoke(new MethodInvoker(() => Array.ForEach(buttons, button => button.PerformClick())));
         }
 
         static string Unique()
@@ -103,8 +103,8 @@ namespace Partner.Tests
             int avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
             int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) VALUES (@Name, @A, 1, 1, 1); SELECT SCOPE_IDENTITY()",
                 "@Name", name, "@A", avatar));
-            TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealCity, RealAddress) " +
-                "VALUES (@P, 1, N'Székhely', 0, 0, 1, N'HU', N'Szeged', N'6720 Szeged'); " +
+            TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealZip, RealCity, RealAddress, " +
+                "PostCountryId, PostZip, PostCity, PostStreet) VALUES (@P, 1, N'Székhely', 0, 0, 0, N'HU', N'6720', N'Szeged', N'6720 Szeged', N'HU', N'6701', N'Szeged', N'Pf. 1.'); " +
                 "INSERT INTO DepartmentChannel (PartnerId, DepartmentId, ChannelId, Value) VALUES (@P, 1, @E, @Email), (@P, 1, @S, @Sms); " +
                 "INSERT INTO PartnerClientNo (PartnerId, ClientNoId, Value) VALUES (@P, @C, @ClientNo)",
                 "@P", id, "@E", Email, "@Email", email, "@S", Sms, "@Sms", sms, "@C", ClientNoType, "@ClientNo", clientNo);
@@ -132,7 +132,7 @@ namespace Partner.Tests
             }
         }
 
-        /// <summary>Fills the dialog and presses OK; the name check answers with checkAnswer (none when null).</summary>
+        /// <summary>Fills the dialog; the name check will answer checkAnswer (none when null).</summary>
         static void FillAndSave(MiniPartnerDialog dialog, string name, DialogResult? checkAnswer)
         {
             Set(dialog, "nameTextEdit", name);
@@ -145,7 +145,6 @@ namespace Partner.Tests
             Set(dialog, "ClientNoTextEdit", name.Substring(2, 6));
             Get<CComboBox>(dialog, "categoryCombo").SelectedIndex = 1;
             if (checkAnswer != null) Modal.Next<CheckPartnerDialog>(check => check.DialogResult = checkAnswer.Value);
-            Click(dialog.OkBtn);
         }
 
         [Test]
@@ -158,6 +157,7 @@ namespace Partner.Tests
                 Modal.Next<MiniPartnerDialog>(dialog =>
                 {
                     FillAndSave(dialog, name, DialogResult.OK);
+                    Click(dialog.OkBtn);
                     category = (int)Get<CComboBox>(dialog, "categoryCombo").SelectedValue;
                 });
                 Grid(browser).PerformInsert(false);
@@ -165,7 +165,7 @@ namespace Partner.Tests
 
                 int id = PartnerIdOf(name);
                 Assert.AreEqual(id, browser.PartnerId);
-                Assert.AreEqual("Székhely|1011 Budapest, Fő utca 1.|Budapest\r\nFő utca 1.\r\n1011".Replace("\r\n", Environment.NewLine),
+                Assert.AreEqual("Székhely|1011 Budapest, Fő utca 1.|1011 Budapest, Fő utca 1.",
                     Db("SELECT Name + '|' + RealAddress + '|' + PostAddress FROM Department WHERE PartnerId = @P AND Id = 1", id));
                 Assert.AreEqual("info@example.hu;+36301234567;www.example.hu", string.Join(";", Array.ConvertAll(new[] { Email, Sms, HomePage }, c =>
                     (string)TestDb.Scalar("SELECT Value FROM DepartmentChannel WHERE PartnerId = @P AND DepartmentId = 1 AND ChannelId = @C", "@P", id, "@C", c))));
@@ -173,6 +173,83 @@ namespace Partner.Tests
                 Assert.AreEqual(category, Db("SELECT ac.CategoryId FROM AvatarCategory ac INNER JOIN Partner p ON p.AvatarId = ac.AvatarId WHERE p.Id = @P", id));
                 Assert.AreEqual(97, Db("SELECT a.TableTypeId FROM Avatar a INNER JOIN Partner p ON p.Id = @P WHERE a.Id = p.AvatarId", id));
             }
+        }
+
+        [Test]
+        public void OpenEditSaveReselectsPartner()
+        {
+            string name = Unique();
+            int id = Seed(name, "old@example.hu", "+36203333333", "V-3");
+            using (MiniPartnerBrowser browser = OpenBrowser(name))
+            {
+                Grid(browser).PerformRefresh();
+                Modal.Next<MiniPartnerDialog>(dialog =>
+                {
+                    Assert.AreEqual(name + "|Szeged|old@example.hu|V-3", string.Join("|", Array.ConvertAll(new[] { "nameTextEdit", "realCityTextEdit", "EmailChannelTextEdit", "ClientNoTextEdit" },
+                        edit => Get<TextEdit>(dialog, edit).Text)));
+                    Set(dialog, "nameTextEdit", name + " Kft.");
+                    Set(dialog, "realStreetTextEdit", "Tisza u. 2.");
+                    Set(dialog, "EmailChannelTextEdit", "new@example.hu");
+                    Click(dialog.OkBtn);
+                });
+                Grid(browser).PerformOpen(false);
+                Modal.Reset();
+
+                Assert.AreEqual(name + " Kft.", Db("SELECT Name FROM Partner WHERE Id = @P", id));
+                Assert.AreEqual("6720 Szeged, Tisza u. 2.|" + string.Join(Environment.NewLine, new[] { "Szeged", "Pf. 1.", "6701" }),
+                    Db("SELECT RealAddress + '|' + PostAddress FROM Department WHERE PartnerId = @P AND Id = 1", id));
+                Assert.AreEqual("new@example.hu", Db("SELECT Value FROM DepartmentChannel WHERE PartnerId = @P AND ChannelId = " + Email, id));
+                Assert.AreEqual(1, Db("SELECT COUNT(*) FROM DepartmentChannel WHERE PartnerId = @P AND ChannelId = " + Email, id));
+                Assert.AreEqual(id, browser.PartnerId);
+            }
+        }
+
+        /// <summary>Shows the dialog of the partner; the action runs on it once it is shown.</summary>
+        static DialogResult ShowDialog(int partnerId, Action<MiniPartnerDialog> action)
+        {
+            using (MiniPartnerDialog dialog = new MiniPartnerDialog(partnerId))
+            {
+                Modal.Next(action);
+                return dialog.ShowDialog();
+            }
+        }
+
+        [Test]
+        public void EmptyNameKeepsDialogOpenAndSavesNothing()
+        {
+            string name = Unique();
+            int id = Seed(name, "e@example.hu", "+36204444444", "V-4");
+            DialogResult result = ShowDialog(id, dialog =>
+            {
+                Set(dialog, "nameTextEdit", "");
+                Click(dialog.OkBtn, dialog.CancelBtn);
+            });
+            Assert.AreEqual(DialogResult.Cancel, result);
+            Assert.AreEqual(Cobra.Base.InvalidValueException.DefaultText, Modal.AllMessages);
+            Assert.AreEqual(name, Db("SELECT Name FROM Partner WHERE Id = @P", id));
+        }
+
+        [Test]
+        public void DeclinedNameCheckAbortsNewPartner()
+        {
+            string name = Unique();
+            Seed(name, "d@example.hu", "+36205555555", "V-5");
+            DialogResult result = ShowDialog(0, dialog =>
+            {
+                FillAndSave(dialog, name, DialogResult.Cancel);
+                Click(dialog.OkBtn, dialog.CancelBtn);
+            });
+            Assert.AreEqual(DialogResult.Cancel, result);
+            Assert.AreEqual("Adatrögzítés megszakítva!", Modal.AllMessages);
+            Assert.AreEqual(1, TestDb.Scalar("SELECT COUNT(*) FROM Partner WHERE Name = @Name", "@Name", name));
+        }
+
+        [Test]
+        public void WrongIdIsReported()
+        {
+            // Load's Close() does not end the modal loop under Mono, so the test closes what is left open.
+            Assert.AreNotEqual(DialogResult.OK, ShowDialog(int.MaxValue, dialog => dialog.CancelBtn.PerformClick()));
+            Assert.AreEqual("Hibás belső azonosító", Modal.AllMessages);
         }
     }
 }
