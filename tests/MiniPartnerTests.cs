@@ -4,6 +4,8 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Clicxoft.Util;
+using Cobra.Base;
+using Cobra.Conto.Common;
 using Cobra.Custom;
 using NUnit.Framework;
 
@@ -148,7 +150,7 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void InsertSavesPartnerWithHeadOfficeChannelsClientNoAndCategoryAndSelectsIt()
+        public void InsertMultiSavesPartnerWithHeadOfficeChannelsClientNoAndCategorySelectsItAndStopsOnCancel()
         {
             string name = Unique();
             int category = 0;
@@ -159,8 +161,9 @@ namespace Partner.Tests
                     FillAndSave(dialog, name, DialogResult.OK);
                     Click(dialog.OkBtn);
                     category = (int)Get<CComboBox>(dialog, "categoryCombo").SelectedValue;
+                    Modal.Next<MiniPartnerDialog>(next => Click(next.CancelBtn));
                 });
-                Grid(browser).PerformInsert(false);
+                Grid(browser).PerformInsert(true);
                 Modal.Reset();
 
                 int id = PartnerIdOf(name);
@@ -250,6 +253,47 @@ namespace Partner.Tests
             // Load's Close() does not end the modal loop under Mono, so the test closes what is left open.
             Assert.AreNotEqual(DialogResult.OK, ShowDialog(int.MaxValue, dialog => dialog.CancelBtn.PerformClick()));
             Assert.AreEqual("Hibás belső azonosító", Modal.AllMessages);
+        }
+
+        static void AddRowAndSave(DialogBase editor, params object[] columnValues)
+        {
+            DataTable table = Get<DataTable>(editor, "table");
+            DataRow row = table.NewRow();
+            for (int i = 0; i < columnValues.Length; i += 2) row[(string)columnValues[i]] = columnValues[i + 1];
+            table.Rows.Add(row);
+            editor.OkBtn.PerformClick();
+        }
+
+        static void ClickLabel(object form, string label)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(form, label), new object[] { EventArgs.Empty });
+        }
+
+        [Test]
+        public void ZipCountryAndCategoryEditorsReturnTheirChoice()
+        {
+            string country = Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper(), category = Unique(), found = null;
+            Exception error = null;
+            ShowDialog(0, dialog => dialog.BeginInvoke(new MethodInvoker(() =>
+            {
+                try
+                {
+                    MiniPartnerDataSet data = Get<MiniPartnerDataSet>(dialog, "miniPartnerDataSet");
+                    Set(dialog, "realZipTextEdit", "4024");
+                    Modal.Next<ZipBrowserHandler>(zips => ((Button)zips.AcceptButton).PerformClick());
+                    Get<TextEdit>(dialog, "realZipTextEdit").PerformLookup();
+                    Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Id", country, "Name", "Ország " + country));
+                    ClickLabel(dialog, "realCountryIdLabel");
+                    Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Name", category, "TableTypeId", 97));
+                    ClickLabel(dialog, "categiryLinkLabel");
+                    found = string.Join("|", new object[] { Get<TextEdit>(dialog, "realCityTextEdit").Text, Get<CComboBox>(dialog, "realCountryIdCComboBox").SelectedValue,
+                        data.Country.FindById(country) != null, data.Category.Select("Name = '" + category + "'").Length, Get<CComboBox>(dialog, "categoryCombo").SelectedIndex });
+                }
+                catch (Exception ex) { error = ex; }
+                dialog.CancelBtn.PerformClick();
+            })));
+            Assert.IsNull(error, "" + (error == null ? null : error.InnerException.StackTrace));
+            Assert.AreEqual("Debrecen|HU|True|1|-1", found);
         }
     }
 }

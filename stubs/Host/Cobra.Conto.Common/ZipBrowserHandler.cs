@@ -31,6 +31,7 @@ namespace Cobra.Conto.Common
             ok.Click += (s, e) => Choose();
             buttons.Controls.AddRange(new Control[] { cancel, ok });
             Controls.AddRange(new Control[] { grid, buttons });
+            AcceptButton = ok;
             CancelButton = cancel;
         }
 
