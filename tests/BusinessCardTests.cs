@@ -105,7 +105,7 @@ namespace Partner.Tests
         /// <summary>A contact with an e-mail and a phone, linked to the partners (none when 0).</summary>
         static int SeedContact(string name, string email, string phone, params int[] partners)
         {
-            int id = NewId("INSERT INTO Contact (Name, LanguageId, Gender) VALUES (@N, N'hu', 1)", "@N", name);
+            int id = NewId("INSERT INTO Avatar (TableTypeId) VALUES (23); INSERT INTO Contact (Name, LanguageId, Gender, AvatarId) VALUES (@N, N'hu', 1, SCOPE_IDENTITY())", "@N", name);
             TestDb.Exec("INSERT INTO ContactChannel (ContactId, ChannelId, Value) VALUES (@C, @E, @Email), (@C, @P, @Phone)",
                 "@C", id, "@E", Email, "@Email", email, "@P", Phone, "@Phone", phone);
             foreach (int partner in partners)
@@ -221,6 +221,26 @@ namespace Partner.Tests
                 Assert.IsTrue(dialog.Save(), "No: saved all the same");
                 Assert.AreEqual("1", Db("SELECT COUNT(*) FROM Contact WHERE Name = @N", "@N", name));
             }
+        }
+
+        [Test]
+        public void FailingChannelRowRollsBackTheWholeCard()
+        {
+            string tag = Unique(), name = tag + " Fekete Ede";
+            int id = SeedContact(name, "ede@" + tag + ".hu", "+36 1 777 7777");
+            using (BusinessCardDialog dialog = new BusinessCardDialog(id))
+            {
+                dialog.Show();
+                Modal.Pump();
+                // A cleared phone box writes NULL into the phone row, which the database refuses after the contact was saved.
+                TypeIn(dialog, "contactTextEdit", name + " ifj.", "phoneTextEdit", "");
+                Modal.Answer(DialogResult.OK, DialogResult.No);
+                Assert.IsFalse(dialog.Save());
+                Assert.AreEqual(InvalidValueException.DefaultText, CMessageBox.LastText);
+            }
+            Assert.AreEqual(name + "|+36 1 777 7777|0", Db("SELECT c.Name + '|' + cc.Value + '|' + CAST((SELECT COUNT(*) FROM ChangeLog l " +
+                "WHERE l.RecordId = c.AvatarId AND l.TableTypeId = 23) AS nvarchar(10)) FROM Contact c INNER JOIN ContactChannel cc ON cc.ContactId = c.Id " +
+                "WHERE c.Id = @C AND cc.ChannelId = @P", "@C", id, "@P", Phone));
         }
 
         [Test]
