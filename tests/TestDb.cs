@@ -26,6 +26,15 @@ namespace Partner.Tests
                 return command.ExecuteScalar();
         }
 
+        /// <summary>Creates the program's own tables (PartnerEvent, PartnerEventType, PartnerTodoEvent) when missing,
+        /// as the program's start does. The script is found beside the runner: run the tests with the runner copied
+        /// beside them (mono tests/bin/Debug/nunit-console.exe), as .ci/run does.</summary>
+        public static void EnsurePartnerTables()
+        {
+            using (SqlConnection connection = new SqlConnection(ConnectionString))
+                new CheckPartnerTables().VerifyIsExist(connection);
+        }
+
         static SqlCommand Command(SqlConnection connection, string sql, object[] pairs)
         {
             connection.Open();
