@@ -323,6 +323,8 @@ namespace Partner
                     }
 
                     AddStatusLineUser(ContoUser.FullName);
+                    AddDababaseVersionStatusLine();
+                    AddDotnetVersionStatusLine();
 
                     XmlDocument xml = new XmlDocument();
                     XmlElement xmlFavs;
@@ -339,6 +341,7 @@ namespace Partner
                     }
 
                     this.CheckLicenceFile();
+                    this.CheckDataRevision();
                     this.CheckPartnerTables();
                     li.Loaded();
                     this.DrawConfirmExit();
@@ -412,8 +415,8 @@ namespace Partner
             tables.VerifyContoUserChannel(sCon);
             // The template table is dropped before it is verified, so the verify step rebuilds it
             // on every startup.
-            tables.DropClicxoftEmailTemplate(sCon);
-            tables.VerifyClicxoftEmailTemplate(sCon);
+            tables.DropLorlaliaEmailTemplate(sCon);
+            tables.VerifyLorlaliaEmailTemplate(sCon);
 
             sCon.Close();
         }
