@@ -50,9 +50,8 @@ namespace SqlServer
         Db(string name)
         {
             Name = name;
-            conn = new SqliteConnection("Data Source=" + FileOf(name) + ";Version=3;Pooling=False");
+            conn = new SqliteConnection("Data Source=" + FileOf(name) + ";Version=3;Pooling=False;Journal Mode=WAL");
             conn.Open();
-            Exec("PRAGMA journal_mode=WAL");
             Exec("PRAGMA busy_timeout=10000");
             Exec("PRAGMA foreign_keys=ON");
         }
@@ -130,7 +129,7 @@ namespace SqlServer
                     case "createdb":
                         string f = FileOf(n.Toks[0].V);
                         if (File.Exists(f)) throw new SqlError(1801, "Database '" + n.Toks[0].V + "' already exists. Choose a different database name.");
-                        using (var nc = new SqliteConnection("Data Source=" + f + ";Version=3;Pooling=False")) { nc.Open(); using (var c2 = new SqliteCommand("PRAGMA journal_mode=WAL", nc)) c2.ExecuteNonQuery(); }
+                        using (var nc = new SqliteConnection("Data Source=" + f + ";Version=3;Pooling=False;Journal Mode=WAL")) nc.Open();
                         w.Done(doneToken, 1, 0, 0);
                         break;
                     default: Statement(n); break;
