@@ -147,9 +147,15 @@ namespace SqlServer
             if (multi) Exec("SAVEPOINT stmt");
             try
             {
-                foreach (var s in list) Run1(s, tr.Cmd);
+                foreach (var s in list) Run1(s, tr.Cmd, tr.Hints);
                 if (list.Count == 0) w.Done(doneToken, 1, 0, 0);
                 if (multi) Exec("RELEASE stmt");
+            }
+            catch (SqliteException e)
+            {
+                Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
+                if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
+                throw;
             }
             catch
             {
@@ -184,7 +190,7 @@ namespace SqlServer
         }
 
         /// <summary>Runs one SQLite statement and writes its result set (if any) and DONE with the row count.</summary>
-        void Run1(string sql, int cmd)
+        void Run1(string sql, int cmd, Col[] hints)
         {
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
@@ -202,7 +208,7 @@ namespace SqlServer
                 for (int i = 0; i < cols.Length; i++)
                 {
                     string decl = r.GetDataTypeName(i);
-                    cols[i] = Col.FromDecl(decl) ?? Col.Infer(rows, i);
+                    cols[i] = (hints != null && i < hints.Length ? hints[i] : null) ?? Col.FromDecl(decl) ?? Col.Infer(rows, i);
                     cols[i].Name = Regex.IsMatch(r.GetName(i), @"[()'|+*/,<>=]") ? "" : r.GetName(i);
                 }
                 w.ColMetadata(cols);
@@ -236,9 +242,15 @@ namespace SqlServer
             }
         }
 
-        public bool HasTable(string name)
+        /// <summary>The declared type of a column of one of the named tables, as a result column.</summary>
+        public Col DeclType(IEnumerable<string> tables, string col)
         {
-            return Scalar("SELECT 1 FROM sqlite_master WHERE type='table' AND name=@n COLLATE NOCASE", "@n", name) != null;
+            foreach (var tb in tables.Distinct(StringComparer.OrdinalIgnoreCase))
+            {
+                var ty = Scalar("SELECT type FROM pragma_table_info(@t) WHERE name = @c COLLATE NOCASE", "@t", tb, "@c", col) as string;
+                if (ty != null) return Col.FromDecl(ty);
+            }
+            return null;
         }
 
         public string TableSql(string name)
@@ -265,11 +277,6 @@ namespace SqlServer
                 Exec("PRAGMA schema_version=" + (ver + 1));
             }
             finally { Exec("PRAGMA writable_schema=OFF"); }
-        }
-
-        public long FileSize()
-        {
-            return Convert.ToInt64(Scalar("PRAGMA page_count")) * Convert.ToInt64(Scalar("PRAGMA page_size"));
         }
     }
 

@@ -172,7 +172,7 @@ namespace SqlServer
 
         public static string Q(string name) { return "\"" + name.Replace("\"", "\"\"") + "\""; }
 
-        static readonly HashSet<string> Hints = new HashSet<string> { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "XLOCK" };
+        static readonly HashSet<string> TableHints = new HashSet<string> { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "XLOCK" };
 
         /// <summary>Translates an expression or a DML/query statement token range to SQLite text.</summary>
         public static string Expr(List<Tok> t, int a, int b)
@@ -216,7 +216,7 @@ namespace SqlServer
                             if (call)
                             {
                                 int c = Close(t, i + 1);
-                                if (t.Skip(i + 2).Take(c - i - 2).Any(y => y.V == "=" || Hints.Contains(y.U))) { o = ""; i = c; }
+                                if (t.Skip(i + 2).Take(c - i - 2).Any(y => y.V == "=" || TableHints.Contains(y.U))) { o = ""; i = c; }
                             }
                             break;
                         case "DELETE": if (!nx.Is("FROM") && !(i > a && t[i - 1].Is("ON"))) o = "DELETE FROM"; break;
@@ -235,7 +235,7 @@ namespace SqlServer
                             if (call)
                             {
                                 int c = Close(t, i + 1), comma = i + 2;
-                                while (comma < c && t[comma].V != ",") comma++;
+                                if (t[comma + 1].V == "(") comma = Close(t, comma + 1) + 1; else comma++;
                                 o = "CONVERT('" + string.Join("", t.Skip(i + 2).Take(comma - i - 2).Select(y => y.V)) + "'," + Expr(t, comma + 1, c) + ")"; i = c;
                             }
                             break;
@@ -274,6 +274,7 @@ namespace SqlServer
         // ---- statements ----
         Db db; List<Tok> t;
         public int Cmd;
+        public Col[] Hints;
 
         public Tsql(Db db, List<Tok> toks) { this.db = db; t = toks; }
 
@@ -292,7 +293,37 @@ namespace SqlServer
             if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(t[2].V) };
             if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
             if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
+            if (u0 == "SELECT") Hints = SelectHints();
             return new List<string> { Expr(t, 0, t.Count) };
+        }
+
+        /// <summary>Result types SQLite cannot tell: CAST/CONVERT targets and SUM/MIN/MAX/ISNULL over a declared column.</summary>
+        Col[] SelectHints()
+        {
+            int p = 1, e, d = 0;
+            if (t.Count > p && t[p].Is("DISTINCT")) p++;
+            if (t.Count > p && t[p].Is("TOP")) p += t[p + 1].V == "(" ? Close(t, p + 1) - p + 1 : 2;
+            for (e = p; e < t.Count; e++)
+            {
+                if (t[e].V == "(") d++; else if (t[e].V == ")") d--;
+                else if (d == 0 && t[e].Is("FROM", "UNION", "WHERE", "ORDER", "GROUP")) break;
+            }
+            var items = Split(t, p, e); var r = new Col[items.Count];
+            for (int i = 0; i < items.Count; i++)
+            {
+                var x = items[i];
+                if (x.Any(y => y.V == "*")) break;
+                if (x.Count < 4 || x[1].V != "(") continue;
+                int c = Close(x, 1);
+                if (x[0].Is("CAST")) { int a = x.FindIndex(y => y.Is("AS")); r[i] = Col.FromDecl(string.Join("", x.Skip(a + 1).Take(c - a - 1).Select(y => y.V))); }
+                else if (x[0].Is("CONVERT")) r[i] = Col.FromDecl(string.Join("", x.Skip(2).Take(x[3].V == "(" ? Close(x, 3) - 1 : 1).Select(y => y.V)));
+                else if (x[0].Is("SUM", "MIN", "MAX", "ISNULL", "COALESCE"))
+                {
+                    int k = 2; if (x[k].V != ")" && k + 2 < c && x[k + 1].V == ".") k += 2;
+                    if (x[k].K == 'w' || x[k].K == 'i') r[i] = db.DeclType(t.Where(y => y.K == 'w' || y.K == 'i').Select(y => y.V), x[k].V);
+                }
+            }
+            return r;
         }
 
         public static List<List<Tok>> Split(List<Tok> t, int a, int b)
