@@ -131,22 +131,27 @@ namespace SqlServer
         public string BVarChar() { return Chars(U8()); }
         public void SkipHeaders() { P += BitConverter.ToInt32(B, P); }
 
-        /// <summary>Reads an RPC parameter's TYPE_INFO and value as a .NET value (DBNull for NULL).</summary>
+        /// <summary>Reads an RPC parameter's TYPE_INFO and value (SqlClient sends the nullable types) as a .NET value or DBNull.</summary>
         public object Value()
         {
             byte t = U8();
             switch (t)
             {
-                case 0x30: return (int)U8();
-                case 0x32: return U8() != 0;
-                case 0x34: return (int)(short)U16();
-                case 0x38: return I32();
-                case 0x7F: return I64();
-                case 0x3E: return BitConverter.ToDouble(Bytes(8), 0);
-                case 0x3B: return (double)BitConverter.ToSingle(Bytes(4), 0);
-                case 0x3C: case 0x7A: case 0x3D: case 0x3A: return Fixed(t, t == 0x3C || t == 0x3D ? 8 : 4);
                 case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
-                    { U8(); int n = U8(); return n == 0 ? (object)DBNull.Value : Fixed(t, n); }
+                    {
+                        U8(); int n = U8();
+                        if (n == 0) return DBNull.Value;
+                        switch (t)
+                        {
+                            case 0x26: return n == 1 ? U8() : n == 2 ? (short)U16() : n == 4 ? I32() : (object)I64();
+                            case 0x68: return U8() != 0;
+                            case 0x6D: return n == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
+                            case 0x24: return new Guid(Bytes(16));
+                            case 0x6E: if (n == 4) return I32() / 10000m; long hi = I32(); return ((hi << 32) | (uint)I32()) / 10000m;
+                        }
+                        if (n == 4) return new DateTime(1900, 1, 1).AddDays(U16()).AddMinutes(U16());
+                        return new DateTime(1900, 1, 1).AddDays(I32()).AddMilliseconds(Math.Round((uint)I32() / 0.3));
+                    }
                 case 0x6A: case 0x6C:
                     {
                         U8(); U8(); byte scale = U8(); int n = U8();
@@ -155,68 +160,38 @@ namespace SqlServer
                         for (int i = 0; i < (n - 1) / 4; i++) w[i] = I32();
                         return new decimal(w[0], w[1], w[2], !pos, scale);
                     }
-                case 0x28: { int n = U8(); if (n == 0) return DBNull.Value; return new DateTime(1, 1, 1).AddDays(Day3()); }
-                case 0x29: case 0x2A: case 0x2B:
+                case 0x28: case 0x2A: // date, datetime2
                     {
-                        byte scale = U8(); int n = U8(); if (n == 0) return DBNull.Value;
-                        int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5; long ticks = 0;
-                        for (int i = 0; i < tl; i++) ticks |= (long)U8() << (8 * i);
+                        byte scale = t == 0x2A ? U8() : (byte)0; int n = U8();
+                        if (n == 0) return DBNull.Value;
+                        long ticks = 0;
+                        for (int i = 0; i < n - 3; i++) ticks |= (long)U8() << (8 * i);
                         for (int i = scale; i < 7; i++) ticks *= 10;
-                        if (t == 0x29) return new DateTime(ticks);
-                        var d = new DateTime(1, 1, 1).AddDays(Day3()).AddTicks(ticks);
-                        if (t == 0x2B) d = d.AddMinutes((short)U16());
-                        return d;
+                        return new DateTime(1, 1, 1).AddDays(U8() | (U8() << 8) | (U8() << 16)).AddTicks(t == 0x2A ? ticks : 0);
                     }
                 case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF:
                     {
-                        int max = U16(); bool text = t != 0xA5 && t != 0xAD;
-                        if (text) P += 5;
-                        byte[] data;
-                        if (max == 0xFFFF)
-                        {
-                            long total = I64();
-                            if (total == -1) return DBNull.Value;
-                            var ms = new MemoryStream();
-                            for (int n; (n = I32()) != 0;) ms.Write(Bytes(n), 0, n);
-                            data = ms.ToArray();
-                        }
-                        else { int n = U16(); if (n == 0xFFFF) return DBNull.Value; data = Bytes(n); }
-                        return Decode(t, data);
+                        int max = U16();
+                        if (t != 0xA5 && t != 0xAD) P += 5;
+                        if (max != 0xFFFF) { int n = U16(); return n == 0xFFFF ? DBNull.Value : Decode(t, Bytes(n)); }
+                        if (I64() == -1) return DBNull.Value;
+                        var ms = new MemoryStream();
+                        for (int n; (n = I32()) != 0;) ms.Write(Bytes(n), 0, n);
+                        return Decode(t, ms.ToArray());
                     }
-                case 0x22: case 0x23: case 0x63:
+                case 0x22: case 0x23: case 0x63: // image, text, ntext
                     {
                         I32(); if (t != 0x22) P += 5;
-                        int n = I32(); if (n == -1) return DBNull.Value;
-                        return Decode(t, Bytes(n));
+                        int n = I32(); return n == -1 ? DBNull.Value : Decode(t, Bytes(n));
                     }
-                case 0x1F: return DBNull.Value;
             }
             throw new SqlError(8016, "The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Type 0x" + t.ToString("X2") + " is not supported.");
         }
-
-        int Day3() { return U8() | (U8() << 8) | (U8() << 16); }
 
         static object Decode(byte t, byte[] d)
         {
             if (t == 0xA5 || t == 0xAD || t == 0x22) return d;
             return (t == 0xE7 || t == 0xEF || t == 0x63 ? Encoding.Unicode : Encoding.GetEncoding(1252)).GetString(d);
-        }
-
-        object Fixed(byte t, int n)
-        {
-            switch (t)
-            {
-                case 0x26: return n == 1 ? U8() : n == 2 ? (short)U16() : n == 4 ? I32() : (object)I64();
-                case 0x68: return U8() != 0;
-                case 0x6D: return n == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
-                case 0x24: return new Guid(Bytes(16));
-                case 0x6E: case 0x3C: case 0x7A:
-                    if (n == 4) return I32() / 10000m;
-                    { long hi = I32(); long lo = (uint)I32(); return ((hi << 32) | lo) / 10000m; }
-                default: // datetime
-                    if (n == 4) { int days = U16(); int mins = U16(); return new DateTime(1900, 1, 1).AddDays(days).AddMinutes(mins); }
-                    { int days = I32(); uint ticks = (uint)I32(); return new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(ticks / 0.3)); }
-            }
         }
     }
 

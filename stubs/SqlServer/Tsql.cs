@@ -199,8 +199,8 @@ namespace SqlServer
                 {
                     switch (u)
                     {
-                        case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP":
-                            o = u == "GETUTCDATE" ? "GETUTCDATE()" : "GETDATE()"; if (call) i = Close(t, i + 1); break;
+                        case "GETDATE": case "SYSDATETIME": case "CURRENT_TIMESTAMP": o = "GETDATE()"; if (call) i = Close(t, i + 1); break;
+                        case "YEAR": case "MONTH": case "DAY": if (call) { o = "DATEPART('" + u + "',"; i++; } break;
                         case "SCOPE_IDENTITY": case "@@IDENTITY": case "IDENT_CURRENT":
                             o = "last_insert_rowid()"; if (call) i = Close(t, i + 1); break;
                         case "@@ROWCOUNT": o = "changes()"; break;
@@ -247,7 +247,7 @@ namespace SqlServer
                                 o = "CONVERT('" + string.Join("", t.Skip(k + 1).Take(c - k - 1).Select(y => y.V)) + "'," + Expr(t, i + 2, k) + ")"; i = c;
                             }
                             break;
-                        case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
+                        case "DATEADD": case "DATEDIFF": case "DATEPART":
                             if (call) { o = u + "('" + t[i + 2].V + "',"; i += 3; }
                             break;
                         case "OBJECT_ID":
@@ -312,7 +312,7 @@ namespace SqlServer
             for (int i = 0; i < items.Count; i++)
             {
                 var x = items[i];
-                if (x.Any(y => y.V == "*")) break;
+                if (x[x.Count - 1].V == "*" && x.Count <= 3) break;
                 if (x.Count < 4 || x[1].V != "(") continue;
                 int c = Close(x, 1);
                 if (x[0].Is("CAST")) { int a = x.FindIndex(y => y.Is("AS")); r[i] = Col.FromDecl(string.Join("", x.Skip(a + 1).Take(c - a - 1).Select(y => y.V))); }
