@@ -9,7 +9,7 @@ namespace Cobra.Util
     {
         /// <summary>
         /// Writes every control value bound through the source that differs from its data (also of controls that
-        /// never had the focus), then ends the current edit.
+        /// never had the focus; a combo box without a selection is left out), then ends the current edit.
         /// </summary>
         public static void EndEditBinding(BindingSource source)
         {
@@ -18,8 +18,8 @@ namespace Cobra.Util
                 {
                     PropertyDescriptor field = source.GetItemProperties(null).Find(binding.BindingMemberInfo.BindingField, true);
                     PropertyDescriptor property = TypeDescriptor.GetProperties(binding.Control).Find(binding.PropertyName, true);
-                    if (field == null || property == null) continue;
-                    if (Text(property.GetValue(binding.Control)) != Text(field.GetValue(source.Current))) binding.WriteValue();
+                    object value = property == null ? null : property.GetValue(binding.Control);
+                    if (field != null && value != null && Text(value) != Text(field.GetValue(source.Current))) binding.WriteValue();
                 }
             source.EndEdit();
         }
