@@ -41,11 +41,19 @@ namespace Cobra.Conto.Data
             adapter.DeleteCommand = RowCommand("DELETE FROM [" + tableName + "] WHERE [" + key + "] = @Original_Key", new List<string>());
             adapter.Fill(table);
             if (fixedColumn != null) table.Columns[fixedColumn].DefaultValue = fixedValue;
+            grid.AutoGenerateColumns = false;
+            foreach (DataColumn column in table.Columns)
+            {
+                DataGridViewColumn gridColumn = column.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                int i = Array.IndexOf(names, column.ColumnName);
+                gridColumn.Name = gridColumn.DataPropertyName = column.ColumnName;
+                gridColumn.HeaderText = i < 0 ? column.ColumnName : columns[i].Split(':')[1];
+                gridColumn.Visible = i >= 0;
+                gridColumn.ReadOnly = i == 0 && identityKey;
+                grid.Columns.Add(gridColumn);
+            }
             grid.DataSource = table;
             DataPanel.Controls.Add(grid);
-            for (int i = 0; i < names.Length; i++) grid.Columns[names[i]].HeaderText = columns[i].Split(':')[1];
-            grid.Columns[key].ReadOnly = identityKey;
-            if (fixedColumn != null) grid.Columns[fixedColumn].Visible = false;
         }
 
         private static string Join(IEnumerable<string> names, string format)
