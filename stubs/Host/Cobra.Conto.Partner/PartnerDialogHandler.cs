@@ -20,7 +20,7 @@ namespace Cobra.Conto.Partner
         public RecResults InvokeDialog(IWin32Window owner, int partnerId, SqlBinary timestamp)
         {
             using (SqlConnection connection = ConnectionManager.GetSqlConnection())
-            using (Form form = new Form())
+            using (PartnerForm form = new PartnerForm())
             {
                 connection.Open();
                 TextBox nameEdit = new TextBox { Name = "nameEdit", Location = new Point(80, 12), Width = 300 };
@@ -95,6 +95,11 @@ namespace Cobra.Conto.Partner
             SqlCommand command = new SqlCommand(sql, connection, transaction);
             command.Parameters.AddWithValue("@Id", id);
             return command;
+        }
+
+        /// <summary>The partner window (its own type, so tests can tell it from other windows).</summary>
+        public class PartnerForm : Form
+        {
         }
 
         private static Button AddButton(Form form, string name, string text, int x, DialogResult result)

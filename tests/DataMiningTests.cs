@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Cobra.Base;
+using Cobra.Conto.Login;
+using Cobra.Conto.Partner;
+using Cobra.Custom;
+using Cobra.Util;
+using NUnit.Framework;
+
+namespace Partner.Tests
+{
+    /// <summary>The partner data mining browser (Partner adatok › Partner adatok (adatbányászat)), opened as the menu does.</summary>
+    [TestFixture]
+    public class DataMiningTests
+    {
+        string g;
+
+        [SetUp]
+        public void SetUp()
+        {
+            Modal.Reset();
+            ContoUser.Login();   // logged out: no saved filters
+            g = Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        [TearDown]
+        public void TearDown()
+        {
+            ContoUser.Login();
+            foreach (Form form in new List<Form>(OpenForms())) form.Close();
+            Modal.Reset();
+        }
+
+        [Test]
+        public void FiltersListMatchingPartnersSortedByName()
+        {
+            int buyer = CategoryId("Vevő"), supplier = CategoryId("Szállító"), code = ClientNoId("Vevőkód");
+            NewPartner(g + " Citrom", "HU", "Szeged, Fő utca 1", supplier, null);
+            NewPartner(g + " Alma", "AT", "Wien, Ring 2", buyer, "V" + g);
+            NewPartner(g + " Barack", "HU", "Debrecen, Piac utca 3", 0, null);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            CollectionAssert.AreEqual(new[] { "Alma", "Barack", "Citrom" }, Refresh(browser));
+            Assert.IsFalse(Grid(browser).Columns["clientNoValueColumn"].Visible);
+
+            Category(browser).Rows.Add(new object[] { buyer });
+            Category(browser).Rows.Add(new object[] { supplier });
+            CollectionAssert.AreEqual(new[] { "Alma", "Citrom" }, Refresh(browser));
+
+            Combo(browser, "clientNoTypeCombo").SelectedValue = code;
+            Edit(browser, "clientNoFilterEdit").Text = "V" + g;
+            CollectionAssert.AreEqual(new[] { "Alma" }, Refresh(browser));
+            DataGridViewColumn column = Grid(browser).Columns["clientNoValueColumn"];
+            Assert.IsTrue(column.Visible);
+            Assert.AreEqual("Vevőkód", column.HeaderText);
+            Assert.AreEqual("V" + g, Grid(browser).Rows[0].Cells[column.Index].Value);
+
+            Category(browser).Rows.Clear();
+            Edit(browser, "clientNoFilterEdit").Text = "";
+            Combo(browser, "countryFilterCombo").SelectedValue = "HU";
+            ((FComboBox)Find(browser, "addressFilterTypeCombo")).FilterType = SqlFilter.Value.Contains;
+            Edit(browser, "addressFilterEdit").Text = "Piac";
+            CollectionAssert.AreEqual(new[] { "Barack" }, Refresh(browser));
+        }
+
+        [Test]
+        public void SavedPartnerIsReloadedAndReselected()
+        {
+            int id = NewPartner(g + " Alma", "HU", "Szeged", 0, null);
+            NewPartner(g + " Barack", "HU", "Szeged", 0, null);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            Refresh(browser);
+            Modal.Next<PartnerDialogHandler.PartnerForm>(form =>
+            {
+                form.Controls["nameEdit"].Text = g + " Zebra";
+                ((Button)form.Controls["saveButton"]).PerformClick();
+            });
+            Grid(browser).PerformOpen(false);
+
+            Assert.AreEqual(g + " Zebra", TestDb.Scalar("SELECT Name FROM Partner WHERE Id = @id", "@id", id));
+            CollectionAssert.AreEqual(new[] { "Barack", "Zebra" }, Names(browser));
+            Assert.AreEqual(id, browser.PartnerId);
+            Assert.AreEqual(RecResults.RecSave, browser.RecResult);
+        }
+
+        [Test]
+        public void FiltersAreSavedOnCloseAndRestoredOnOpen()
+        {
+            TestDb.Exec("INSERT INTO ContoUser (LoginName, FullName, Password, IsLocked, LoginTryCount, ConfirmExit) VALUES (@l, @l, 'x', 0, 0, 0)", "@l", g);
+            Assert.AreEqual(0, ContoUser.Login(g, "x"));
+            NewPartner(g + " Alma", "AT", "Ring 2", 0, null);
+            NewPartner(g + " Barack", "HU", "Ring 2", 0, null);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            Combo(browser, "countryFilterCombo").SelectedValue = "AT";
+            Edit(browser, "addressFilterEdit").Text = "Ring";
+            browser.Close();
+            StringAssert.Contains("<Name>" + g + "</Name>", (string)TestDb.Scalar(
+                "SELECT Value FROM ContoUserFormSetting WHERE ContoUserId = @u AND FormName = 'DataMiningBrowser'", "@u", ContoUser.Id));
+
+            browser = Open();
+            Assert.AreEqual(g, Edit(browser, "nameFilterEdit").Text);
+            Assert.AreEqual("AT", Combo(browser, "countryFilterCombo").SelectedValue);
+            Assert.AreEqual("Ring", Edit(browser, "addressFilterEdit").Text);
+            CollectionAssert.AreEqual(new[] { "Alma" }, Names(browser));
+        }
+
+        [Test]
+        public void ChangeLogOfCurrentPartnerOpens()
+        {
+            int id = NewPartner(g + " Alma", "HU", "Szeged", 0, null);
+            object avatar = TestDb.Scalar("SELECT AvatarId FROM Partner WHERE Id = @id", "@id", id);
+            TestDb.Exec("INSERT INTO ChangeLog (TableTypeId, RecordId, ContoUserId, ChangeDate, ColumnName, OldValue, NewValue) " +
+                "VALUES (97, @a, 1, GETDATE(), 'Name', 'Régi', @n)", "@a", avatar, "@n", g);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            Refresh(browser);
+            int rows = -1;
+            Modal.Next<DataMiningBrowser>(form => { });   // the browser itself is not the log window
+            Modal.Next<Form>(form =>
+            {
+                rows = ((DataGridView)form.Controls["logGrid"]).Rows.Count;
+                form.Close();
+            });
+            FormManager manager = (FormManager)typeof(BrowserBase).GetField("formManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(browser);
+            manager.PerformChangeLog(browser);
+            Assert.AreEqual(1, rows);
+        }
+
+        static DataMiningBrowser Open()
+        {
+            DataMiningBrowser browser = new DataMiningBrowser();
+            browser.SafeShow();
+            Modal.Pump();
+            return browser;
+        }
+
+        static string[] Refresh(DataMiningBrowser browser)
+        {
+            Grid(browser).PerformRefresh();
+            return Names(browser);
+        }
+
+        /// <summary>The listed partner names without the test's prefix, in grid order.</summary>
+        static string[] Names(DataMiningBrowser browser)
+        {
+            List<string> names = new List<string>();
+            foreach (DataGridViewRow row in Grid(browser).Rows)
+                names.Add(((string)row.Cells["partnerNameColumn"].Value).Substring(9));
+            return names.ToArray();
+        }
+
+        static Control Find(Form form, string name) { return form.Controls.Find(name, true)[0]; }
+        static TextEdit Edit(Form form, string name) { return (TextEdit)Find(form, name); }
+        static ComboBox Combo(Form form, string name) { return (ComboBox)Find(form, name); }
+        static CBrowserGrid Grid(Form form) { return (CBrowserGrid)Find(form, "Browser"); }
+        static DataGridView Category(Form form) { return (DataGridView)Find(form, "categoryGrid"); }
+
+        static int CategoryId(string name) { return (int)TestDb.Scalar("SELECT Id FROM Category WHERE Name = @n AND TableTypeId = 97", "@n", name); }
+        static int ClientNoId(string name) { return (int)TestDb.Scalar("SELECT Id FROM ClientNo WHERE Name = @n", "@n", name); }
+
+        /// <summary>A partner with its head office (country, address), an optional category and 'Vevőkód' client number.</summary>
+        static int NewPartner(string name, string country, string address, int categoryId, string code)
+        {
+            int avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
+            int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
+                "VALUES (@n, @a, 1, 1, 0); SELECT SCOPE_IDENTITY()", "@n", name, "@a", avatar));
+            TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealAddress) " +
+                "VALUES (@p, 1, N'Székhely', 0, 0, 1, @c, @r)", "@p", id, "@c", country, "@r", address);
+            if (categoryId != 0)
+                TestDb.Exec("INSERT INTO AvatarCategory (AvatarId, CategoryId) VALUES (@a, @c)", "@a", avatar, "@c", categoryId);
+            if (code != null)
+                TestDb.Exec("INSERT INTO PartnerClientNo (PartnerId, ClientNoId, Value) VALUES (@p, @c, @v)", "@p", id, "@c", ClientNoId("Vevőkód"), "@v", code);
+            return id;
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms) yield return form;
+        }
+    }
+}
