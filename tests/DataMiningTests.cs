@@ -73,17 +73,55 @@ namespace Partner.Tests
             DataMiningBrowser browser = Open();
             Edit(browser, "nameFilterEdit").Text = g;
             Refresh(browser);
-            Modal.Next<PartnerDialogHandler.PartnerForm>(form =>
-            {
-                form.Controls["nameEdit"].Text = g + " Zebra";
-                ((Button)form.Controls["saveButton"]).PerformClick();
-            });
-            Grid(browser).PerformOpen(false);
+            OpenPartner(browser, g + " Zebra", "saveButton");
 
             Assert.AreEqual(g + " Zebra", TestDb.Scalar("SELECT Name FROM Partner WHERE Id = @id", "@id", id));
             CollectionAssert.AreEqual(new[] { "Barack", "Zebra" }, Names(browser));
             Assert.AreEqual(id, browser.PartnerId);
             Assert.AreEqual(RecResults.RecSave, browser.RecResult);
+        }
+
+        [Test]
+        public void NewPartnerFromEmptyListIsSelected()
+        {
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            CollectionAssert.IsEmpty(Refresh(browser));
+            OpenPartner(browser, g + " Alma", "saveButton");
+
+            CollectionAssert.AreEqual(new[] { "Alma" }, Names(browser));
+            Assert.AreEqual(RecResults.RecNew, browser.RecResult);
+            Assert.AreEqual(TestDb.Scalar("SELECT Id FROM Partner WHERE Name = @n", "@n", g + " Alma"), browser.PartnerId);
+        }
+
+        [Test]
+        public void DeletedPartnerLeavesTheList()
+        {
+            NewPartner(g + " Alma", "HU", "Szeged", 0, null);
+            int id = NewPartner(g + " Barack", "HU", "Szeged", 0, null);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            Refresh(browser);
+            Grid(browser).CurrentCell = Grid(browser).Rows[1].Cells[0];
+            OpenPartner(browser, null, "deleteButton");
+
+            CollectionAssert.AreEqual(new[] { "Alma" }, Names(browser));
+            Assert.IsNull(TestDb.Scalar("SELECT Name FROM Partner WHERE Id = @id", "@id", id));
+        }
+
+        [Test]
+        public void PartnerChangedSinceListingIsNotOverwritten()
+        {
+            int id = NewPartner(g + " Alma", "HU", "Szeged", 0, null);
+            DataMiningBrowser browser = Open();
+            Edit(browser, "nameFilterEdit").Text = g;
+            Refresh(browser);
+            TestDb.Exec("UPDATE Partner SET Name = @n WHERE Id = @id", "@n", g + " Barack", "@id", id);
+            OpenPartner(browser, g + " Citrom", "saveButton");
+
+            Assert.AreEqual(g + " Barack", TestDb.Scalar("SELECT Name FROM Partner WHERE Id = @id", "@id", id));
+            Assert.AreEqual(RecResults.RecCancel, browser.RecResult);
+            StringAssert.Contains("módosította", Modal.AllMessages);
         }
 
         [Test]
@@ -136,6 +174,17 @@ namespace Partner.Tests
             browser.SafeShow();
             Modal.Pump();
             return browser;
+        }
+
+        /// <summary>Opens the current partner (Enter) and in the partner window sets the name and presses the button.</summary>
+        static void OpenPartner(DataMiningBrowser browser, string name, string button)
+        {
+            Modal.Next<PartnerDialogHandler.PartnerForm>(form =>
+            {
+                if (name != null) form.Controls["nameEdit"].Text = name;
+                ((Button)form.Controls[button]).PerformClick();
+            });
+            Grid(browser).PerformActivate();
         }
 
         static string[] Refresh(DataMiningBrowser browser)
