@@ -28,8 +28,8 @@ namespace Partner.Tests
         [TearDown]
         public void TearDown()
         {
-            ContoUser.Login();
             foreach (Form form in new List<Form>(OpenForms())) form.Close();
+            ContoUser.Login();
             Modal.Reset();
         }
 
