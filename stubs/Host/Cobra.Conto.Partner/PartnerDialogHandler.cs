@@ -33,9 +33,9 @@ namespace Cobra.Conto.Partner
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.Controls.Add(new Label { Text = "Név:", Location = new Point(12, 15), AutoSize = true });
                 form.Controls.Add(nameEdit);
-                AddButton(form, "saveButton", "Mentés", 130, DialogResult.OK);
+                form.AcceptButton = AddButton(form, "saveButton", "Mentés", 130, DialogResult.OK);
                 AddButton(form, "deleteButton", "Törlés", 215, DialogResult.Abort).Enabled = partnerId != 0;
-                AddButton(form, "cancelButton", "Mégse", 300, DialogResult.Cancel);
+                form.CancelButton = AddButton(form, "cancelButton", "Mégse", 300, DialogResult.Cancel);
                 DialogResult answer = form.ShowDialog(owner);
                 if (answer == DialogResult.Cancel)
                 {
