@@ -99,7 +99,7 @@ namespace SqlServer
                 switch (n.Kind)
                 {
                     case "if":
-                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END", null)[0][0]) == 1;
+                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END")[0][0]) == 1;
                         Run(c ? n.Then : n.Else);
                         break;
                     case "block": Run(n.Then); break;
@@ -121,7 +121,7 @@ namespace SqlServer
                                 if (toks[k].V == "(") d++; else if (toks[k].V == ")") d--;
                                 else if (d == 0 && Tsql.Var(toks[k]) && toks[k + 1].V == "=" && (toks[k - 1].V == "," || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
                             }
-                            var rows = Query(Tsql.Expr(toks, 0, toks.Count), null);
+                            var rows = Query(Tsql.Expr(toks, 0, toks.Count));
                             if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
                             w.Done(doneToken, 0x11, 0xC1, rows.Count);
                             break;
@@ -137,7 +137,7 @@ namespace SqlServer
             }
         }
 
-        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count), null)[0][0]; }
+        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count))[0][0]; }
 
         void Statement(Node n)
         {
@@ -151,14 +151,9 @@ namespace SqlServer
                 if (list.Count == 0) w.Done(doneToken, 1, 0, 0);
                 if (multi) Exec("RELEASE stmt");
             }
-            catch (SqliteException e)
+            catch (Exception e)
             {
-                Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
-                if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
-                throw;
-            }
-            catch
-            {
+                if (e is SqliteException) Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
                 if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
                 throw;
             }
@@ -167,7 +162,7 @@ namespace SqlServer
         SqliteCommand Cmd(string sql)
         {
             var c = new SqliteCommand(sql, conn);
-            foreach (Match m in Regex.Matches(sql, @"(?<!['\w@])@\w+"))
+            foreach (Match m in Regex.Matches(Regex.Replace(sql, "'[^']*'", ""), @"(?<![\w@])@\w+"))
             {
                 if (c.Parameters.Contains(m.Value)) continue;
                 object v;
@@ -177,14 +172,13 @@ namespace SqlServer
             return c;
         }
 
-        List<object[]> Query(string sql, List<string> names)
+        List<object[]> Query(string sql)
         {
             var rows = new List<object[]>();
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {
                 while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
-                if (names != null) for (int i = 0; i < r.FieldCount; i++) names.Add(r.GetName(i));
             }
             return rows;
         }

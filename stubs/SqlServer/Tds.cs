@@ -69,7 +69,6 @@ namespace SqlServer
     {
         public static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
-        static readonly DateTime Base = new DateTime(1900, 1, 1);
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
 
         public static bool IsDateText(string s)

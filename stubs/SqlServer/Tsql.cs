@@ -339,13 +339,13 @@ namespace SqlServer
 
         static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname", RegexOptions.IgnoreCase);
 
-        /// <summary>A column definition; identity is set when it has IDENTITY, rowversion when it is a timestamp.</summary>
-        static string Column(List<Tok> c, bool pkIdentity, out bool identity, out bool rowversion)
+        /// <summary>A column definition; rowversion is set when it is a timestamp.</summary>
+        static string Column(List<Tok> c, bool pkIdentity, out bool rowversion)
         {
             int k = 2;
             string type = c[1].V.ToLowerInvariant();
             if (c.Count > 2 && c[2].V == "(") { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.Is("max") ? "-1" : y.V)) + ")"; k = e + 1; }
-            identity = c.Skip(k).Any(y => y.Is("IDENTITY"));
+            bool identity = c.Skip(k).Any(y => y.Is("IDENTITY"));
             rowversion = type == "timestamp" || type == "rowversion";
             var rest = new List<Tok>();
             for (; k < c.Count; k++)
@@ -383,8 +383,8 @@ namespace SqlServer
                     if (pkIdent && e.Any(y => y.Is("PRIMARY"))) continue;
                     outEls.Add(Expr(e, 0, e.Count)); continue;
                 }
-                bool id, rv;
-                outEls.Add(Column(e, pkIdent && e[0].V.Equals(ident, StringComparison.OrdinalIgnoreCase), out id, out rv));
+                bool rv;
+                outEls.Add(Column(e, pkIdent && e[0].V.Equals(ident, StringComparison.OrdinalIgnoreCase), out rv));
                 if (rv) extra.Add(RowVersionTrigger(table, e[0].V));
             }
             var r = new List<string> { "CREATE TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
@@ -432,8 +432,8 @@ namespace SqlServer
             }
             foreach (var c in Split(t, p, t.Count))
             {
-                bool id, rv;
-                r.Add("ALTER TABLE " + Q(table) + " ADD COLUMN " + Column(c, false, out id, out rv));
+                bool rv;
+                r.Add("ALTER TABLE " + Q(table) + " ADD COLUMN " + Column(c, false, out rv));
                 if (rv) r.Add(RowVersionTrigger(table, c[0].V));
             }
             return r;
