@@ -76,6 +76,7 @@ namespace SqlServer
         public string Execute(string sql, Dictionary<string, object> parameters, TdsWriter writer, int token)
         {
             prms = parameters ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            Tsql.Current = this;
             w = writer; doneToken = token;
             try
             {
@@ -234,6 +235,11 @@ namespace SqlServer
                     tran = null;
                     break;
             }
+        }
+
+        public bool IsTextColumn(string col)
+        {
+            return Scalar("SELECT 1 FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE AND (p.type LIKE '%char%' OR p.type LIKE '%text%')", "@c", col) != null;
         }
 
         /// <summary>The declared type of a column of one of the named tables, as a result column.</summary>

@@ -174,6 +174,20 @@ namespace SqlServer
 
         static readonly HashSet<string> TableHints = new HashSet<string> { "NOLOCK", "ROWLOCK", "UPDLOCK", "READPAST", "HOLDLOCK", "TABLOCK", "TABLOCKX", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "XLOCK" };
 
+        static readonly HashSet<string> Bounds = new HashSet<string> { "SELECT", "FROM", "WHERE", "AND", "OR", "WHEN", "THEN", "ELSE", "END", "AS", "SET", "ON", "BY", "VALUES", "NOT", "LIKE", "IS", "IN", "HAVING", "=", "<", ">", "<=", ">=", "<>", "!=", ",", ";" };
+        [ThreadStatic] public static Db Current;
+
+        /// <summary>Whether + joins strings: a string literal in the same chain of operands, or a text column next to it.</summary>
+        static bool Concat(List<Tok> t, int i, int a, int b)
+        {
+            int l = i, r = i, d = 0;
+            while (l > a && !(d == 0 && (Bounds.Contains(t[l - 1].U) || t[l - 1].V == "("))) { if (t[l - 1].V == ")") d++; else if (t[l - 1].V == "(") d--; l--; }
+            while (r + 1 < b && !(d == 0 && (Bounds.Contains(t[r + 1].U) || t[r + 1].V == ")"))) { if (t[r + 1].V == "(") d++; else if (t[r + 1].V == ")") d--; r++; }
+            if (t.Skip(l).Take(r - l + 1).Any(y => y.K == 's')) return true;
+            Func<Tok, bool> text = y => (y.K == 'i' || (y.K == 'w' && !y.V.StartsWith("@"))) && Current != null && Current.IsTextColumn(y.V);
+            return (i > a && text(t[i - 1])) || (i + 1 < b && text(t[i + 1]));
+        }
+
         /// <summary>Translates an expression or a DML/query statement token range to SQLite text.</summary>
         public static string Expr(List<Tok> t, int a, int b)
         {
@@ -193,7 +207,7 @@ namespace SqlServer
                     case 's': o = "'" + x.V.Replace("'", "''") + "'"; break;
                     case 'x': o = "X'" + (x.V.Length % 2 == 1 ? "0" : "") + x.V + "'"; break;
                     case 'n': o = x.V; break;
-                    case 'o': o = x.V == "+" && ((i > a && t[i - 1].K == 's') || nx.K == 's') ? "||" : x.V; break;
+                    case 'o': o = x.V == "+" && Concat(t, i, a, b) ? "||" : x.V; break;
                 }
                 if (o == null)
                 {
@@ -290,7 +304,10 @@ namespace SqlServer
                 bool ifx = t.Count > 3 && t[2].Is("IF");
                 return t.Skip(ifx ? 4 : 2).Where(x => x.V != ",").Select(x => "DROP " + u1 + (ifx ? " IF EXISTS " : " ") + Q(x.V)).ToList();
             }
-            if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(t[2].V) };
+            // index names are per table in SQL Server, per database in SQLite
+            int on = t.FindIndex(x => x.Is("ON"));
+            if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(on > 0 ? t[on + 1].V + "_" + t[2].V : t[2].V + "_" + t[4].V) };
+            if (u0 == "CREATE" && on > 0 && t[on - 2].Is("INDEX")) t[on - 1] = new Tok('i', t[on + 1].V + "_" + t[on - 1].V);
             if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
             if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
             if (u0 == "SELECT") Hints = SelectHints();
