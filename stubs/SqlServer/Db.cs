@@ -206,8 +206,10 @@ namespace SqlServer
                     cols[i] = (hints != null && i < hints.Length ? hints[i] : null) ?? Col.FromDecl(decl) ?? Col.Infer(rows, i);
                     cols[i].Name = Regex.IsMatch(r.GetName(i), @"[()'|+*/,<>=]") ? "" : r.GetName(i);
                 }
-                w.ColMetadata(cols);
-                foreach (var row in rows) w.Row(cols, row);
+                var tw = new TdsWriter(); // complete before sending, so a conversion error cannot cut a row
+                tw.ColMetadata(cols);
+                foreach (var row in rows) tw.Row(cols, row);
+                w.Raw(tw.Ms.ToArray());
                 w.Done(doneToken, 0x11, 0xC1, rows.Count);
             }
         }
@@ -289,6 +291,7 @@ namespace SqlServer
             new object[] { @"no such column: (?:\w+\.)?(\S+)", 207, "Invalid column name '{0}'." },
             new object[] { @"UNIQUE constraint failed: (\w+)", 2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{0}'." },
             new object[] { @"FOREIGN KEY constraint failed", 547, "The statement conflicted with the FOREIGN KEY constraint." },
+            new object[] { @"CHECK constraint failed: length", 8152, "String or binary data would be truncated." },
             new object[] { @"CHECK constraint failed", 547, "The statement conflicted with the CHECK constraint." },
             new object[] { @"NOT NULL constraint failed: (\w+)\.(\w+)", 515, "Cannot insert the value NULL into column '{1}', table 'dbo.{0}'; column does not allow nulls. INSERT fails." },
             new object[] { @"(?:table|index) ""?(\w+)""? already exists", 2714, "There is already an object named '{0}' in the database." },

@@ -374,6 +374,8 @@ namespace SqlServer
             string r = Expr(rest, 0, rest.Count);
             if (identity && pkIdentity) return Q(c[0].V) + " INTEGER PRIMARY KEY AUTOINCREMENT " + r;
             if (rowversion) return Q(c[0].V) + " rowversion DEFAULT (randomblob(8))";
+            var len = Regex.Match(type, @"^n?(var)?(char|binary)\((\d+)\)");
+            if (len.Success) r += " CHECK (length(" + Q(c[0].V) + ") <= " + len.Groups[3].Value + ")";
             if (TextType.IsMatch(type) && !r.Contains("COLLATE")) r += " COLLATE CI";
             return (Q(c[0].V) + " " + type + " " + r).TrimEnd();
         }
