@@ -331,6 +331,7 @@ namespace SqlServer
         public static DateTime Date(object v)
         {
             if (v is DateTime) return (DateTime)v;
+            if (v is long || v is double || v is int) return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v)); // as SQL Server reads a number as a date
             return DateTime.Parse(Convert.ToString(v, Wire.Inv), Wire.Inv);
         }
         public static Guid Guid(object v)

@@ -330,6 +330,8 @@ namespace SqlServer
             {
                 var x = items[i];
                 if (x[x.Count - 1].V == "*" && x.Count <= 3) break;
+                if (x[0].Is("SCOPE_IDENTITY", "@@IDENTITY")) r[i] = Col.FromDecl("decimal(38,0)");
+                if (x[0].Is("NEWID")) r[i] = Col.FromDecl("uniqueidentifier");
                 if (x.Count < 4 || x[1].V != "(") continue;
                 int c = Close(x, 1);
                 if (x[0].Is("CAST")) { int a = x.FindIndex(y => y.Is("AS")); r[i] = Col.FromDecl(string.Join("", x.Skip(a + 1).Take(c - a - 1).Select(y => y.V))); }
