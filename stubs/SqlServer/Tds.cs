@@ -7,44 +7,35 @@ using System.Text;
 
 namespace SqlServer
 {
-    /// <summary>A result column with the SQL Server type it is sent as.</summary>
+    /// <summary>A result column with the SQL Server type it is sent as: Kind is int, bit, decimal, money, float, datetime, guid, nvarchar, varbinary or timestamp.</summary>
     class Col
     {
-        public string Name, Kind = "int"; // int bigint smallint tinyint bit decimal money float real datetime nvarchar varbinary timestamp guid
-        public int Size; public byte Prec = 18, Scale;
+        public string Name, Kind = "int";
+        public int Size = -1; public byte Prec = 18, Scale;
         public bool Long { get { return (Kind == "nvarchar" || Kind == "varbinary") && (Size <= 0 || Size > 4000); } }
+
+        static readonly Dictionary<string, string> Kinds = new Dictionary<string, string> {
+            { "int", "int 4" }, { "bigint", "int 8" }, { "smallint", "int 2" }, { "tinyint", "int 1" }, { "bit", "bit" }, { "float", "float 8" }, { "real", "float 4" },
+            { "money", "money" }, { "smallmoney", "money" }, { "decimal", "decimal" }, { "numeric", "decimal" }, { "datetime", "datetime" }, { "smalldatetime", "datetime" },
+            { "date", "datetime" }, { "datetime2", "datetime" }, { "nvarchar", "nvarchar" }, { "varchar", "nvarchar" }, { "nchar", "nvarchar" }, { "char", "nvarchar" },
+            { "sysname", "nvarchar" }, { "text", "nvarchar" }, { "ntext", "nvarchar" }, { "xml", "nvarchar" }, { "varbinary", "varbinary" }, { "binary", "varbinary" },
+            { "image", "varbinary" }, { "rowversion", "timestamp" }, { "timestamp", "timestamp" }, { "uniqueidentifier", "guid" } };
 
         /// <summary>Maps a declared column type (as kept in the SQLite schema) to a TDS type; null when undeclared.</summary>
         public static Col FromDecl(string decl)
         {
-            if (string.IsNullOrEmpty(decl)) return null;
-            string t = decl.ToLowerInvariant().Trim();
-            string b = t.Split('(', ' ')[0];
-            var m = System.Text.RegularExpressions.Regex.Match(t, @"\((\w+)\s*(?:,\s*(\d+))?\)");
-            int n = m.Success && m.Groups[1].Value != "max" ? int.Parse(m.Groups[1].Value) : -1;
-            var c = new Col();
-            switch (b)
-            {
-                case "int": case "bigint": case "smallint": case "tinyint": case "bit": case "float": case "real": case "money": c.Kind = b; break;
-                case "smallmoney": c.Kind = "money"; break;
-                case "decimal": case "numeric":
-                    c.Kind = "decimal"; c.Prec = (byte)(n > 0 ? n : 18); c.Scale = (byte)(m.Success && m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0); break;
-                case "datetime": case "smalldatetime": case "date": case "datetime2": c.Kind = "datetime"; break;
-                case "nvarchar": case "varchar": case "nchar": case "char": case "sysname": c.Kind = "nvarchar"; c.Size = n; break;
-                case "text": case "ntext": case "xml": c.Kind = "nvarchar"; c.Size = -1; break;
-                case "varbinary": case "binary": c.Kind = "varbinary"; c.Size = n; break;
-                case "image": c.Kind = "varbinary"; c.Size = -1; break;
-                case "rowversion": case "timestamp": c.Kind = "timestamp"; break;
-                case "uniqueidentifier": c.Kind = "guid"; break;
-                default: return null;
-            }
+            string t = (decl ?? "").ToLowerInvariant().Trim(), k;
+            if (!Kinds.TryGetValue(t.Split('(', ' ')[0], out k)) return null;
+            var m = System.Text.RegularExpressions.Regex.Match(t, @"\((-?\d+)\s*(?:,\s*(\d+))?\)");
+            var c = new Col { Kind = k.Split(' ')[0], Size = k.Contains(" ") ? int.Parse(k.Split(' ')[1]) : m.Success ? int.Parse(m.Groups[1].Value) : -1 };
+            if (c.Kind == "decimal") { c.Prec = (byte)(c.Size > 0 ? c.Size : 18); c.Scale = (byte)(m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0); }
+            if (t.StartsWith("text") || t.StartsWith("ntext") || t.StartsWith("image")) c.Size = -1;
             return c;
         }
 
         /// <summary>The type of an undeclared (computed) column, from the values it holds.</summary>
         public static Col Infer(List<object[]> rows, int i)
         {
-            var c = new Col();
             bool any = false, big = false, dt = true, dbl = false, str = false, bin = false;
             foreach (var r in rows)
             {
@@ -53,15 +44,11 @@ namespace SqlServer
                 any = true;
                 if (v is string) { str = true; dt &= Wire.IsDateText((string)v); }
                 else if (v is byte[]) bin = true;
-                else if (v is double || v is float || v is decimal) dbl = true;
-                else if (v is DateTime) { }
-                else if (v is Guid) { c.Kind = "guid"; return c; }
-                else if (v is bool) { }
-                else { dt = false; long l = Convert.ToInt64(v); big |= l > int.MaxValue || l < int.MinValue; }
+                else if (v is double) dbl = true;
+                else if (v is Guid) return new Col { Kind = "guid" };
+                else if (!(v is DateTime)) { dt = false; long l = Convert.ToInt64(v); big |= l > int.MaxValue || l < int.MinValue; }
             }
-            c.Kind = !any ? "int" : bin ? "varbinary" : str ? (dt ? "datetime" : "nvarchar") : dbl ? "float" : dt ? "datetime" : big ? "bigint" : "int";
-            c.Size = -1;
-            return c;
+            return new Col { Kind = !any ? "int" : bin ? "varbinary" : str ? (dt ? "datetime" : "nvarchar") : dbl ? "float" : dt ? "datetime" : "int", Size = big ? 8 : bin || str ? -1 : dbl ? 8 : 4 };
         }
     }
 
@@ -242,18 +229,15 @@ namespace SqlServer
             U8(0x81); U16(cols.Length);
             foreach (var c in cols)
             {
-                I32(c.Kind == "timestamp" ? 80 : 0); U16(c.Kind == "timestamp" ? 0 : 1);
+                bool ts = c.Kind == "timestamp";
+                I32(ts ? 80 : 0); U16(ts ? 0 : 1);
                 switch (c.Kind)
                 {
-                    case "int": U8(0x26); U8(4); break;
-                    case "bigint": U8(0x26); U8(8); break;
-                    case "smallint": U8(0x26); U8(2); break;
-                    case "tinyint": U8(0x26); U8(1); break;
+                    case "int": U8(0x26); U8(c.Size); break;
                     case "bit": U8(0x68); U8(1); break;
                     case "decimal": U8(0x6A); U8(17); U8(c.Prec); U8(c.Scale); break;
                     case "money": U8(0x6E); U8(8); break;
-                    case "float": U8(0x6D); U8(8); break;
-                    case "real": U8(0x6D); U8(4); break;
+                    case "float": U8(0x6D); U8(c.Size); break;
                     case "datetime": U8(0x6F); U8(8); break;
                     case "guid": U8(0x24); U8(16); break;
                     case "timestamp": U8(0xAD); U16(8); break;
@@ -273,26 +257,24 @@ namespace SqlServer
         void Value(Col c, object v)
         {
             bool nul = v == null || v is DBNull;
-            switch (c.Kind)
+            if (c.Kind == "nvarchar" || c.Kind == "varbinary" || c.Kind == "timestamp")
             {
-                case "nvarchar": case "varbinary": case "timestamp":
-                    if (nul) { if (c.Long) I64(-1); else U16(0xFFFF); return; }
-                    byte[] b = c.Kind == "nvarchar" ? Encoding.Unicode.GetBytes(Conv.Str(v)) : Conv.Bin(v);
-                    if (c.Kind == "timestamp" && b.Length != 8) Array.Resize(ref b, 8);
-                    if (c.Long) { I64(b.Length); if (b.Length > 0) { I32(b.Length); Raw(b); } I32(0); }
-                    else { U16(b.Length); Raw(b); }
-                    return;
+                if (nul) { if (c.Long) I64(-1); else U16(0xFFFF); return; }
+                byte[] b = c.Kind == "nvarchar" ? Encoding.Unicode.GetBytes(Conv.Str(v)) : Conv.Bin(v);
+                if (c.Kind == "timestamp") Array.Resize(ref b, 8);
+                if (!c.Long) { U16(b.Length); Raw(b); return; }
+                I64(b.Length); if (b.Length > 0) { I32(b.Length); Raw(b); } I32(0);
+                return;
             }
             if (nul) { U8(0); return; }
             switch (c.Kind)
             {
-                case "int": U8(4); I32(Convert.ToInt32(Conv.Num(v))); break;
-                case "bigint": U8(8); I64(Convert.ToInt64(Conv.Num(v))); break;
-                case "smallint": U8(2); U16(Convert.ToInt16(Conv.Num(v))); break;
-                case "tinyint": U8(1); U8(Convert.ToByte(Conv.Num(v))); break;
+                case "int":
+                    long l = Convert.ToInt64(Conv.Num(v));
+                    if (c.Size < 8 && (l >> (8 * c.Size - 1)) != 0 && (l >> (8 * c.Size - 1)) != -1) throw new SqlError(8115, "Arithmetic overflow error converting expression to data type int.");
+                    U8(c.Size); for (int i = 0; i < c.Size; i++) U8((int)(l >> (8 * i))); break;
                 case "bit": U8(1); U8(Conv.Bool(v) ? 1 : 0); break;
-                case "float": U8(8); Raw(BitConverter.GetBytes(Convert.ToDouble(Conv.Num(v)))); break;
-                case "real": U8(4); Raw(BitConverter.GetBytes(Convert.ToSingle(Conv.Num(v)))); break;
+                case "float": U8(c.Size); Raw(c.Size == 4 ? BitConverter.GetBytes(Convert.ToSingle(Conv.Num(v))) : BitConverter.GetBytes(Convert.ToDouble(Conv.Num(v)))); break;
                 case "money": { U8(8); long m = (long)Math.Round(Conv.Dec(v) * 10000m); I32((int)(m >> 32)); I32((int)m); break; }
                 case "decimal":
                     {
@@ -302,12 +284,7 @@ namespace SqlServer
                         U8(17); U8(d < 0 ? 0 : 1); I32(bits[0]); I32(bits[1]); I32(bits[2]); I32(0);
                         break;
                     }
-                case "datetime":
-                    {
-                        DateTime d = Conv.Date(v); U8(8);
-                        I32((d.Date - new DateTime(1900, 1, 1)).Days); I32((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3));
-                        break;
-                    }
+                case "datetime": { DateTime d = Conv.Date(v); U8(8); I32((d.Date - new DateTime(1900, 1, 1)).Days); I32((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3)); break; }
                 case "guid": U8(16); Raw(Conv.Guid(v).ToByteArray()); break;
             }
         }
