@@ -76,6 +76,7 @@ namespace SqlServer
         public string Execute(string sql, Dictionary<string, object> parameters, TdsWriter writer, int token)
         {
             prms = parameters ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            Tsql.Current = this;
             w = writer; doneToken = token;
             try
             {
@@ -99,7 +100,7 @@ namespace SqlServer
                 switch (n.Kind)
                 {
                     case "if":
-                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END", null)[0][0]) == 1;
+                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END")[0][0]) == 1;
                         Run(c ? n.Then : n.Else);
                         break;
                     case "block": Run(n.Then); break;
@@ -121,7 +122,7 @@ namespace SqlServer
                                 if (toks[k].V == "(") d++; else if (toks[k].V == ")") d--;
                                 else if (d == 0 && Tsql.Var(toks[k]) && toks[k + 1].V == "=" && (toks[k - 1].V == "," || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
                             }
-                            var rows = Query(Tsql.Expr(toks, 0, toks.Count), null);
+                            var rows = Query(Tsql.Expr(toks, 0, toks.Count));
                             if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
                             w.Done(doneToken, 0x11, 0xC1, rows.Count);
                             break;
@@ -137,7 +138,7 @@ namespace SqlServer
             }
         }
 
-        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count), null)[0][0]; }
+        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count))[0][0]; }
 
         void Statement(Node n)
         {
@@ -151,14 +152,9 @@ namespace SqlServer
                 if (list.Count == 0) w.Done(doneToken, 1, 0, 0);
                 if (multi) Exec("RELEASE stmt");
             }
-            catch (SqliteException e)
+            catch (Exception e)
             {
-                Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
-                if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
-                throw;
-            }
-            catch
-            {
+                if (e is SqliteException) Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
                 if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
                 throw;
             }
@@ -167,7 +163,7 @@ namespace SqlServer
         SqliteCommand Cmd(string sql)
         {
             var c = new SqliteCommand(sql, conn);
-            foreach (Match m in Regex.Matches(sql, @"(?<!['\w@])@\w+"))
+            foreach (Match m in Regex.Matches(Regex.Replace(sql, "'[^']*'", ""), @"(?<![\w@])@\w+"))
             {
                 if (c.Parameters.Contains(m.Value)) continue;
                 object v;
@@ -177,14 +173,13 @@ namespace SqlServer
             return c;
         }
 
-        List<object[]> Query(string sql, List<string> names)
+        List<object[]> Query(string sql)
         {
             var rows = new List<object[]>();
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {
                 while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
-                if (names != null) for (int i = 0; i < r.FieldCount; i++) names.Add(r.GetName(i));
             }
             return rows;
         }
@@ -211,8 +206,10 @@ namespace SqlServer
                     cols[i] = (hints != null && i < hints.Length ? hints[i] : null) ?? Col.FromDecl(decl) ?? Col.Infer(rows, i);
                     cols[i].Name = Regex.IsMatch(r.GetName(i), @"[()'|+*/,<>=]") ? "" : r.GetName(i);
                 }
-                w.ColMetadata(cols);
-                foreach (var row in rows) w.Row(cols, row);
+                var tw = new TdsWriter(); // complete before sending, so a conversion error cannot cut a row
+                tw.ColMetadata(cols);
+                foreach (var row in rows) tw.Row(cols, row);
+                w.Raw(tw.Ms.ToArray());
                 w.Done(doneToken, 0x11, 0xC1, rows.Count);
             }
         }
@@ -240,6 +237,11 @@ namespace SqlServer
                     tran = null;
                     break;
             }
+        }
+
+        public bool IsTextColumn(string col)
+        {
+            return Scalar("SELECT 1 FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE AND (p.type LIKE '%char%' OR p.type LIKE '%text%')", "@c", col) != null;
         }
 
         /// <summary>The declared type of a column of one of the named tables, as a result column.</summary>
@@ -289,6 +291,7 @@ namespace SqlServer
             new object[] { @"no such column: (?:\w+\.)?(\S+)", 207, "Invalid column name '{0}'." },
             new object[] { @"UNIQUE constraint failed: (\w+)", 2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{0}'." },
             new object[] { @"FOREIGN KEY constraint failed", 547, "The statement conflicted with the FOREIGN KEY constraint." },
+            new object[] { @"CHECK constraint failed: length", 8152, "String or binary data would be truncated." },
             new object[] { @"CHECK constraint failed", 547, "The statement conflicted with the CHECK constraint." },
             new object[] { @"NOT NULL constraint failed: (\w+)\.(\w+)", 515, "Cannot insert the value NULL into column '{1}', table 'dbo.{0}'; column does not allow nulls. INSERT fails." },
             new object[] { @"(?:table|index) ""?(\w+)""? already exists", 2714, "There is already an object named '{0}' in the database." },
