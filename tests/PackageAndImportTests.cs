@@ -77,15 +77,20 @@ namespace Partner.Tests
             return form.SafeShowDialog();
         }
 
+        /// <summary>A new plain-text e-mail template and the choice of it in the form.</summary>
+        static Action<PackageActionForm> EmailTemplate(string tag)
+        {
+            object id = TestDb.Scalar("INSERT INTO LorlaliaEmailTemplate (Name, Subject, BodyHtml, BodyText, IsHtml) VALUES (@n, @s, N'<b>x</b>', N'Kedves Partner', 0); " +
+                "SELECT SCOPE_IDENTITY()", "@n", "Sablon " + tag, "@s", "Tárgy " + tag);
+            return f => Get<ComboBox>(f, "templateCombo").SelectedValue = Convert.ToInt32(id);
+        }
+
         [Test]
         public void EmailTemplateGoesToThePartnersAddressAndIsRecorded()
         {
             string tag = Unique(), email = tag + "@example.hu";
             int partnerId = NewPartner("Csomag " + tag, settings.EmailChannelId, email);
-            int templateId = Convert.ToInt32(TestDb.Scalar("INSERT INTO LorlaliaEmailTemplate (Name, Subject, BodyHtml, BodyText, IsHtml) VALUES (@n, @s, N'<b>x</b>', N'Kedves Partner', 0); " +
-                "SELECT SCOPE_IDENTITY()", "@n", "Sablon " + tag, "@s", "Tárgy " + tag));
-
-            Assert.AreEqual(DialogResult.OK, Send(new PackageActionForm(0, partnerId), f => Get<ComboBox>(f, "templateCombo").SelectedValue = templateId), Modal.AllMessages);
+            Assert.AreEqual(DialogResult.OK, Send(new PackageActionForm(0, partnerId), EmailTemplate(tag)), Modal.AllMessages);
 
             StringAssert.Contains("To: " + email + "\r\nSubject: Tárgy " + tag, Outbox());
             StringAssert.Contains("Kedves Partner", Outbox());
@@ -97,19 +102,19 @@ namespace Partner.Tests
         {
             string tag = Unique(), phone = "+3630" + tag;
             int partnerId = NewPartner("Sms " + tag, settings.PhoneChannelId, phone);
-            TestDb.Exec("INSERT INTO LorlaliaSmsTemplate (Name, Body) VALUES (@n, N'Rövid szöveg')", "@n", "Sms " + tag);
+            int templateId = Convert.ToInt32(TestDb.Scalar("INSERT INTO LorlaliaSmsTemplate (Name, Body) VALUES (@n, @b); SELECT SCOPE_IDENTITY()", "@n", "Sms " + tag, "@b", "Szöveg " + tag));
 
             Assert.AreEqual(DialogResult.OK, Send(new PackageActionForm(0, 0), f =>
             {
                 Get<RadioButton>(f, "smsRadio").Checked = true;
-                Get<ComboBox>(f, "templateCombo").Text = "Sms " + tag;
+                Get<ComboBox>(f, "templateCombo").SelectedValue = templateId;
                 TextBox partner = Get<TextBox>(f, "partnerEdit");
                 partner.Text = "Sms " + tag;
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(partner, new object[] { new KeyEventArgs(Keys.Enter) });
                 Assert.AreEqual(phone, Get<TextBox>(f, "recipientEdit").Text);
             }), Modal.AllMessages);
 
-            StringAssert.Contains("To: " + phone + "\r\n\r\nRövid szöveg", Outbox());
+            StringAssert.Contains("To: " + phone + "\r\n\r\nSzöveg " + tag, Outbox());
             Assert.AreEqual(1, Count("PartnerEvent WHERE PartnerId = @p AND Name = @n", "@p", partnerId, "@n", "SMS: Sms " + tag));
         }
 
@@ -118,9 +123,7 @@ namespace Partner.Tests
         {
             string tag = Unique();
             int partnerId = NewPartner("Nincs cím " + tag, 0, null);
-            TestDb.Exec("INSERT INTO LorlaliaEmailTemplate (Name, Subject, BodyHtml, BodyText) VALUES (@n, N's', N'h', N't')", "@n", "Sablon " + tag);
-
-            Assert.AreNotEqual(DialogResult.OK, Send(new PackageActionForm(0, partnerId), f => { }));
+            Assert.AreNotEqual(DialogResult.OK, Send(new PackageActionForm(0, partnerId), EmailTemplate(tag)));
 
             StringAssert.Contains("Hiányzó címzett", Modal.AllMessages);
             Assert.AreEqual(0, Count("PartnerEvent WHERE PartnerId = @p", "@p", partnerId));

@@ -65,7 +65,7 @@ namespace Partner.CustomerService
 
     private PackageActionDataSet.TemplateRow TemplateRow
     {
-      get { return templateBindingSource.Current == null ? null : (PackageActionDataSet.TemplateRow)((System.Data.DataRowView)templateBindingSource.Current).Row; }
+      get { return templateCombo.SelectedIndex < 0 ? null : (PackageActionDataSet.TemplateRow)((System.Data.DataRowView)templateCombo.SelectedItem).Row; }
     }
 
     private void FillTemplates()
@@ -75,6 +75,8 @@ namespace Partner.CustomerService
       else
         templateTableAdapter.FillSms(packageActionDataSet.Template);
       subjectEdit.Enabled = emailRadio.Checked;
+      // No template is preselected: the one sent is the one the user chose.
+      templateCombo.SelectedIndex = -1;
       ShowTemplate();
     }
 
@@ -186,7 +188,6 @@ namespace Partner.CustomerService
       this.packageActionDataSet.DataSetName = "PackageActionDataSet";
       this.templateBindingSource.DataMember = "Template";
       this.templateBindingSource.DataSource = this.packageActionDataSet;
-      this.templateBindingSource.CurrentChanged += delegate { ShowTemplate(); };
       NewLabel("Partner:", 12);
       Place(this.partnerEdit, "partnerEdit", 12, 21);
       this.partnerEdit.DataChangeCommitted += new EventHandler(this.partnerEdit_DataChangeCommitted);
@@ -206,6 +207,7 @@ namespace Partner.CustomerService
       this.templateCombo.DisplayMember = "Name";
       this.templateCombo.ValueMember = "Id";
       Place(this.templateCombo, "templateCombo", 68, 21);
+      this.templateCombo.SelectedIndexChanged += delegate { ShowTemplate(); };
       NewLabel("Címzett:", 96);
       Place(this.recipientEdit, "recipientEdit", 96, 20);
       NewLabel("Tárgy:", 124);

@@ -250,7 +250,7 @@ namespace Partner.Import
       this.miniPartnerDataSet.DataSetName = "MiniPartnerDataSet";
       this.DataPanel.Controls.Add(this.Grid);
       this.DataPanel.Controls.Add(filePanel);
-      this.ClientSize = new Size(760, 450);
+      this.ClientSize = new Size(840, 450);
       this.Name = "PartnerTextImport";
       this.Text = "Partner import (text)";
       this.Load += new EventHandler(this.PartnerTextImport_Load);
