@@ -153,14 +153,15 @@ namespace SqlServer
         {
             r.SkipHeaders();
             int req = r.U16();
+            Func<string> name = () => r.Chars(r.U8() / 2); // the name's length is given in bytes here
             try
             {
                 switch (req)
                 {
-                    case 5: r.U8(); db.Tran("BEGIN", r.BVarChar(), w); break;
-                    case 7: db.Tran("COMMIT", r.BVarChar(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
-                    case 8: db.Tran("ROLLBACK", r.BVarChar(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
-                    case 9: db.Tran("SAVE", r.BVarChar(), w); break;
+                    case 5: r.U8(); db.Tran("BEGIN", name(), w); break;
+                    case 7: db.Tran("COMMIT", name(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
+                    case 8: db.Tran("ROLLBACK", name(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
+                    case 9: db.Tran("SAVE", name(), w); break;
                     default: throw new SqlError(4002, "Transaction manager request " + req + " is not supported.");
                 }
                 w.Done(0xFD, 0, 0, 0);

@@ -271,7 +271,8 @@ namespace SqlServer
             {
                 case "int":
                     long l = Convert.ToInt64(Conv.Num(v));
-                    if (c.Size < 8 && (l >> (8 * c.Size - 1)) != 0 && (l >> (8 * c.Size - 1)) != -1) throw new SqlError(8115, "Arithmetic overflow error converting expression to data type int.");
+                    long hi = c.Size == 1 ? l >> 8 : l >> (8 * c.Size - 1); // tinyint is unsigned
+                    if (c.Size < 8 && hi != 0 && hi != -1 || c.Size == 1 && l < 0) throw new SqlError(8115, "Arithmetic overflow error converting expression to data type int.");
                     U8(c.Size); for (int i = 0; i < c.Size; i++) U8((int)(l >> (8 * i))); break;
                 case "bit": U8(1); U8(Conv.Bool(v) ? 1 : 0); break;
                 case "float": U8(c.Size); Raw(c.Size == 4 ? BitConverter.GetBytes(Convert.ToSingle(Conv.Num(v))) : BitConverter.GetBytes(Convert.ToDouble(Conv.Num(v)))); break;

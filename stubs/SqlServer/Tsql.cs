@@ -275,7 +275,7 @@ namespace SqlServer
                         case "SYS.DATABASE_FILES": o = "(SELECT CAST(page_count * page_size / 8192 AS INTEGER) AS size FROM pragma_page_count(), pragma_page_size())"; break;
                     }
                 }
-                if (o == null) o = x.V;
+                if (o == null) o = x.V.StartsWith("#") ? Q(x.V) : x.V;
                 if (o.Length == 0) continue;
                 if (sb.Length > 0 && o != "." && o != "," && o != ")" && !(sb[sb.Length - 1] == '.' || sb[sb.Length - 1] == '(')) sb.Append(' ');
                 sb.Append(o);
@@ -408,7 +408,7 @@ namespace SqlServer
                 outEls.Add(Column(e, pkIdent && e[0].V.Equals(ident, StringComparison.OrdinalIgnoreCase), out rv));
                 if (rv) extra.Add(RowVersionTrigger(table, e[0].V));
             }
-            var r = new List<string> { "CREATE TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
+            var r = new List<string> { "CREATE " + (table.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
             r.AddRange(extra);
             return r;
         }
