@@ -109,7 +109,7 @@ namespace SqlServer
                     case "declare":
                         foreach (var d in Tsql.Split(n.Toks, 1, n.Toks.Count))
                         {
-                            int eq = d.FindIndex(x => x.V == "=");
+                            int eq = d.FindIndex(x => Tsql.Op(x, "="));
                             prms[d[0].V] = eq < 0 ? DBNull.Value : Value(d, eq + 1);
                         }
                         break;
@@ -119,8 +119,8 @@ namespace SqlServer
                             var names = new List<string>(); var toks = new List<Tok>(n.Toks);
                             for (int k = 1, d = 0; k + 1 < toks.Count; k++)
                             {
-                                if (toks[k].V == "(") d++; else if (toks[k].V == ")") d--;
-                                else if (d == 0 && Tsql.Var(toks[k]) && toks[k + 1].V == "=" && (toks[k - 1].V == "," || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
+                                if (Tsql.Op(toks[k], "(")) d++; else if (Tsql.Op(toks[k], ")")) d--;
+                                else if (d == 0 && Tsql.Var(toks[k]) && Tsql.Op(toks[k + 1], "=") && (Tsql.Op(toks[k - 1], ",") || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
                             }
                             var rows = Query(Tsql.Expr(toks, 0, toks.Count));
                             if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
@@ -185,8 +185,11 @@ namespace SqlServer
         }
 
         /// <summary>Runs one SQLite statement and writes its result set (if any) and DONE with the row count.</summary>
+        static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") != null;
+
         void Run1(string sql, int cmd, Col[] hints)
         {
+            if (Trace) Console.WriteLine("sql: " + sql + "\n  with " + string.Join(", ", prms.Select(p => p.Key + "=" + Conv.Str(p.Value))));
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {

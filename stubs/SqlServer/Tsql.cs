@@ -119,7 +119,7 @@ namespace SqlServer
             var node = new Node { Toks = t.GetRange(st, i - st) };
             if (tk.Is("SET", "PRINT", "USE", "GO")) node.Kind = tk.Is("SET") && Var(nx) ? "setvar" : "noop";
             if (tk.Is("DECLARE")) node.Kind = "declare";
-            if (tk.Is("SELECT") && Var(nx) && i > st + 2 && t[st + 2].V == "=") node.Kind = "selectvar";
+            if (tk.Is("SELECT") && Var(nx) && i > st + 2 && Op(t[st + 2], "=")) node.Kind = "selectvar";
             return node;
         }
 
@@ -133,8 +133,8 @@ namespace SqlServer
                 var x = t[j];
                 if (x.K == 'o')
                 {
-                    if (x.V == "(") depth++;
-                    else if (x.V == ")") depth--;
+                    if (Op(x, "(")) depth++;
+                    else if (Op(x, ")")) depth--;
                     else if (x.V == ";" && depth == 0) return j;
                     continue;
                 }
@@ -156,6 +156,8 @@ namespace SqlServer
             return t.Count;
         }
 
+        public static bool Op(Tok x, string v) { return x.K == 'o' && x.V == v; }
+
         public static bool Var(Tok x) { return x.K == 'w' && x.V.StartsWith("@") && !x.V.StartsWith("@@"); }
 
         static int Close(List<Tok> t, int open)
@@ -164,8 +166,8 @@ namespace SqlServer
             for (int k = open; k < t.Count; k++)
             {
                 if (t[k].K != 'o') continue;
-                if (t[k].V == "(") d++;
-                else if (t[k].V == ")" && --d == 0) return k;
+                if (Op(t[k], "(")) d++;
+                else if (Op(t[k], ")") && --d == 0) return k;
             }
             throw new SqlError(102, "Incorrect syntax: missing ')'.");
         }
@@ -181,8 +183,9 @@ namespace SqlServer
         static bool Concat(List<Tok> t, int i, int a, int b)
         {
             int l = i, r = i, d = 0;
-            while (l > a && !(d == 0 && (Bounds.Contains(t[l - 1].U) || t[l - 1].V == "("))) { if (t[l - 1].V == ")") d++; else if (t[l - 1].V == "(") d--; l--; }
-            while (r + 1 < b && !(d == 0 && (Bounds.Contains(t[r + 1].U) || t[r + 1].V == ")"))) { if (t[r + 1].V == "(") d++; else if (t[r + 1].V == ")") d--; r++; }
+            Func<Tok, bool> bound = y => y.K != 's' && Bounds.Contains(y.U);
+            while (l > a && !(d == 0 && (bound(t[l - 1]) || Op(t[l - 1], "(")))) { if (Op(t[l - 1], ")")) d++; else if (Op(t[l - 1], "(")) d--; l--; }
+            while (r + 1 < b && !(d == 0 && (bound(t[r + 1]) || Op(t[r + 1], ")")))) { if (Op(t[r + 1], "(")) d++; else if (Op(t[r + 1], ")")) d--; r++; }
             if (t.Skip(l).Take(r - l + 1).Any(y => y.K == 's')) return true;
             Func<Tok, bool> text = y => (y.K == 'i' || (y.K == 'w' && !y.V.StartsWith("@"))) && Current != null && Current.IsTextColumn(y.V);
             return (i > a && text(t[i - 1])) || (i + 1 < b && text(t[i + 1]));
@@ -199,7 +202,7 @@ namespace SqlServer
                 if (limits.TryGetValue(i, out lim)) sb.Append(lim);
                 var x = t[i]; string u = x.U;
                 Tok nx = i + 1 < b ? t[i + 1] : new Tok('o', "");
-                bool call = nx.K == 'o' && nx.V == "(";
+                bool call = nx.K == 'o' && Op(nx, "(");
                 string o = null;
                 switch (x.K)
                 {
@@ -230,7 +233,7 @@ namespace SqlServer
                             if (call)
                             {
                                 int c = Close(t, i + 1);
-                                if (t.Skip(i + 2).Take(c - i - 2).Any(y => y.V == "=" || TableHints.Contains(y.U))) { o = ""; i = c; }
+                                if (t.Skip(i + 2).Take(c - i - 2).Any(y => Op(y, "=") || TableHints.Contains(y.U))) { o = ""; i = c; }
                             }
                             break;
                         case "DELETE": if (!nx.Is("FROM") && !(i > a && t[i - 1].Is("ON"))) o = "DELETE FROM"; break;
@@ -238,10 +241,10 @@ namespace SqlServer
                         case "TOP":
                             {
                                 int e = i + 1; string n;
-                                if (t[e].V == "(") { int c = Close(t, e); n = Expr(t, e + 1, c); e = c + 1; } else { n = Expr(t, e, e + 1); e++; }
+                                if (Op(t[e], "(")) { int c = Close(t, e); n = Expr(t, e + 1, c); e = c + 1; } else { n = Expr(t, e, e + 1); e++; }
                                 if (e < b && t[e].Is("PERCENT")) { e++; n = null; }
                                 int d = 0, k = e;
-                                for (; k < b; k++) { if (t[k].V == "(" && t[k].K == 'o') d++; else if (t[k].V == ")" && t[k].K == 'o' && --d < 0) break; }
+                                for (; k < b; k++) { if (Op(t[k], "(") && t[k].K == 'o') d++; else if (Op(t[k], ")") && t[k].K == 'o' && --d < 0) break; }
                                 if (n != null) { if (k >= b) limits[b] = " LIMIT " + n; else limits[k] = " LIMIT " + n + " "; }
                                 o = ""; i = e - 1; break;
                             }
@@ -249,7 +252,7 @@ namespace SqlServer
                             if (call)
                             {
                                 int c = Close(t, i + 1), comma = i + 2;
-                                if (t[comma + 1].V == "(") comma = Close(t, comma + 1) + 1; else comma++;
+                                if (Op(t[comma + 1], "(")) comma = Close(t, comma + 1) + 1; else comma++;
                                 o = "CONVERT('" + string.Join("", t.Skip(i + 2).Take(comma - i - 2).Select(y => y.V)) + "'," + Expr(t, comma + 1, c) + ")"; i = c;
                             }
                             break;
@@ -257,7 +260,7 @@ namespace SqlServer
                             if (call)
                             {
                                 int c = Close(t, i + 1), d = 0, k = i + 2;
-                                for (; k < c; k++) { if (t[k].V == "(") d++; else if (t[k].V == ")") d--; else if (d == 0 && t[k].Is("AS")) break; }
+                                for (; k < c; k++) { if (Op(t[k], "(")) d++; else if (Op(t[k], ")")) d--; else if (d == 0 && t[k].Is("AS")) break; }
                                 o = "CONVERT('" + string.Join("", t.Skip(k + 1).Take(c - k - 1).Select(y => y.V)) + "'," + Expr(t, i + 2, k) + ")"; i = c;
                             }
                             break;
@@ -319,10 +322,10 @@ namespace SqlServer
         {
             int p = 1, e, d = 0;
             if (t.Count > p && t[p].Is("DISTINCT")) p++;
-            if (t.Count > p && t[p].Is("TOP")) p += t[p + 1].V == "(" ? Close(t, p + 1) - p + 1 : 2;
+            if (t.Count > p && t[p].Is("TOP")) p += Op(t[p + 1], "(") ? Close(t, p + 1) - p + 1 : 2;
             for (e = p; e < t.Count; e++)
             {
-                if (t[e].V == "(") d++; else if (t[e].V == ")") d--;
+                if (Op(t[e], "(")) d++; else if (Op(t[e], ")")) d--;
                 else if (d == 0 && t[e].Is("FROM", "UNION", "WHERE", "ORDER", "GROUP")) break;
             }
             var items = Split(t, p, e); var r = new Col[items.Count];
@@ -335,7 +338,7 @@ namespace SqlServer
                 if (x.Count < 4 || x[1].V != "(") continue;
                 int c = Close(x, 1);
                 if (x[0].Is("CAST")) { int a = x.FindIndex(y => y.Is("AS")); r[i] = Col.FromDecl(string.Join("", x.Skip(a + 1).Take(c - a - 1).Select(y => y.V))); }
-                else if (x[0].Is("CONVERT")) r[i] = Col.FromDecl(string.Join("", x.Skip(2).Take(x[3].V == "(" ? Close(x, 3) - 1 : 1).Select(y => y.V)));
+                else if (x[0].Is("CONVERT")) r[i] = Col.FromDecl(string.Join("", x.Skip(2).Take(Op(x[3], "(") ? Close(x, 3) - 1 : 1).Select(y => y.V)));
                 else if (x[0].Is("SUM", "MIN", "MAX", "ISNULL", "COALESCE"))
                 {
                     int k = 2; if (x[k].V != ")" && k + 2 < c && x[k + 1].V == ".") k += 2;
@@ -350,8 +353,8 @@ namespace SqlServer
             var r = new List<List<Tok>>(); int d = 0, s = a;
             for (int k = a; k <= b; k++)
             {
-                if (k == b || (d == 0 && t[k].V == "," && t[k].K == 'o')) { if (k > s) r.Add(t.GetRange(s, k - s)); s = k + 1; continue; }
-                if (t[k].K == 'o' && t[k].V == "(") d++; else if (t[k].K == 'o' && t[k].V == ")") d--;
+                if (k == b || (d == 0 && Op(t[k], ",") && t[k].K == 'o')) { if (k > s) r.Add(t.GetRange(s, k - s)); s = k + 1; continue; }
+                if (t[k].K == 'o' && Op(t[k], "(")) d++; else if (t[k].K == 'o' && Op(t[k], ")")) d--;
             }
             return r;
         }
@@ -363,13 +366,13 @@ namespace SqlServer
         {
             int k = 2;
             string type = c[1].V.ToLowerInvariant();
-            if (c.Count > 2 && c[2].V == "(") { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.Is("max") ? "-1" : y.V)) + ")"; k = e + 1; }
+            if (c.Count > 2 && Op(c[2], "(")) { int e = Close(c, 2); type += "(" + string.Join(",", c.Skip(3).Take(e - 3).Where(y => y.V != ",").Select(y => y.Is("max") ? "-1" : y.V)) + ")"; k = e + 1; }
             bool identity = c.Skip(k).Any(y => y.Is("IDENTITY"));
             rowversion = type == "timestamp" || type == "rowversion";
             var rest = new List<Tok>();
             for (; k < c.Count; k++)
             {
-                if (c[k].Is("IDENTITY")) { if (k + 1 < c.Count && c[k + 1].V == "(") k = Close(c, k + 1); continue; }
+                if (c[k].Is("IDENTITY")) { if (k + 1 < c.Count && Op(c[k + 1], "(")) k = Close(c, k + 1); continue; }
                 if (pkIdentity && c[k].Is("PRIMARY")) { k++; continue; }
                 rest.Add(c[k]);
             }
