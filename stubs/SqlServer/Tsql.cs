@@ -28,43 +28,21 @@ namespace SqlServer
     {
         static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE" };
 
+        static readonly Regex TokRx = new Regex(@"\s+|--[^\n]*|/\*.*?(?:\*/|$)|(?<s>N?'(?:[^']|'')*'?)|(?<i>\[(?:[^\]]|\]\])*\]?|""(?:[^""]|"""")*""?)|0x(?<x>[0-9a-f]*)" +
+            @"|(?<n>(?:\d+\.?\d*|\.\d+)(?:e[-+]?\d+)?)|(?<w>[\p{L}_@#][\p{L}\p{N}_@#$]*)|(?<o><=|>=|<>|!=|!<|!>|\|\||.)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+
+        static string Unquote(string v, char q) { return v.Substring(1, v.Length - (v.Length > 1 && v[v.Length - 1] == q ? 2 : 1)).Replace(q + "" + q, q + ""); }
+
         public static List<Tok> Lex(string s)
         {
-            var t = new List<Tok>(); int i = 0, n = s.Length;
-            while (i < n)
+            var t = new List<Tok>();
+            foreach (Match m in TokRx.Matches(s))
             {
-                char c = s[i], d = i + 1 < n ? s[i + 1] : '\0';
-                if (char.IsWhiteSpace(c)) { i++; continue; }
-                if (c == '-' && d == '-') { while (i < n && s[i] != '\n') i++; continue; }
-                if (c == '/' && d == '*') { int e = s.IndexOf("*/", i + 2); i = e < 0 ? n : e + 2; continue; }
-                if (c == '\'' || ((c == 'N' || c == 'n') && d == '\''))
-                {
-                    if (c != '\'') i++;
-                    var sb = new StringBuilder(); i++;
-                    while (i < n) { if (s[i] == '\'') { if (i + 1 < n && s[i + 1] == '\'') { sb.Append('\''); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
-                    t.Add(new Tok('s', sb.ToString())); continue;
-                }
-                if (c == '[' || c == '"')
-                {
-                    char close = c == '[' ? ']' : '"'; var sb = new StringBuilder(); i++;
-                    while (i < n) { if (s[i] == close) { if (i + 1 < n && s[i + 1] == close) { sb.Append(close); i += 2; continue; } i++; break; } sb.Append(s[i++]); }
-                    t.Add(new Tok('i', sb.ToString())); continue;
-                }
-                int st = i;
-                if (c == '0' && (d == 'x' || d == 'X')) { i += 2; while (i < n && Uri.IsHexDigit(s[i])) i++; t.Add(new Tok('x', s.Substring(st + 2, i - st - 2))); continue; }
-                if (char.IsDigit(c) || (c == '.' && char.IsDigit(d)))
-                {
-                    while (i < n && (char.IsDigit(s[i]) || s[i] == '.' || ((s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-')))) i += s[i] == 'e' || s[i] == 'E' ? 2 : 1;
-                    t.Add(new Tok('n', s.Substring(st, i - st))); continue;
-                }
-                if (char.IsLetter(c) || c == '_' || c == '@' || c == '#')
-                {
-                    while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '@' || s[i] == '#' || s[i] == '$')) i++;
-                    t.Add(new Tok('w', s.Substring(st, i - st))); continue;
-                }
-                string two = s.Substring(i, Math.Min(2, n - i));
-                if (new[] { "<=", ">=", "<>", "!=", "!<", "!>", "||" }.Contains(two)) { t.Add(new Tok('o', two)); i += 2; continue; }
-                t.Add(new Tok('o', c.ToString())); i++;
+                string v = m.Value;
+                if (m.Groups["s"].Success) t.Add(new Tok('s', Unquote(v.Substring(v.IndexOf('\'')), '\'')));
+                else if (m.Groups["i"].Success) t.Add(new Tok('i', Unquote(v, v[0] == '[' ? ']' : '"')));
+                else if (m.Groups["x"].Success) t.Add(new Tok('x', m.Groups["x"].Value));
+                else foreach (var k in new[] { "n", "w", "o" }) if (m.Groups[k].Success) t.Add(new Tok(k[0], v));
             }
             // [dbo].[X] -> X, sys.x -> one word
             for (int k = 0; k + 2 < t.Count; k++)
