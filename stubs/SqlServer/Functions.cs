@@ -60,48 +60,30 @@ namespace SqlServer
         }
     }
 
-    [SqliteFunction(Name = "DATEADD", Arguments = 3)]
-    class FDateAdd : Fn
+    /// <summary>DATEADD, DATEDIFF (counting part boundaries, as SQL Server does) and DATEPART over a part's length in months or ticks.</summary>
+    abstract class DateFn : Fn
     {
-        protected override object Call(object[] a)
+        static readonly Dictionary<string, long> Months = new Dictionary<string, long> { { "year", 12 }, { "quarter", 3 }, { "month", 1 } };
+        static readonly Dictionary<string, long> Ticks = new Dictionary<string, long> { { "week", 6048000000000 }, { "hour", 36000000000 }, { "minute", 600000000 }, { "second", 10000000 }, { "millisecond", 10000 } };
+        protected static long Unit(object part, out bool months)
         {
-            DateTime d = Conv.Date(a[2]); int n = Int(a[1]);
-            switch (Part(a[0]))
-            {
-                case "year": return Fmt(d.AddYears(n));
-                case "quarter": return Fmt(d.AddMonths(3 * n));
-                case "month": return Fmt(d.AddMonths(n));
-                case "week": return Fmt(d.AddDays(7 * n));
-                case "hour": return Fmt(d.AddHours(n));
-                case "minute": return Fmt(d.AddMinutes(n));
-                case "second": return Fmt(d.AddSeconds(n));
-                case "millisecond": return Fmt(d.AddMilliseconds(n));
-                default: return Fmt(d.AddDays(n));
-            }
+            string p = Part(part); long u;
+            months = Months.TryGetValue(p, out u);
+            return months ? u : Ticks.TryGetValue(p, out u) ? u : 864000000000;
         }
+        protected static long Count(DateTime d, long unit, bool months) { return months ? (d.Year * 12 + d.Month - 1) / unit : (d.Ticks + (unit == 6048000000000 ? 864000000000 : 0)) / unit; }
     }
 
-    /// <summary>DATEDIFF counts the part boundaries crossed, as SQL Server does.</summary>
-    [SqliteFunction(Name = "DATEDIFF", Arguments = 3)]
-    class FDateDiff : Fn
+    [SqliteFunction(Name = "DATEADD", Arguments = 3)]
+    class FDateAdd : DateFn
     {
-        protected override object Call(object[] a)
-        {
-            DateTime x = Conv.Date(a[1]), y = Conv.Date(a[2]);
-            switch (Part(a[0]))
-            {
-                case "year": return (long)(y.Year - x.Year);
-                case "quarter": return (long)((y.Year - x.Year) * 4 + (y.Month - 1) / 3 - (x.Month - 1) / 3);
-                case "month": return (long)((y.Year - x.Year) * 12 + y.Month - x.Month);
-                case "week": return (long)Math.Floor(((y.Date - x.Date).TotalDays + (int)x.DayOfWeek) / 7);
-                case "hour": return (long)(Trunc(y, 36000000000) - Trunc(x, 36000000000)) / 36000000000;
-                case "minute": return (long)(Trunc(y, 600000000) - Trunc(x, 600000000)) / 600000000;
-                case "second": return (long)(Trunc(y, 10000000) - Trunc(x, 10000000)) / 10000000;
-                case "millisecond": return (long)(y - x).TotalMilliseconds;
-                default: return (long)(y.Date - x.Date).TotalDays;
-            }
-        }
-        static long Trunc(DateTime d, long unit) { return d.Ticks - d.Ticks % unit; }
+        protected override object Call(object[] a) { bool m; long u = Unit(a[0], out m); DateTime d = Conv.Date(a[2]); return Fmt(m ? d.AddMonths((int)(Int(a[1]) * u)) : d.AddTicks(Int(a[1]) * u)); }
+    }
+
+    [SqliteFunction(Name = "DATEDIFF", Arguments = 3)]
+    class FDateDiff : DateFn
+    {
+        protected override object Call(object[] a) { bool m; long u = Unit(a[0], out m); return Count(Conv.Date(a[2]), u, m) - Count(Conv.Date(a[1]), u, m); }
     }
 
     [SqliteFunction(Name = "DATEPART", Arguments = 2)]
@@ -113,10 +95,10 @@ namespace SqlServer
             switch (Part(a[0]))
             {
                 case "year": return (long)d.Year;
-                case "quarter": return (long)((d.Month - 1) / 3 + 1);
+                case "quarter": return (long)(d.Month + 2) / 3;
                 case "month": return (long)d.Month;
                 case "dayofyear": return (long)d.DayOfYear;
-                case "week": return (long)CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(d, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+                case "week": return (long)(d.DayOfYear + (int)new DateTime(d.Year, 1, 1).DayOfWeek + 6) / 7;
                 case "weekday": return (long)d.DayOfWeek + 1;
                 case "hour": return (long)d.Hour;
                 case "minute": return (long)d.Minute;
