@@ -61,20 +61,20 @@ namespace Partner.CustomerServiceDataSetTableAdapters
         /// <summary>The number of events per partner in the date range.</summary>
         public int FillByPartner(CustomerServiceDataSet.SummaryDataTable dataTable, DateTime DateFrom, DateTime DateTo)
         {
-            return Fill(dataTable, "e.PartnerId AS Id, p.Name", "INNER JOIN Partner p ON p.Id = e.PartnerId", "e.PartnerId, p.Name", DateFrom, DateTo);
+            return Fill(dataTable, "e.PartnerId", "p.Name", "INNER JOIN Partner p ON p.Id = e.PartnerId", DateFrom, DateTo);
         }
 
         /// <summary>The number of events per user in the date range (Id 0: no user).</summary>
         public int FillByUser(CustomerServiceDataSet.SummaryDataTable dataTable, DateTime DateFrom, DateTime DateTo)
         {
-            return Fill(dataTable, "ISNULL(e.ContoUserId, 0) AS Id, u.FullName AS Name", "LEFT OUTER JOIN ContoUser u ON u.Id = e.ContoUserId",
-                "ISNULL(e.ContoUserId, 0), u.FullName", DateFrom, DateTo);
+            return Fill(dataTable, "ISNULL(e.ContoUserId, 0)", "u.FullName", "LEFT OUTER JOIN ContoUser u ON u.Id = e.ContoUserId", DateFrom, DateTo);
         }
 
-        private int Fill(CustomerServiceDataSet.SummaryDataTable dataTable, string columns, string join, string groupBy, DateTime DateFrom, DateTime DateTo)
+        private int Fill(CustomerServiceDataSet.SummaryDataTable dataTable, string id, string name, string join, DateTime DateFrom, DateTime DateTo)
         {
-            return Fill(dataTable, "SELECT " + columns + ", COUNT(*) AS EventCount FROM PartnerEvent e " + join +
-                " WHERE (e.EventDate >= @DateFrom) AND (e.EventDate < @DateTo) GROUP BY " + groupBy + " ORDER BY Name", "@DateFrom", DateFrom, "@DateTo", DateTo);
+            return Fill(dataTable, "SELECT " + id + " AS Id, " + name + " AS Name, COUNT(*) AS EventCount FROM PartnerEvent e " + join +
+                " WHERE (e.EventDate >= @DateFrom) AND (e.EventDate < @DateTo) GROUP BY " + id + ", " + name + " ORDER BY " + name,
+                "@DateFrom", DateFrom, "@DateTo", DateTo);
         }
     }
 }

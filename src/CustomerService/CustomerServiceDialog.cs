@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using Cobra.Base;
 using Cobra.Conto.Login;
@@ -55,19 +56,16 @@ namespace Partner.CustomerService
 
         public int PartnerId
         {
-            get { return row != null && !row.IsPartnerIdNull() ? row.PartnerId : 0; }
+            get { return row != null && row.RowState != DataRowState.Detached && !row.IsPartnerIdNull() ? row.PartnerId : 0; }
         }
 
         public int AvatarId
         {
-            get { return row != null && !row.IsAvatarIdNull() ? row.AvatarId : 0; }
+            get { return row != null && row.RowState != DataRowState.Detached && !row.IsAvatarIdNull() ? row.AvatarId : 0; }
         }
 
-        /// <summary>The saved event's id; 0 until the record is saved.</summary>
-        public int EventId
-        {
-            get { return row != null && row.RowState != System.Data.DataRowState.Added && row.Id > 0 ? row.Id : 0; }
-        }
+        /// <summary>The shown or saved event's id; 0 for a new record until it is saved.</summary>
+        public int EventId { get; private set; }
 
         private void CustomerServiceDialog_Load(object sender, EventArgs e)
         {
@@ -90,6 +88,7 @@ namespace Partner.CustomerService
                     if (customerServiceDataSet.PartnerEvent.Count == 0)
                         throw new InvalidValueException("Az ügyfélszolgálati tétel nem található!");
                     row = customerServiceDataSet.PartnerEvent[0];
+                    EventId = row.Id;
                     FillContacts(row.PartnerId);
                 }
             }
@@ -101,7 +100,7 @@ namespace Partner.CustomerService
             if (row != null)
             {
                 partnerEdit.Value = row.IsPartnerIdNull() ? 0 : row.PartnerId;
-                contactCombo.SelectedValue = row.IsContactIdNull() ? (object)null : row.ContactId;
+                if (!row.IsContactIdNull()) contactCombo.SelectedValue = row.ContactId;
                 dateEdit.Value = row.IsEventDateNull() ? (object)DBNull.Value : row.EventDate;
                 nameEdit.Value = row.IsNameNull() ? string.Empty : row.Name;
                 descriptionEdit.Value = row.IsDescriptionNull() ? string.Empty : row.Description;
@@ -145,7 +144,7 @@ namespace Partner.CustomerService
             if (e.KeyCode == Keys.Enter) FindByClientNo();
         }
 
-        private static void Set(System.Data.DataRow row, string column, object value)
+        private static void Set(DataRow row, string column, object value)
         {
             if (!Equals(row[column], value)) row[column] = value;
         }
@@ -175,6 +174,7 @@ namespace Partner.CustomerService
         protected override void AcceptChanges()
         {
             partnerEventTableAdapter.Update(customerServiceDataSet.PartnerEvent);
+            EventId = row.Id;
         }
 
         protected override void RejectChanges()
