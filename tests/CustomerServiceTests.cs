@@ -350,5 +350,19 @@ namespace Partner.Tests
             Assert.AreEqual(1, settings.PhoneChannelId);
             Assert.AreEqual(1, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM PluginParam WHERE Id = @Id", "@Id", SettingsId)));
         }
+
+        [Test]
+        public void UnreadableSettingsAreReportedAndLeftAsTheyAre()
+        {
+            StoreSettings("<broken");
+            Modal.Next<SettingDialog>(form =>
+            {
+                Assert.IsFalse(form.OkBtn.Enabled);
+                form.CancelBtn.PerformClick();
+            });
+            new SettingDialog().ShowDialog();
+            Assert.AreEqual(1, Modal.Messages.Count);
+            Assert.AreEqual("<broken", TestDb.Scalar("SELECT Value FROM PluginParam WHERE Id = @Id", "@Id", SettingsId));
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace Partner.CustomerService
         /// <summary>A filter label and its box at x in the filter panel.</summary>
         protected void AddFilter(string label, Control edit, int x, int labelWidth)
         {
-            FilterPanel.Controls.Add(new CLabel { Text = label, Location = new Point(x, 31), Size = new Size(labelWidth, 13) });
+            if (labelWidth > 0) FilterPanel.Controls.Add(new CLabel { Text = label, Location = new Point(x, 31), Size = new Size(labelWidth, 16) });
             edit.Location = new Point(x + labelWidth + 3, 29);
             edit.Size = new Size(edit is DateEdit ? 80 : 130, 21);
             FilterPanel.Controls.Add(edit);
@@ -66,6 +66,7 @@ namespace Partner.CustomerService
             column.Name = property + "Column";
             column.HeaderText = header;
             column.ReadOnly = true;
+            if (property == "EventCount") column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             if (width > 0) column.Width = width;
             else column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             Browser.Columns.Add(column);

@@ -14,7 +14,7 @@ namespace Partner.CustomerService
         protected T AddRow<T>(string label, T control, string name, int height) where T : Control
         {
             if (label != null)
-                DataPanel.Controls.Add(new CLabel { Text = label, Location = new Point(12, nextTop + 3), Size = new Size(110, 13) });
+                DataPanel.Controls.Add(new CLabel { Text = label, Location = new Point(12, nextTop + 2), Size = new Size(110, 16) });
             control.Name = name;
             control.Location = new Point(label != null ? 125 : 12, nextTop);
             control.Size = new Size(label != null ? 320 : 433, height);
