@@ -4,6 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using Cobra.Base;
 using Cobra.Conto.Login;
+using Cobra.Conto.Partner;
 using Cobra.Custom;
 using NUnit.Framework;
 using Partner.CustomerService;
@@ -140,24 +141,31 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void WithoutPartnerNothingIsSaved()
+        public void WithoutPartnerDateOrSubjectNothingIsSaved()
         {
             Settings(true, true, false);
             string subject = Unique();
+            int partnerId = Partner(subject);
             using (CustomerServiceDialog dialog = new CustomerServiceDialog(0))
             {
                 Modal.Next<CustomerServiceDialog>(form =>
                 {
                     C<TextEdit>(form, "nameEdit").Text = subject;
                     form.OkBtn.PerformClick();
+                    ((PartnerEdit)C<TextBox>(form, "partnerEdit")).Value = partnerId;
+                    C<DateEdit>(form, "dateEdit").Text = "2026.02.30.";
+                    form.OkBtn.PerformClick();
+                    C<DateEdit>(form, "dateEdit").Text = "2026.02.28.";
+                    C<TextEdit>(form, "nameEdit").Text = " ";
+                    form.OkBtn.PerformClick();
                     Assert.IsTrue(form.Visible);
                     form.CancelBtn.PerformClick();
                 });
                 Assert.AreEqual(DialogResult.Cancel, dialog.ShowDialog());
-                Assert.AreEqual("Partner megadása kötelező!", Modal.AllMessages);
+                Assert.AreEqual("Partner megadása kötelező!\nDátum megadása kötelező!\nTárgy megadása kötelező!", Modal.AllMessages);
                 Assert.AreEqual(0, dialog.EventId);
             }
-            Assert.AreEqual(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM PartnerEvent WHERE Name = @N", "@N", subject)));
+            Assert.AreEqual(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM PartnerEvent WHERE PartnerId = @P", "@P", partnerId)));
         }
 
         [Test]

@@ -99,12 +99,12 @@ namespace Partner.CustomerService
             }
             if (row != null)
             {
-                partnerEdit.Value = row.IsPartnerIdNull() ? 0 : row.PartnerId;
+                partnerEdit.Value = row["PartnerId"];
                 if (!row.IsContactIdNull()) contactCombo.SelectedValue = row.ContactId;
-                dateEdit.Value = row.IsEventDateNull() ? (object)DBNull.Value : row.EventDate;
-                nameEdit.Value = row.IsNameNull() ? string.Empty : row.Name;
-                descriptionEdit.Value = row.IsDescriptionNull() ? string.Empty : row.Description;
-                userEdit.Value = row.IsFullNameNull() ? string.Empty : row.FullName;
+                dateEdit.Value = row["EventDate"];
+                nameEdit.Value = row["Name"];
+                descriptionEdit.Value = row["Description"];
+                userEdit.Value = row["FullName"];
             }
             clientNoEdit.Enabled = settingsValue.IsIdentByClienNo;
             todoCheckBox.Visible = packageCheckBox.Visible = !FromBrowser && IsNewRec;
