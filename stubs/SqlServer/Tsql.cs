@@ -388,6 +388,11 @@ namespace SqlServer
                 bool rv;
                 outEls.Add(Column(e, pkIdent && e[0].V.Equals(ident, StringComparison.OrdinalIgnoreCase), out rv));
                 if (rv) extra.Add(RowVersionTrigger(table, e[0].V));
+                if (!pkIdent && e[0].V == ident) // an identity that is not the key takes the rowid, which SCOPE_IDENTITY() returns
+                {
+                    outEls[outEls.Count - 1] = outEls[outEls.Count - 1].Replace("NOT NULL", "");
+                    extra.Add("CREATE TRIGGER " + Q("id_" + table) + " AFTER INSERT ON " + Q(table) + " FOR EACH ROW WHEN NEW." + Q(ident) + " IS NULL BEGIN UPDATE " + Q(table) + " SET " + Q(ident) + " = NEW.rowid WHERE rowid = NEW.rowid; END");
+                }
             }
             var r = new List<string> { "CREATE " + (table.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
             r.AddRange(extra);
