@@ -80,12 +80,17 @@ namespace Partner.Tests
                 if (!next.Type.IsInstanceOfType(form) || !form.Visible || handled.Contains(form)) continue;
                 handlers.Dequeue();
                 handled.Add(form);
-                try { next.Action(form); }
-                catch (Exception ex)
+                // Run outside the tick: a window the action opens modally must still get ticks.
+                Form target = form;
+                target.BeginInvoke((MethodInvoker)delegate
                 {
-                    failure = failure ?? ex;
-                    if (!form.IsDisposed) form.Close();
-                }
+                    try { next.Action(target); }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        if (!target.IsDisposed) target.Close();
+                    }
+                });
                 return;
             }
             if ((DateTime.Now - next.Queued).TotalMilliseconds > TimeoutMilliseconds)
