@@ -9,7 +9,7 @@ namespace Partner.Tests
     /// Test help for windows. Modal.Next&lt;T&gt;(action) queues an action that a WinForms timer runs on the next
     /// shown form of type T (typically inside a ShowDialog of the code under test): set its fields, click OK.
     /// Modal.Answer(...) answers CMessageBox in turn and records its texts in Messages. Call Modal.Reset() in
-    /// [SetUp]/[TearDown]: it rethrows a failure of a queued action, drops what is left and makes CMessageBox
+    /// [SetUp]/[TearDown]: it rethrows a failure of a queued action (or of one that never ran) and makes CMessageBox
     /// answer OK without showing (so no message box can block a test).
     /// </summary>
     public static class Modal
@@ -50,10 +50,11 @@ namespace Partner.Tests
         /// <summary>The texts CMessageBox showed since the last Reset, one per line.</summary>
         public static string AllMessages { get { return string.Join("\n", Messages.ToArray()); } }
 
-        /// <summary>Rethrows a failed action; drops queued actions; CMessageBox answers OK and records.</summary>
+        /// <summary>Rethrows a failed action (or one that never ran); CMessageBox answers OK and records.</summary>
         public static void Reset()
         {
             if (timer != null) timer.Stop();
+            if (handlers.Count > 0) failure = failure ?? new Exception("No " + handlers.Peek().Type.Name + " window appeared.");
             handlers.Clear();
             handled.Clear();
             Messages.Clear();
