@@ -7,7 +7,8 @@ namespace Partner.Tests
 {
     /// <summary>
     /// Test help for windows. Modal.Next&lt;T&gt;(action) queues an action that a WinForms timer runs on the next
-    /// shown form of type T (typically inside a ShowDialog of the code under test): set its fields, click OK.
+    /// shown form of type T (typically inside a ShowDialog of the code under test): set its fields, click OK. Queued
+    /// actions run in turn; queue the outer window's action before that of a window it opens.
     /// Modal.Answer(...) answers CMessageBox in turn and records its texts in Messages. Call Modal.Reset() in
     /// [SetUp]/[TearDown]: it rethrows a failure of a queued action (or of one that never ran) and makes CMessageBox
     /// answer OK without showing (so no message box can block a test).
