@@ -70,7 +70,19 @@ namespace Cobra.Base
                         ApplyFormSetting(this, new FormSettingsHandlingEventArgs { Settings = stored.Value });
                 }
                 catch (Exception ex) { CApplicationContext.Log(ex); }
+            GiveBindingContext(this);
             base.OnLoad(e);
+        }
+
+        // Mono passes the form's BindingContext to nested controls lazily and misses some (a GroupBox added to a
+        // SplitContainer panel after the container got its own), so their bound lists and bindings never connect.
+        private void GiveBindingContext(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                child.BindingContext = BindingContext;
+                GiveBindingContext(child);
+            }
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
