@@ -1,4 +1,7 @@
 using System;
+using System.Data.SqlClient;
+using System.Reflection;
+using System.Windows.Forms;
 using NUnit.Framework;
 
 namespace Partner.Tests
@@ -75,6 +78,137 @@ namespace Partner.Tests
             Assert.AreEqual(4, settings.HomePageId);
             Assert.AreEqual(2, settings.ClientNo);
             Assert.AreEqual(1, settings.PhoneChannelId);
+        }
+
+        static T Get<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Opens the settings dialog as the menu does (modal) and runs the action on it.</summary>
+        static DialogResult Open(Action<SettingDialog> action)
+        {
+            Modal.Next<SettingDialog>(action);
+            using (SettingDialog dialog = new SettingDialog())
+            {
+                DialogResult result = dialog.ShowDialog();
+                Modal.Reset();
+                return result;
+            }
+        }
+
+        static void Invoke(SettingDialog dialog, string handler)
+        {
+            typeof(SettingDialog).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { null, null });
+        }
+
+        [Test]
+        public void DialogOpensWithTheStoredValuesAndOkSavesThem()
+        {
+            SettingsValue settings = new SettingsValue();
+            settings.Load();
+            int phone = settings.PhoneChannelId == 2 ? 3 : 2;
+            object storedVat = SystemDefault("VATNrClientNoId");
+            int vat = (int)storedVat == 4 ? 1 : 4;
+            object shownPhone = null, shownVat = null;
+            DialogResult result = Open(dialog =>
+            {
+                shownPhone = Get<ComboBox>(dialog, "phoneCombo").SelectedValue;
+                shownVat = Get<ComboBox>(dialog, "vatCombo").SelectedValue;
+                Get<ComboBox>(dialog, "phoneCombo").SelectedValue = phone;
+                Get<ComboBox>(dialog, "vatCombo").SelectedValue = vat;
+                dialog.OkBtn.PerformClick();
+            });
+            Assert.AreEqual(settings.PhoneChannelId, shownPhone);
+            Assert.AreEqual(storedVat, shownVat);
+            Assert.AreEqual(DialogResult.OK, result);
+            Assert.AreEqual(vat, SystemDefault("VATNrClientNoId"));
+            settings = new SettingsValue();
+            settings.Load();
+            Assert.AreEqual(phone, settings.PhoneChannelId);
+        }
+
+        [Test]
+        public void OkSavesNothingWhenTheSystemDefaultRowFails()
+        {
+            new SettingsValue().Load();
+            string xml = StoredXml(), detail = null;
+            DialogResult result = Open(dialog =>
+            {
+                Get<ComboBox>(dialog, "phoneCombo").SelectedValue = xml.Contains("<PhoneChannelId>2<") ? 3 : 2;
+                Get<ComboBox>(dialog, "vatCombo").SelectedValue = (int)SystemDefault("VATNrClientNoId") == 4 ? 1 : 4;
+                // The system-default row changes its key meanwhile: its update finds no row and fails.
+                TestDb.Exec("UPDATE SystemDefault SET Id = 0 WHERE Id = 1");
+                try { dialog.OkBtn.PerformClick(); }
+                finally { TestDb.Exec("UPDATE SystemDefault SET Id = 1 WHERE Id = 0"); }
+                detail = Cobra.Base.CMessageBox.LastDetail;
+                dialog.CancelBtn.PerformClick();
+            });
+            Assert.AreEqual(DialogResult.Cancel, result);
+            StringAssert.Contains("Concurrency", detail);
+            Assert.AreEqual(xml, StoredXml());
+        }
+
+        [Test]
+        public void MandatoryIdentifierNeedsAUniqueType()
+        {
+            TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
+            object notUnique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 0");
+            string[] texts = new string[2];
+            DialogResult result = Open(dialog =>
+            {
+                ComboBox clientNo = Get<ComboBox>(dialog, "clientNoCombo");
+                Get<CheckBox>(dialog, "mustPartnerCheckBox").Checked = true;
+                clientNo.SelectedIndex = -1;
+                dialog.OkBtn.PerformClick();
+                texts[0] = Cobra.Base.CMessageBox.LastText;
+                clientNo.SelectedValue = notUnique;
+                dialog.OkBtn.PerformClick();
+                texts[1] = Cobra.Base.CMessageBox.LastText;
+                dialog.CancelBtn.PerformClick();
+            });
+            Assert.AreEqual(DialogResult.Cancel, result);
+            Assert.AreEqual("Partner azonosító típus megadása kötelező!", texts[0]);
+            Assert.AreEqual("Partner azonosítónak egyedi típusúnak kell lenni", texts[1]);
+            Assert.AreEqual(0, new SettingsValue().ClientNo);
+            StringAssert.DoesNotContain("MustIdentToPartner>true", StoredXml());
+        }
+
+        [Test]
+        public void ArchiveDatabaseIsCreatedOnceAndMeasured()
+        {
+            string name = "PartnerArchive" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            bool archiveEnabled = true;
+            string[] texts = new string[3];
+            string size = null;
+            Open(dialog =>
+            {
+                archiveEnabled = Get<GroupBox>(dialog, "archiveGroupBox").Enabled;
+                TextBox archiveDb = Get<TextBox>(dialog, "archiveDbTextBox");
+                Invoke(dialog, "createDbBtn_Click");
+                texts[0] = Cobra.Base.CMessageBox.LastText;
+                archiveDb.Text = new SqlConnectionStringBuilder(TestDb.ConnectionString).InitialCatalog;
+                Modal.Answer(DialogResult.Yes);
+                Invoke(dialog, "createDbBtn_Click");
+                texts[1] = Cobra.Base.CMessageBox.LastText;
+                archiveDb.Text = name;
+                dialog.ValidateChildren(ValidationConstraints.None); // the typed name leaves the box
+                Modal.Answer(DialogResult.Yes);
+                Invoke(dialog, "createDbBtn_Click");
+                texts[2] = string.Join("\n", Modal.Messages.GetRange(Modal.Messages.Count - 2, 2).ToArray());
+                Invoke(dialog, "dbSizeLinkLabel_LinkClicked");
+                size = Get<Label>(dialog, "dbSizeDecimalLabel").Text;
+                dialog.CancelBtn.PerformClick();
+            });
+            Assert.IsFalse(archiveEnabled);
+            Assert.AreEqual("Adatbázis név nincs megadva", texts[0]);
+            Assert.AreEqual("A megadott néven már létezik adatbázis", texts[1]);
+            Assert.AreEqual("Művelet indulhat?\nA művelet sikeresen befejeződött.", texts[2]);
+            SqlConnectionStringBuilder archive = new SqlConnectionStringBuilder(TestDb.ConnectionString) { InitialCatalog = name };
+            using (SqlConnection connection = new SqlConnection(archive.ConnectionString)) connection.Open();
+            StringAssert.Contains("<ArchiveDb>" + name + "</ArchiveDb>", StoredXml());
+            Assert.AreNotEqual("-", size);
+            Assert.GreaterOrEqual(decimal.Parse(size), 0m);
         }
     }
 }
