@@ -307,3 +307,29 @@ INSERT INTO [dbo].[Channel] ([Name]) VALUES (N'E-mail'), (N'Telefon'), (N'Mobil 
 INSERT INTO [dbo].[ClientNo] ([Name], [IsUnique]) VALUES (N'Adószám', 1), (N'Közösségi adószám', 1), (N'Csoportos adószám', 0), (N'Vevőkód', 1)
 INSERT INTO [dbo].[Category] ([Name], [TableTypeId]) VALUES (N'Vevő', 97), (N'Szállító', 97), (N'Érdeklődő', 97)
 INSERT INTO [dbo].[SystemDefault] ([Id], [PartnerNameCheckingCharNumbers], [PartnerNameCheckingFromBegin], [PartnerNameDifferenceIndex], [VATNrClientNoId], [EUVATNrClientNoId], [GroupVATNrClientNoId]) VALUES (1, 3, 1, 0, 1, 2, 3)
+-- CRM dialog: the receivable statuses, the invoice files, and the attachments and extra data of a record (by AvatarId)
+CREATE TABLE [dbo].[DebitStatus](
+	[Id] [int] NOT NULL,
+	[Name] [nvarchar](50) NOT NULL,
+ CONSTRAINT [pDebitStatus] PRIMARY KEY CLUSTERED ([Id] ASC)) ON [PRIMARY]
+CREATE TABLE [dbo].[InvoiceFile](
+	[Id] [int] IDENTITY(1,1) NOT NULL,
+	[FileName] [nvarchar](260) NOT NULL,
+ CONSTRAINT [pInvoiceFile] PRIMARY KEY CLUSTERED ([Id] ASC)) ON [PRIMARY]
+CREATE TABLE [dbo].[Attachment](
+	[Id] [int] IDENTITY(1,1) NOT NULL,
+	[AvatarId] [int] NOT NULL,
+	[FileName] [nvarchar](260) NOT NULL,
+ CONSTRAINT [pAttachment] PRIMARY KEY CLUSTERED ([Id] ASC)) ON [PRIMARY]
+ALTER TABLE [dbo].[Attachment]  WITH CHECK ADD  CONSTRAINT [fAttachmentAvatar] FOREIGN KEY([AvatarId])
+REFERENCES [dbo].[Avatar] ([Id])
+ON DELETE CASCADE
+CREATE TABLE [dbo].[AvatarExtraData](
+	[AvatarId] [int] NOT NULL,
+	[Name] [nvarchar](100) NOT NULL,
+	[Value] [nvarchar](max) NULL,
+ CONSTRAINT [pAvatarExtraData] PRIMARY KEY CLUSTERED ([AvatarId] ASC, [Name] ASC)) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY]
+ALTER TABLE [dbo].[AvatarExtraData]  WITH CHECK ADD  CONSTRAINT [fAvatarExtraDataAvatar] FOREIGN KEY([AvatarId])
+REFERENCES [dbo].[Avatar] ([Id])
+ON DELETE CASCADE
+INSERT INTO [dbo].[DebitStatus] ([Id], [Name]) VALUES (0, N'Nyitott'), (1, N'Felszólítva'), (2, N'Behajtás alatt'), (3, N'Rendezve')
