@@ -50,9 +50,8 @@ namespace SqlServer
         Db(string name)
         {
             Name = name;
-            conn = new SqliteConnection("Data Source=" + FileOf(name) + ";Version=3;Pooling=False");
+            conn = new SqliteConnection("Data Source=" + FileOf(name) + ";Version=3;Pooling=False;Journal Mode=WAL");
             conn.Open();
-            Exec("PRAGMA journal_mode=WAL");
             Exec("PRAGMA busy_timeout=10000");
             Exec("PRAGMA foreign_keys=ON");
         }
@@ -77,6 +76,7 @@ namespace SqlServer
         public string Execute(string sql, Dictionary<string, object> parameters, TdsWriter writer, int token)
         {
             prms = parameters ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            Tsql.Current = this;
             w = writer; doneToken = token;
             try
             {
@@ -100,7 +100,7 @@ namespace SqlServer
                 switch (n.Kind)
                 {
                     case "if":
-                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END", null)[0][0]) == 1;
+                        bool c = Convert.ToInt64(Query("SELECT CASE WHEN " + Tsql.Expr(n.Toks, 0, n.Toks.Count) + " THEN 1 ELSE 0 END")[0][0]) == 1;
                         Run(c ? n.Then : n.Else);
                         break;
                     case "block": Run(n.Then); break;
@@ -109,7 +109,7 @@ namespace SqlServer
                     case "declare":
                         foreach (var d in Tsql.Split(n.Toks, 1, n.Toks.Count))
                         {
-                            int eq = d.FindIndex(x => x.V == "=");
+                            int eq = d.FindIndex(x => Tsql.Op(x, "="));
                             prms[d[0].V] = eq < 0 ? DBNull.Value : Value(d, eq + 1);
                         }
                         break;
@@ -119,10 +119,10 @@ namespace SqlServer
                             var names = new List<string>(); var toks = new List<Tok>(n.Toks);
                             for (int k = 1, d = 0; k + 1 < toks.Count; k++)
                             {
-                                if (toks[k].V == "(") d++; else if (toks[k].V == ")") d--;
-                                else if (d == 0 && Tsql.Var(toks[k]) && toks[k + 1].V == "=" && (toks[k - 1].V == "," || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
+                                if (Tsql.Op(toks[k], "(")) d++; else if (Tsql.Op(toks[k], ")")) d--;
+                                else if (d == 0 && Tsql.Var(toks[k]) && Tsql.Op(toks[k + 1], "=") && (Tsql.Op(toks[k - 1], ",") || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
                             }
-                            var rows = Query(Tsql.Expr(toks, 0, toks.Count), null);
+                            var rows = Query(Tsql.Expr(toks, 0, toks.Count));
                             if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
                             w.Done(doneToken, 0x11, 0xC1, rows.Count);
                             break;
@@ -130,7 +130,7 @@ namespace SqlServer
                     case "createdb":
                         string f = FileOf(n.Toks[0].V);
                         if (File.Exists(f)) throw new SqlError(1801, "Database '" + n.Toks[0].V + "' already exists. Choose a different database name.");
-                        using (var nc = new SqliteConnection("Data Source=" + f + ";Version=3;Pooling=False")) { nc.Open(); using (var c2 = new SqliteCommand("PRAGMA journal_mode=WAL", nc)) c2.ExecuteNonQuery(); }
+                        using (var nc = new SqliteConnection("Data Source=" + f + ";Version=3;Pooling=False;Journal Mode=WAL")) nc.Open();
                         w.Done(doneToken, 1, 0, 0);
                         break;
                     default: Statement(n); break;
@@ -138,7 +138,7 @@ namespace SqlServer
             }
         }
 
-        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count), null)[0][0]; }
+        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count))[0][0]; }
 
         void Statement(Node n)
         {
@@ -148,12 +148,13 @@ namespace SqlServer
             if (multi) Exec("SAVEPOINT stmt");
             try
             {
-                foreach (var s in list) Run1(s, tr.Cmd);
+                foreach (var s in list) Run1(s, tr.Cmd, tr.Hints);
                 if (list.Count == 0) w.Done(doneToken, 1, 0, 0);
                 if (multi) Exec("RELEASE stmt");
             }
-            catch
+            catch (Exception e)
             {
+                if (e is SqliteException) Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
                 if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
                 throw;
             }
@@ -162,7 +163,7 @@ namespace SqlServer
         SqliteCommand Cmd(string sql)
         {
             var c = new SqliteCommand(sql, conn);
-            foreach (Match m in Regex.Matches(sql, @"(?<!['\w@])@\w+"))
+            foreach (Match m in Regex.Matches(Regex.Replace(sql, "'[^']*'", ""), @"(?<![\w@])@\w+"))
             {
                 if (c.Parameters.Contains(m.Value)) continue;
                 object v;
@@ -172,21 +173,23 @@ namespace SqlServer
             return c;
         }
 
-        List<object[]> Query(string sql, List<string> names)
+        List<object[]> Query(string sql)
         {
             var rows = new List<object[]>();
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {
                 while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
-                if (names != null) for (int i = 0; i < r.FieldCount; i++) names.Add(r.GetName(i));
             }
             return rows;
         }
 
         /// <summary>Runs one SQLite statement and writes its result set (if any) and DONE with the row count.</summary>
-        void Run1(string sql, int cmd)
+        static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") != null;
+
+        void Run1(string sql, int cmd, Col[] hints)
         {
+            if (Trace) Console.WriteLine("sql: " + sql + "\n  with " + string.Join(", ", prms.Select(p => p.Key + "=" + Conv.Str(p.Value))));
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {
@@ -203,11 +206,13 @@ namespace SqlServer
                 for (int i = 0; i < cols.Length; i++)
                 {
                     string decl = r.GetDataTypeName(i);
-                    cols[i] = Col.FromDecl(decl) ?? Col.Infer(rows, i);
+                    cols[i] = (hints != null && i < hints.Length ? hints[i] : null) ?? Col.FromDecl(decl) ?? Col.Infer(rows, i);
                     cols[i].Name = Regex.IsMatch(r.GetName(i), @"[()'|+*/,<>=]") ? "" : r.GetName(i);
                 }
-                w.ColMetadata(cols);
-                foreach (var row in rows) w.Row(cols, row);
+                var tw = new TdsWriter(); // complete before sending, so a conversion error cannot cut a row
+                tw.ColMetadata(cols);
+                foreach (var row in rows) tw.Row(cols, row);
+                w.Raw(tw.Ms.ToArray());
                 w.Done(doneToken, 0x11, 0xC1, rows.Count);
             }
         }
@@ -237,9 +242,20 @@ namespace SqlServer
             }
         }
 
-        public bool HasTable(string name)
+        public bool IsTextColumn(string col)
         {
-            return Scalar("SELECT 1 FROM sqlite_master WHERE type='table' AND name=@n COLLATE NOCASE", "@n", name) != null;
+            return Scalar("SELECT 1 FROM sqlite_master m, pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE AND (p.type LIKE '%char%' OR p.type LIKE '%text%')", "@c", col) != null;
+        }
+
+        /// <summary>The declared type of a column of one of the named tables, as a result column.</summary>
+        public Col DeclType(IEnumerable<string> tables, string col)
+        {
+            foreach (var tb in tables.Distinct(StringComparer.OrdinalIgnoreCase))
+            {
+                var ty = Scalar("SELECT type FROM pragma_table_info(@t) WHERE name = @c COLLATE NOCASE", "@t", tb, "@c", col) as string;
+                if (ty != null) return Col.FromDecl(ty);
+            }
+            return null;
         }
 
         public string TableSql(string name)
@@ -267,11 +283,6 @@ namespace SqlServer
             }
             finally { Exec("PRAGMA writable_schema=OFF"); }
         }
-
-        public long FileSize()
-        {
-            return Convert.ToInt64(Scalar("PRAGMA page_count")) * Convert.ToInt64(Scalar("PRAGMA page_size"));
-        }
     }
 
     /// <summary>SQLite errors as SQL Server error numbers and messages.</summary>
@@ -283,6 +294,7 @@ namespace SqlServer
             new object[] { @"no such column: (?:\w+\.)?(\S+)", 207, "Invalid column name '{0}'." },
             new object[] { @"UNIQUE constraint failed: (\w+)", 2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{0}'." },
             new object[] { @"FOREIGN KEY constraint failed", 547, "The statement conflicted with the FOREIGN KEY constraint." },
+            new object[] { @"CHECK constraint failed: length", 8152, "String or binary data would be truncated." },
             new object[] { @"CHECK constraint failed", 547, "The statement conflicted with the CHECK constraint." },
             new object[] { @"NOT NULL constraint failed: (\w+)\.(\w+)", 515, "Cannot insert the value NULL into column '{1}', table 'dbo.{0}'; column does not allow nulls. INSERT fails." },
             new object[] { @"(?:table|index) ""?(\w+)""? already exists", 2714, "There is already an object named '{0}' in the database." },

@@ -7,44 +7,35 @@ using System.Text;
 
 namespace SqlServer
 {
-    /// <summary>A result column with the SQL Server type it is sent as.</summary>
+    /// <summary>A result column with the SQL Server type it is sent as: Kind is int, bit, decimal, money, float, datetime, guid, nvarchar, varbinary or timestamp.</summary>
     class Col
     {
-        public string Name, Kind = "int"; // int bigint smallint tinyint bit decimal money float real datetime nvarchar varbinary timestamp guid
-        public int Size; public byte Prec = 18, Scale;
+        public string Name, Kind = "int";
+        public int Size = -1; public byte Prec = 18, Scale;
         public bool Long { get { return (Kind == "nvarchar" || Kind == "varbinary") && (Size <= 0 || Size > 4000); } }
+
+        static readonly Dictionary<string, string> Kinds = new Dictionary<string, string> {
+            { "int", "int 4" }, { "bigint", "int 8" }, { "smallint", "int 2" }, { "tinyint", "int 1" }, { "bit", "bit" }, { "float", "float 8" }, { "real", "float 4" },
+            { "money", "money" }, { "smallmoney", "money" }, { "decimal", "decimal" }, { "numeric", "decimal" }, { "datetime", "datetime" }, { "smalldatetime", "datetime" },
+            { "date", "datetime" }, { "datetime2", "datetime" }, { "nvarchar", "nvarchar" }, { "varchar", "nvarchar" }, { "nchar", "nvarchar" }, { "char", "nvarchar" },
+            { "sysname", "nvarchar" }, { "text", "nvarchar" }, { "ntext", "nvarchar" }, { "xml", "nvarchar" }, { "varbinary", "varbinary" }, { "binary", "varbinary" },
+            { "image", "varbinary" }, { "rowversion", "timestamp" }, { "timestamp", "timestamp" }, { "uniqueidentifier", "guid" } };
 
         /// <summary>Maps a declared column type (as kept in the SQLite schema) to a TDS type; null when undeclared.</summary>
         public static Col FromDecl(string decl)
         {
-            if (string.IsNullOrEmpty(decl)) return null;
-            string t = decl.ToLowerInvariant().Trim();
-            string b = t.Split('(', ' ')[0];
-            var m = System.Text.RegularExpressions.Regex.Match(t, @"\((\w+)\s*(?:,\s*(\d+))?\)");
-            int n = m.Success && m.Groups[1].Value != "max" ? int.Parse(m.Groups[1].Value) : -1;
-            var c = new Col();
-            switch (b)
-            {
-                case "int": case "bigint": case "smallint": case "tinyint": case "bit": case "float": case "real": case "money": c.Kind = b; break;
-                case "smallmoney": c.Kind = "money"; break;
-                case "decimal": case "numeric":
-                    c.Kind = "decimal"; c.Prec = (byte)(n > 0 ? n : 18); c.Scale = (byte)(m.Success && m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0); break;
-                case "datetime": case "smalldatetime": case "date": case "datetime2": c.Kind = "datetime"; break;
-                case "nvarchar": case "varchar": case "nchar": case "char": case "sysname": c.Kind = "nvarchar"; c.Size = n; break;
-                case "text": case "ntext": case "xml": c.Kind = "nvarchar"; c.Size = -1; break;
-                case "varbinary": case "binary": c.Kind = "varbinary"; c.Size = n; break;
-                case "image": c.Kind = "varbinary"; c.Size = -1; break;
-                case "rowversion": case "timestamp": c.Kind = "timestamp"; break;
-                case "uniqueidentifier": c.Kind = "guid"; break;
-                default: return null;
-            }
+            string t = (decl ?? "").ToLowerInvariant().Trim(), k;
+            if (!Kinds.TryGetValue(t.Split('(', ' ')[0], out k)) return null;
+            var m = System.Text.RegularExpressions.Regex.Match(t, @"\((-?\d+)\s*(?:,\s*(\d+))?\)");
+            var c = new Col { Kind = k.Split(' ')[0], Size = k.Contains(" ") ? int.Parse(k.Split(' ')[1]) : m.Success ? int.Parse(m.Groups[1].Value) : -1 };
+            if (c.Kind == "decimal") { c.Prec = (byte)(c.Size > 0 ? c.Size : 18); c.Scale = (byte)(m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 0); }
+            if (t.StartsWith("text") || t.StartsWith("ntext") || t.StartsWith("image")) c.Size = -1;
             return c;
         }
 
         /// <summary>The type of an undeclared (computed) column, from the values it holds.</summary>
         public static Col Infer(List<object[]> rows, int i)
         {
-            var c = new Col();
             bool any = false, big = false, dt = true, dbl = false, str = false, bin = false;
             foreach (var r in rows)
             {
@@ -53,15 +44,11 @@ namespace SqlServer
                 any = true;
                 if (v is string) { str = true; dt &= Wire.IsDateText((string)v); }
                 else if (v is byte[]) bin = true;
-                else if (v is double || v is float || v is decimal) dbl = true;
-                else if (v is DateTime) { }
-                else if (v is Guid) { c.Kind = "guid"; return c; }
-                else if (v is bool) { }
-                else { dt = false; long l = Convert.ToInt64(v); big |= l > int.MaxValue || l < int.MinValue; }
+                else if (v is double) dbl = true;
+                else if (v is Guid) return new Col { Kind = "guid" };
+                else if (!(v is DateTime)) { dt = false; long l = Convert.ToInt64(v); big |= l > int.MaxValue || l < int.MinValue; }
             }
-            c.Kind = !any ? "int" : bin ? "varbinary" : str ? (dt ? "datetime" : "nvarchar") : dbl ? "float" : dt ? "datetime" : big ? "bigint" : "int";
-            c.Size = -1;
-            return c;
+            return new Col { Kind = !any ? "int" : bin ? "varbinary" : str ? (dt ? "datetime" : "nvarchar") : dbl ? "float" : dt ? "datetime" : "int", Size = big ? 8 : bin || str ? -1 : dbl ? 8 : 4 };
         }
     }
 
@@ -69,7 +56,6 @@ namespace SqlServer
     {
         public static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
         public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
-        static readonly DateTime Base = new DateTime(1900, 1, 1);
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
 
         public static bool IsDateText(string s)
@@ -131,22 +117,27 @@ namespace SqlServer
         public string BVarChar() { return Chars(U8()); }
         public void SkipHeaders() { P += BitConverter.ToInt32(B, P); }
 
-        /// <summary>Reads an RPC parameter's TYPE_INFO and value as a .NET value (DBNull for NULL).</summary>
+        /// <summary>Reads an RPC parameter's TYPE_INFO and value (SqlClient sends the nullable types) as a .NET value or DBNull.</summary>
         public object Value()
         {
             byte t = U8();
             switch (t)
             {
-                case 0x30: return (int)U8();
-                case 0x32: return U8() != 0;
-                case 0x34: return (int)(short)U16();
-                case 0x38: return I32();
-                case 0x7F: return I64();
-                case 0x3E: return BitConverter.ToDouble(Bytes(8), 0);
-                case 0x3B: return (double)BitConverter.ToSingle(Bytes(4), 0);
-                case 0x3C: case 0x7A: case 0x3D: case 0x3A: return Fixed(t, t == 0x3C || t == 0x3D ? 8 : 4);
                 case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24:
-                    { U8(); int n = U8(); return n == 0 ? (object)DBNull.Value : Fixed(t, n); }
+                    {
+                        U8(); int n = U8();
+                        if (n == 0) return DBNull.Value;
+                        switch (t)
+                        {
+                            case 0x26: return n == 1 ? U8() : n == 2 ? (short)U16() : n == 4 ? I32() : (object)I64();
+                            case 0x68: return U8() != 0;
+                            case 0x6D: return n == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
+                            case 0x24: return new Guid(Bytes(16));
+                            case 0x6E: if (n == 4) return I32() / 10000m; long hi = I32(); return ((hi << 32) | (uint)I32()) / 10000m;
+                        }
+                        if (n == 4) return new DateTime(1900, 1, 1).AddDays(U16()).AddMinutes(U16());
+                        return new DateTime(1900, 1, 1).AddDays(I32()).AddMilliseconds(Math.Round((uint)I32() / 0.3));
+                    }
                 case 0x6A: case 0x6C:
                     {
                         U8(); U8(); byte scale = U8(); int n = U8();
@@ -155,68 +146,38 @@ namespace SqlServer
                         for (int i = 0; i < (n - 1) / 4; i++) w[i] = I32();
                         return new decimal(w[0], w[1], w[2], !pos, scale);
                     }
-                case 0x28: { int n = U8(); if (n == 0) return DBNull.Value; return new DateTime(1, 1, 1).AddDays(Day3()); }
-                case 0x29: case 0x2A: case 0x2B:
+                case 0x28: case 0x2A: // date, datetime2
                     {
-                        byte scale = U8(); int n = U8(); if (n == 0) return DBNull.Value;
-                        int tl = scale <= 2 ? 3 : scale <= 4 ? 4 : 5; long ticks = 0;
-                        for (int i = 0; i < tl; i++) ticks |= (long)U8() << (8 * i);
+                        byte scale = t == 0x2A ? U8() : (byte)0; int n = U8();
+                        if (n == 0) return DBNull.Value;
+                        long ticks = 0;
+                        for (int i = 0; i < n - 3; i++) ticks |= (long)U8() << (8 * i);
                         for (int i = scale; i < 7; i++) ticks *= 10;
-                        if (t == 0x29) return new DateTime(ticks);
-                        var d = new DateTime(1, 1, 1).AddDays(Day3()).AddTicks(ticks);
-                        if (t == 0x2B) d = d.AddMinutes((short)U16());
-                        return d;
+                        return new DateTime(1, 1, 1).AddDays(U8() | (U8() << 8) | (U8() << 16)).AddTicks(t == 0x2A ? ticks : 0);
                     }
                 case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF:
                     {
-                        int max = U16(); bool text = t != 0xA5 && t != 0xAD;
-                        if (text) P += 5;
-                        byte[] data;
-                        if (max == 0xFFFF)
-                        {
-                            long total = I64();
-                            if (total == -1) return DBNull.Value;
-                            var ms = new MemoryStream();
-                            for (int n; (n = I32()) != 0;) ms.Write(Bytes(n), 0, n);
-                            data = ms.ToArray();
-                        }
-                        else { int n = U16(); if (n == 0xFFFF) return DBNull.Value; data = Bytes(n); }
-                        return Decode(t, data);
+                        int max = U16();
+                        if (t != 0xA5 && t != 0xAD) P += 5;
+                        if (max != 0xFFFF) { int n = U16(); return n == 0xFFFF ? DBNull.Value : Decode(t, Bytes(n)); }
+                        if (I64() == -1) return DBNull.Value;
+                        var ms = new MemoryStream();
+                        for (int n; (n = I32()) != 0;) ms.Write(Bytes(n), 0, n);
+                        return Decode(t, ms.ToArray());
                     }
-                case 0x22: case 0x23: case 0x63:
+                case 0x22: case 0x23: case 0x63: // image, text, ntext
                     {
                         I32(); if (t != 0x22) P += 5;
-                        int n = I32(); if (n == -1) return DBNull.Value;
-                        return Decode(t, Bytes(n));
+                        int n = I32(); return n == -1 ? DBNull.Value : Decode(t, Bytes(n));
                     }
-                case 0x1F: return DBNull.Value;
             }
             throw new SqlError(8016, "The incoming tabular data stream (TDS) remote procedure call (RPC) protocol stream is incorrect. Type 0x" + t.ToString("X2") + " is not supported.");
         }
-
-        int Day3() { return U8() | (U8() << 8) | (U8() << 16); }
 
         static object Decode(byte t, byte[] d)
         {
             if (t == 0xA5 || t == 0xAD || t == 0x22) return d;
             return (t == 0xE7 || t == 0xEF || t == 0x63 ? Encoding.Unicode : Encoding.GetEncoding(1252)).GetString(d);
-        }
-
-        object Fixed(byte t, int n)
-        {
-            switch (t)
-            {
-                case 0x26: return n == 1 ? U8() : n == 2 ? (short)U16() : n == 4 ? I32() : (object)I64();
-                case 0x68: return U8() != 0;
-                case 0x6D: return n == 4 ? BitConverter.ToSingle(Bytes(4), 0) : BitConverter.ToDouble(Bytes(8), 0);
-                case 0x24: return new Guid(Bytes(16));
-                case 0x6E: case 0x3C: case 0x7A:
-                    if (n == 4) return I32() / 10000m;
-                    { long hi = I32(); long lo = (uint)I32(); return ((hi << 32) | lo) / 10000m; }
-                default: // datetime
-                    if (n == 4) { int days = U16(); int mins = U16(); return new DateTime(1900, 1, 1).AddDays(days).AddMinutes(mins); }
-                    { int days = I32(); uint ticks = (uint)I32(); return new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(ticks / 0.3)); }
-            }
         }
     }
 
@@ -268,18 +229,15 @@ namespace SqlServer
             U8(0x81); U16(cols.Length);
             foreach (var c in cols)
             {
-                I32(c.Kind == "timestamp" ? 80 : 0); U16(c.Kind == "timestamp" ? 0 : 1);
+                bool ts = c.Kind == "timestamp";
+                I32(ts ? 80 : 0); U16(ts ? 0 : 1);
                 switch (c.Kind)
                 {
-                    case "int": U8(0x26); U8(4); break;
-                    case "bigint": U8(0x26); U8(8); break;
-                    case "smallint": U8(0x26); U8(2); break;
-                    case "tinyint": U8(0x26); U8(1); break;
+                    case "int": U8(0x26); U8(c.Size); break;
                     case "bit": U8(0x68); U8(1); break;
                     case "decimal": U8(0x6A); U8(17); U8(c.Prec); U8(c.Scale); break;
                     case "money": U8(0x6E); U8(8); break;
-                    case "float": U8(0x6D); U8(8); break;
-                    case "real": U8(0x6D); U8(4); break;
+                    case "float": U8(0x6D); U8(c.Size); break;
                     case "datetime": U8(0x6F); U8(8); break;
                     case "guid": U8(0x24); U8(16); break;
                     case "timestamp": U8(0xAD); U16(8); break;
@@ -299,26 +257,25 @@ namespace SqlServer
         void Value(Col c, object v)
         {
             bool nul = v == null || v is DBNull;
-            switch (c.Kind)
+            if (c.Kind == "nvarchar" || c.Kind == "varbinary" || c.Kind == "timestamp")
             {
-                case "nvarchar": case "varbinary": case "timestamp":
-                    if (nul) { if (c.Long) I64(-1); else U16(0xFFFF); return; }
-                    byte[] b = c.Kind == "nvarchar" ? Encoding.Unicode.GetBytes(Conv.Str(v)) : Conv.Bin(v);
-                    if (c.Kind == "timestamp" && b.Length != 8) Array.Resize(ref b, 8);
-                    if (c.Long) { I64(b.Length); if (b.Length > 0) { I32(b.Length); Raw(b); } I32(0); }
-                    else { U16(b.Length); Raw(b); }
-                    return;
+                if (nul) { if (c.Long) I64(-1); else U16(0xFFFF); return; }
+                byte[] b = c.Kind == "nvarchar" ? Encoding.Unicode.GetBytes(Conv.Str(v)) : Conv.Bin(v);
+                if (c.Kind == "timestamp") Array.Resize(ref b, 8);
+                if (!c.Long) { U16(b.Length); Raw(b); return; }
+                I64(b.Length); if (b.Length > 0) { I32(b.Length); Raw(b); } I32(0);
+                return;
             }
             if (nul) { U8(0); return; }
             switch (c.Kind)
             {
-                case "int": U8(4); I32(Convert.ToInt32(Conv.Num(v))); break;
-                case "bigint": U8(8); I64(Convert.ToInt64(Conv.Num(v))); break;
-                case "smallint": U8(2); U16(Convert.ToInt16(Conv.Num(v))); break;
-                case "tinyint": U8(1); U8(Convert.ToByte(Conv.Num(v))); break;
+                case "int":
+                    long l = Convert.ToInt64(Conv.Num(v));
+                    long hi = c.Size == 1 ? l >> 8 : l >> (8 * c.Size - 1); // tinyint is unsigned
+                    if (c.Size < 8 && hi != 0 && hi != -1 || c.Size == 1 && l < 0) throw new SqlError(8115, "Arithmetic overflow error converting expression to data type int.");
+                    U8(c.Size); for (int i = 0; i < c.Size; i++) U8((int)(l >> (8 * i))); break;
                 case "bit": U8(1); U8(Conv.Bool(v) ? 1 : 0); break;
-                case "float": U8(8); Raw(BitConverter.GetBytes(Convert.ToDouble(Conv.Num(v)))); break;
-                case "real": U8(4); Raw(BitConverter.GetBytes(Convert.ToSingle(Conv.Num(v)))); break;
+                case "float": U8(c.Size); Raw(c.Size == 4 ? BitConverter.GetBytes(Convert.ToSingle(Conv.Num(v))) : BitConverter.GetBytes(Convert.ToDouble(Conv.Num(v)))); break;
                 case "money": { U8(8); long m = (long)Math.Round(Conv.Dec(v) * 10000m); I32((int)(m >> 32)); I32((int)m); break; }
                 case "decimal":
                     {
@@ -328,12 +285,7 @@ namespace SqlServer
                         U8(17); U8(d < 0 ? 0 : 1); I32(bits[0]); I32(bits[1]); I32(bits[2]); I32(0);
                         break;
                     }
-                case "datetime":
-                    {
-                        DateTime d = Conv.Date(v); U8(8);
-                        I32((d.Date - new DateTime(1900, 1, 1)).Days); I32((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3));
-                        break;
-                    }
+                case "datetime": { DateTime d = Conv.Date(v); U8(8); I32((d.Date - new DateTime(1900, 1, 1)).Days); I32((int)Math.Round(d.TimeOfDay.TotalMilliseconds * 0.3)); break; }
                 case "guid": U8(16); Raw(Conv.Guid(v).ToByteArray()); break;
             }
         }
@@ -357,6 +309,7 @@ namespace SqlServer
         public static DateTime Date(object v)
         {
             if (v is DateTime) return (DateTime)v;
+            if (v is long || v is double || v is int) return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v)); // as SQL Server reads a number as a date
             return DateTime.Parse(Convert.ToString(v, Wire.Inv), Wire.Inv);
         }
         public static Guid Guid(object v)
