@@ -263,7 +263,6 @@ namespace Partner.Tests
                 });
                 Get<Button>(dialog, "partnerAddButton").PerformClick();
                 Modal.Reset();
-                Modal.Pump();
                 Assert.AreEqual(Db("SELECT Id FROM Partner WHERE Name = @N", "@N", firm), partnerEdit.PartnerId.ToString());
                 Assert.AreEqual(firm, partnerEdit.Text);
 

@@ -36,18 +36,9 @@ namespace Cobra.Conto.Partner
             set
             {
                 id = value == null || value is DBNull ? 0 : Convert.ToInt32(value);
-                picked = Text = string.Empty;
-                // A binding sets the value while its table is still being filled. Under Mono a second connection of the
-                // process cannot log in while another one is busy, so a shown box reads the name a moment later.
-                if (id == 0) return;
-                if (IsHandleCreated) BeginInvoke(new MethodInvoker(ShowName)); else ShowName();
+                DataTable names = id == 0 ? null : ContoDb.Table("SELECT Name FROM [" + table + "] WHERE Id = @Id", "@Id", id);
+                picked = Text = names != null && names.Rows.Count > 0 ? (string)names.Rows[0][0] : string.Empty;
             }
-        }
-
-        private void ShowName()
-        {
-            DataTable names = ContoDb.Table("SELECT Name FROM [" + table + "] WHERE Id = @Id", "@Id", id);
-            picked = Text = names.Rows.Count > 0 ? (string)names.Rows[0][0] : string.Empty;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
