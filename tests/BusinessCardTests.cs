@@ -102,7 +102,7 @@ namespace Partner.Tests
                 "VALUES (@N, SCOPE_IDENTITY(), 1, 1, 0)", "@N", name);
         }
 
-        /// <summary>A contact with an e-mail and a phone, linked to the partners (none when 0).</summary>
+        /// <summary>A contact with an e-mail and a phone, linked to the given partners.</summary>
         static int SeedContact(string name, string email, string phone, params int[] partners)
         {
             int id = NewId("INSERT INTO Avatar (TableTypeId) VALUES (23); INSERT INTO Contact (Name, LanguageId, Gender, AvatarId) VALUES (@N, N'hu', 1, SCOPE_IDENTITY())", "@N", name);
@@ -158,7 +158,7 @@ namespace Partner.Tests
             string[] card = { name, "eva@" + tag + ".hu", "+36 30 111 2233", firm, "igazgató", "www." + tag + ".hu", "+36 1 444 5566", "info@" + tag + ".hu" };
             string[] boxes = { "contactTextEdit", "emailTextEdit", "phoneTextEdit", "PartnerEdit", "titleTextEdit", "homaPageTextEdit", "partnerPhoneTextEdit", "emailFirmTextEdit" };
             int partner = SeedPartner(firm);
-            SeedContact(tag + " Antal Ödön", "odon@" + tag + ".hu", "+36 1 999 9999");
+            SeedContact(tag + " Antal Ödön", "odon@" + tag + ".hu", "+36 1 999 9999"); // listed first, so the reselection shows
             using (BusinessCardBrowser browser = OpenBrowser(tag))
             {
                 CBrowserGrid grid = Get<CBrowserGrid>(browser, "Browser");
