@@ -26,7 +26,7 @@ namespace SqlServer
 
     class Tsql
     {
-        static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE" };
+        static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE", "RAISERROR", "THROW" };
 
         static readonly Regex TokRx = new Regex(@"\s+|--[^\n]*|/\*.*?(?:\*/|$)|(?<s>N?'(?:[^']|'')*'?)|(?<i>\[(?:[^\]]|\]\])*\]?|""(?:[^""]|"""")*""?)|0x(?<x>[0-9a-f]*)" +
             @"|(?<n>(?:\d+\.?\d*|\.\d+)(?:e[-+]?\d+)?)|(?<w>[\p{L}_@#][\p{L}\p{N}_@#$]*)|(?<o><=|>=|<>|!=|!<|!>|\|\||.)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
@@ -290,6 +290,8 @@ namespace SqlServer
             if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(on > 0 ? t[on + 1].V + "_" + t[2].V : t[2].V + "_" + t[4].V) };
             if (u0 == "CREATE" && on > 0 && t[on - 2].Is("INDEX")) t[on - 1] = new Tok('i', t[on + 1].V + "_" + t[on - 1].V);
             if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
+            if (u0 == "RAISERROR") throw new SqlError(50000, t[2].V);
+            if (u0 == "THROW") throw new SqlError(int.Parse(t[1].V), t[3].V);
             if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
             if (u0 == "SELECT") Hints = SelectHints();
             return new List<string> { Expr(t, 0, t.Count) };
