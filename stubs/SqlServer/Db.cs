@@ -144,24 +144,31 @@ namespace SqlServer
         {
             var tr = new Tsql(this, n.Toks);
             var list = tr.Translate();
-            bool multi = list.Count > 1;
-            if (multi) Exec("SAVEPOINT stmt");
+            Exec("SAVEPOINT stmt"); // a failing statement leaves nothing behind
             try
             {
                 foreach (var s in list) Run1(s, tr.Cmd, tr.Hints);
                 if (list.Count == 0) w.Done(doneToken, 1, 0, 0);
-                if (multi) Exec("RELEASE stmt");
+                Exec("RELEASE stmt");
             }
             catch (Exception e)
             {
                 if (e is SqliteException) Console.WriteLine("error: " + e.Message.Replace("\r\n", " ") + "\n  in: " + string.Join(";\n  ", list));
-                if (multi) { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); }
+                try { Exec("ROLLBACK TO stmt"); Exec("RELEASE stmt"); } catch (SqliteException) { }
                 throw;
             }
         }
 
+        /// <summary>Throws what a T-SQL function failed with while the last statement ran.</summary>
+        static void FnCheck()
+        {
+            var e = Fn.Failed; Fn.Failed = null;
+            if (e != null) throw e as SqlError ?? new SqlError(245, "Conversion failed: " + e.Message);
+        }
+
         SqliteCommand Cmd(string sql)
         {
+            Fn.Failed = null;
             var c = new SqliteCommand(sql, conn);
             foreach (Match m in Regex.Matches(Regex.Replace(sql, "'[^']*'", ""), @"(?<![\w@])@\w+"))
             {
@@ -181,6 +188,7 @@ namespace SqlServer
             {
                 while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
             }
+            FnCheck();
             return rows;
         }
 
@@ -196,12 +204,14 @@ namespace SqlServer
                 if (r.FieldCount == 0)
                 {
                     r.Close();
+                    FnCheck();
                     int n = r.RecordsAffected;
                     w.Done(doneToken, cmd == 0 ? 1 : 0x11, cmd, Math.Max(n, 0));
                     return;
                 }
                 var rows = new List<object[]>();
                 while (r.Read()) { var v = new object[r.FieldCount]; r.GetValues(v); rows.Add(v); }
+                FnCheck();
                 var cols = new Col[r.FieldCount];
                 for (int i = 0; i < cols.Length; i++)
                 {
@@ -294,6 +304,7 @@ namespace SqlServer
             new object[] { @"no such column: (?:\w+\.)?(\S+)", 207, "Invalid column name '{0}'." },
             new object[] { @"UNIQUE constraint failed: (\w+)", 2627, "Violation of PRIMARY KEY constraint. Cannot insert duplicate key in object 'dbo.{0}'." },
             new object[] { @"FOREIGN KEY constraint failed", 547, "The statement conflicted with the FOREIGN KEY constraint." },
+            new object[] { @"(Conversion failed when converting date[^\r\n]*)", 241, "{0}" },
             new object[] { @"CHECK constraint failed: length", 8152, "String or binary data would be truncated." },
             new object[] { @"CHECK constraint failed", 547, "The statement conflicted with the CHECK constraint." },
             new object[] { @"NOT NULL constraint failed: (\w+)\.(\w+)", 515, "Cannot insert the value NULL into column '{1}', table 'dbo.{0}'; column does not allow nulls. INSERT fails." },

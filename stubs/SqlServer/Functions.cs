@@ -10,11 +10,15 @@ namespace SqlServer
 {
     abstract class Fn : SqliteFunction
     {
+        [ThreadStatic] public static Exception Failed;
+
         public override object Invoke(object[] a)
         {
-            foreach (var x in a) if (x == null || x is DBNull) return DBNull.Value;
-            return Call(a);
+            if (Nulls(a)) return DBNull.Value;
+            try { return Call(a); }
+            catch (Exception e) { if (Failed == null) Failed = e; return DBNull.Value; } // no exception may cross SQLite's native frames
         }
+        protected virtual bool Nulls(object[] a) { return Array.Exists(a, x => x == null || x is DBNull); }
         protected virtual object Call(object[] a) { return null; }
         protected static string Fmt(DateTime d) { return d.ToString(Wire.DateFormat, Wire.Inv); }
         protected static string Str(object v) { return Conv.Str(v); }
@@ -115,7 +119,7 @@ namespace SqlServer
     {
         static readonly Dictionary<int, string> Styles = new Dictionary<int, string> { { 102, "yyyy.MM.dd" }, { 104, "dd.MM.yyyy" }, { 108, "HH:mm:ss" }, { 112, "yyyyMMdd" }, { 23, "yyyy-MM-dd" }, { 120, "yyyy-MM-dd HH:mm:ss" } };
 
-        public override object Invoke(object[] a) { return a.Length < 2 || a[1] == null || a[1] is DBNull ? DBNull.Value : Call(a); }
+        protected override bool Nulls(object[] a) { return a.Length < 2 || a[1] == null || a[1] is DBNull; }
 
         protected override object Call(object[] a)
         {

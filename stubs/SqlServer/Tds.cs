@@ -310,7 +310,10 @@ namespace SqlServer
         {
             if (v is DateTime) return (DateTime)v;
             if (v is long || v is double || v is int) return new DateTime(1900, 1, 1).AddDays(Convert.ToDouble(v)); // as SQL Server reads a number as a date
-            return DateTime.Parse(Convert.ToString(v, Wire.Inv), Wire.Inv);
+            DateTime d; string s = Convert.ToString(v, Wire.Inv).Trim();
+            if (DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyyyMMdd HH:mm:ss", "yyyy.MM.dd", "yyyy.MM.dd.", "yyyy.MM.dd HH:mm:ss", "yyyy.MM.dd. HH:mm:ss" }, Wire.Inv, DateTimeStyles.None, out d)) return d;
+            if (DateTime.TryParse(s, Wire.Inv, DateTimeStyles.None, out d)) return d;
+            throw new SqlError(241, "Conversion failed when converting date and/or time from character string.");
         }
         public static Guid Guid(object v)
         {

@@ -339,7 +339,7 @@ namespace SqlServer
             return r;
         }
 
-        static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname", RegexOptions.IgnoreCase);
+        static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname|^uniqueidentifier", RegexOptions.IgnoreCase);
 
         /// <summary>A column definition; rowversion is set when it is a timestamp.</summary>
         static string Column(List<Tok> c, bool pkIdentity, out bool rowversion)
@@ -396,10 +396,17 @@ namespace SqlServer
                     extra.Add("CREATE TRIGGER " + Q("id_" + table) + " AFTER INSERT ON " + Q(table) + " FOR EACH ROW WHEN NEW." + Q(ident) + " IS NULL BEGIN UPDATE " + Q(table) + " SET " + Q(ident) + " = NEW.rowid WHERE rowid = NEW.rowid; END");
                 }
             }
+            var dates = els.Where(e => !e[0].Is("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK") && e.Count > 1 && Regex.IsMatch(e[1].V, "^(small)?date(time2?)?$", RegexOptions.IgnoreCase)).Select(e => Q(e[0].V)).ToList();
+            foreach (var when in dates.Count > 0 ? new[] { "INSERT", "UPDATE" } : new string[0]) // dates are kept in one sortable text form
+                extra.Add("CREATE TRIGGER " + Q("dt_" + when + "_" + table) + " AFTER " + when + " ON " + Q(table) + " FOR EACH ROW BEGIN SELECT RAISE(ABORT, 'Conversion failed when converting date and/or time from character string.') WHERE " +
+                    string.Join(" OR ", dates.Select(d => "NEW." + d + " IS NOT NULL AND " + ToDate("NEW." + d) + " IS NULL")) + "; UPDATE " + Q(table) + " SET " +
+                    string.Join(", ", dates.Select(d => d + " = " + ToDate(d))) + " WHERE rowid = NEW.rowid; END");
             var r = new List<string> { "CREATE " + (table.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
             r.AddRange(extra);
             return r;
         }
+
+        static string ToDate(string col) { return "CONVERT('datetime', CAST(" + col + " AS TEXT))"; }
 
         static string RowVersionTrigger(string table, string col)
         {
