@@ -242,7 +242,7 @@ namespace SqlServer
                 case "SAVE": Exec("SAVEPOINT \"" + name + "\""); break;
                 case "COMMIT":
                 case "ROLLBACK":
-                    if (op == "ROLLBACK" && name != "" && tran != null) { Exec("ROLLBACK TO \"" + name + "\""); return; }
+                    if (op == "ROLLBACK" && name != "" && tran != null) try { Exec("ROLLBACK TO \"" + name + "\""); return; } catch (SqliteException) { } // else the transaction's own name
                     if (op == "COMMIT" && depth > 1) { depth--; return; }
                     if (tran == null) throw new SqlError(op == "COMMIT" ? 3902 : 3903, "The " + op + " TRANSACTION request has no corresponding BEGIN TRANSACTION.");
                     try { Exec(op); } catch (SqliteException) { } // SQLite may have ended it already
