@@ -1,5 +1,7 @@
 // Stand-in for the host framework (Cobra.Base): written from the callers in src/.
 using System;
+using System.Collections.Generic;
+using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
@@ -61,6 +63,7 @@ namespace Cobra.Base
 
         protected override void OnLoad(EventArgs e)
         {
+            FollowRelations();
             if (LoadFormSettings != null)
                 try
                 {
@@ -71,6 +74,40 @@ namespace Cobra.Base
                 }
                 catch (Exception ex) { CApplicationContext.Log(ex); }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono drops the DataMember (a relation) of a BindingSource whose DataSource is another BindingSource, so
+        /// it shows the parent's rows. Such a source gets the child view of the parent's current row instead (the
+        /// relation whose child table has every field bound to it), renewed when the parent's current row changes.
+        /// </summary>
+        private void FollowRelations()
+        {
+            foreach (FieldInfo f in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                BindingSource child = f.FieldType == typeof(BindingSource) ? (BindingSource)f.GetValue(this) : null;
+                BindingSource parent = child == null ? null : child.DataSource as BindingSource;
+                DataView parentList = parent == null ? null : parent.List as DataView;
+                if (parentList == null) continue;
+                List<string> fields = new List<string>();
+                foreach (Binding binding in child.CurrencyManager.Bindings) fields.Add(binding.BindingMemberInfo.BindingField);
+                DataRelation relation = parentList.Table.ChildRelations[child.DataMember];
+                foreach (DataRelation candidate in parentList.Table.ChildRelations)
+                    if (relation == null && fields.Count > 0 && !fields.TrueForAll(parentList.Table.Columns.Contains) && fields.TrueForAll(candidate.ChildTable.Columns.Contains))
+                        relation = candidate;
+                if (relation == null) continue;
+                DataRow shown = null;
+                EventHandler follow = delegate
+                {
+                    DataRowView current = parent.Current as DataRowView;
+                    if (current != null && current.Row == shown) return;
+                    shown = current == null ? null : current.Row;
+                    child.DataSource = current != null ? current.CreateChildView(relation) : new DataView(relation.ChildTable, "1 = 0", null, DataViewRowState.CurrentRows);
+                };
+                child.DataMember = string.Empty;
+                follow(null, null);
+                parent.CurrentChanged += follow;
+            }
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
