@@ -63,7 +63,6 @@ namespace Cobra.Base
 
         protected override void OnLoad(EventArgs e)
         {
-            FollowRelations();
             if (LoadFormSettings != null)
                 try
                 {
@@ -73,6 +72,8 @@ namespace Cobra.Base
                         ApplyFormSetting(this, new FormSettingsHandlingEventArgs { Settings = stored.Value });
                 }
                 catch (Exception ex) { CApplicationContext.Log(ex); }
+            GiveBindingContext(this);
+            FollowRelations();
             base.OnLoad(e);
         }
 
@@ -107,6 +108,17 @@ namespace Cobra.Base
                 child.DataMember = string.Empty;
                 follow(null, null);
                 parent.CurrentChanged += follow;
+            }
+        }
+
+        // Mono passes the form's BindingContext to nested controls lazily and misses some (a GroupBox added to a
+        // SplitContainer panel after the container got its own), so their bound lists and bindings never connect.
+        private void GiveBindingContext(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                child.BindingContext = BindingContext;
+                GiveBindingContext(child);
             }
         }
 
