@@ -226,7 +226,7 @@ namespace Partner
             // the change check runs. Only the settings dataset is checked for changes.
             Cobra.Util.Developer.EndEditBinding(settingTableBindingSource);
             Cobra.Util.Developer.EndEditBinding(systemDefaultBindingSource);
-            return this.settingParamDataSet.HasChanges() || this.settingDataSet.HasChanges();
+            return this.settingParamDataSet.HasChanges();
         }
 
 

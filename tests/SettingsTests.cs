@@ -110,19 +110,24 @@ namespace Partner.Tests
             int phone = settings.PhoneChannelId == 2 ? 3 : 2;
             object storedVat = SystemDefault("VATNrClientNoId");
             int vat = (int)storedVat == 4 ? 1 : 4;
-            object shownPhone = null, shownVat = null;
+            int chars = settings.PartnerNameCheckingCharNumbers == 5 ? 6 : 5;
+            object shownPhone = null, shownVat = null, shownChars = null;
             DialogResult result = Open(dialog =>
             {
                 shownPhone = Get<ComboBox>(dialog, "phoneCombo").SelectedValue;
                 shownVat = Get<ComboBox>(dialog, "vatCombo").SelectedValue;
+                shownChars = (int)Get<NumericUpDown>(dialog, "charNumericUpDown").Value;
                 Get<ComboBox>(dialog, "phoneCombo").SelectedValue = phone;
                 Get<ComboBox>(dialog, "vatCombo").SelectedValue = vat;
+                Get<NumericUpDown>(dialog, "charNumericUpDown").Value = chars;
                 dialog.OkBtn.PerformClick();
             });
             Assert.AreEqual(settings.PhoneChannelId, shownPhone);
             Assert.AreEqual(storedVat, shownVat);
+            Assert.AreEqual(settings.PartnerNameCheckingCharNumbers, shownChars);
             Assert.AreEqual(DialogResult.OK, result);
             Assert.AreEqual(vat, SystemDefault("VATNrClientNoId"));
+            Assert.AreEqual(chars, SystemDefault("PartnerNameCheckingCharNumbers"));
             settings = new SettingsValue();
             settings.Load();
             Assert.AreEqual(phone, settings.PhoneChannelId);
@@ -154,7 +159,8 @@ namespace Partner.Tests
         {
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
             object notUnique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 0");
-            string[] texts = new string[2];
+            object unique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 1");
+            string[] texts = new string[3];
             DialogResult result = Open(dialog =>
             {
                 ComboBox clientNo = Get<ComboBox>(dialog, "clientNoCombo");
@@ -165,13 +171,18 @@ namespace Partner.Tests
                 clientNo.SelectedValue = notUnique;
                 dialog.OkBtn.PerformClick();
                 texts[1] = Cobra.Base.CMessageBox.LastText;
-                dialog.CancelBtn.PerformClick();
+                texts[2] = StoredXml();
+                clientNo.SelectedValue = unique;
+                dialog.OkBtn.PerformClick();
             });
-            Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual("Partner azonosító típus megadása kötelező!", texts[0]);
             Assert.AreEqual("Partner azonosítónak egyedi típusúnak kell lenni", texts[1]);
-            Assert.AreEqual(0, new SettingsValue().ClientNo);
-            StringAssert.DoesNotContain("MustIdentToPartner>true", StoredXml());
+            StringAssert.DoesNotContain("<MustIdentToPartner>true", texts[2]);
+            Assert.AreEqual(DialogResult.OK, result);
+            SettingsValue settings = new SettingsValue();
+            settings.Load();
+            Assert.IsTrue(settings.MustIdentToPartner);
+            Assert.AreEqual(unique, settings.ClientNo);
         }
 
         [Test]
