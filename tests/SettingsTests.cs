@@ -11,7 +11,7 @@ namespace Partner.Tests
     public class SettingsTests
     {
         static readonly Guid Key = new Guid("da8d14a5-9890-443d-a46d-d8d337369709");
-        const string SystemDefaultColumns = "PartnerNameCheckingCharNumbers, PartnerNameCheckingFromBegin, PartnerNameDifferenceIndex, VATNrClientNoId, EUVATNrClientNoId, GroupVATNrClientNoId";
+        static readonly string[] Defaults = { "PartnerNameCheckingCharNumbers", "PartnerNameCheckingFromBegin", "PartnerNameDifferenceIndex", "VATNrClientNoId", "EUVATNrClientNoId", "GroupVATNrClientNoId" };
         object storedXml;
         object[] storedDefaults;
 
@@ -31,12 +31,11 @@ namespace Partner.Tests
         {
             Modal.Reset();
             storedXml = StoredXml();
-            string[] columns = SystemDefaultColumns.Split(',');
-            storedDefaults = new object[columns.Length * 2];
-            for (int i = 0; i < columns.Length; i++)
+            storedDefaults = new object[Defaults.Length * 2];
+            for (int i = 0; i < Defaults.Length; i++)
             {
-                storedDefaults[2 * i] = "@" + columns[i].Trim();
-                storedDefaults[2 * i + 1] = SystemDefault(columns[i]);
+                storedDefaults[2 * i] = "@" + Defaults[i];
+                storedDefaults[2 * i + 1] = SystemDefault(Defaults[i]);
             }
         }
 
@@ -45,8 +44,7 @@ namespace Partner.Tests
         {
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
             if (storedXml != null) TestDb.Exec("INSERT INTO PluginParam (Id, Value) VALUES (@id, @v)", "@id", Key, "@v", storedXml);
-            string set = "";
-            for (int i = 0; i < storedDefaults.Length; i += 2) set += (i > 0 ? ", " : "") + ((string)storedDefaults[i]).Substring(1) + " = " + storedDefaults[i];
+            string set = string.Join(", ", Array.ConvertAll(Defaults, column => column + " = @" + column));
             TestDb.Exec("UPDATE SystemDefault SET " + set + " WHERE Id = 1", storedDefaults);
             Modal.Reset();
         }
