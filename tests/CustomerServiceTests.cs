@@ -11,6 +11,8 @@ using Partner.CustomerService;
 
 namespace Partner.Tests
 {
+    using SettingDialog = Partner.CustomerService.SettingDialog;
+
     /// <summary>Issue 8: customer-service records (partner events), their lists, summaries and settings.</summary>
     [TestFixture]
     public class CustomerServiceTests
