@@ -11,7 +11,7 @@ namespace Partner.Tests
     public class SettingsTests
     {
         static readonly Guid Key = new Guid("da8d14a5-9890-443d-a46d-d8d337369709");
-        const string SystemDefaultColumns = "PartnerNameCheckingCharNumbers, PartnerNameCheckingFromBegin, PartnerNameDifferenceIndex, VATNrClientNoId, EUVATNrClientNoId, GroupVATNrClientNoId";
+        static readonly string[] Defaults = { "PartnerNameCheckingCharNumbers", "PartnerNameCheckingFromBegin", "PartnerNameDifferenceIndex", "VATNrClientNoId", "EUVATNrClientNoId", "GroupVATNrClientNoId" };
         object storedXml;
         object[] storedDefaults;
 
@@ -31,12 +31,11 @@ namespace Partner.Tests
         {
             Modal.Reset();
             storedXml = StoredXml();
-            string[] columns = SystemDefaultColumns.Split(',');
-            storedDefaults = new object[columns.Length * 2];
-            for (int i = 0; i < columns.Length; i++)
+            storedDefaults = new object[Defaults.Length * 2];
+            for (int i = 0; i < Defaults.Length; i++)
             {
-                storedDefaults[2 * i] = "@" + columns[i].Trim();
-                storedDefaults[2 * i + 1] = SystemDefault(columns[i]);
+                storedDefaults[2 * i] = "@" + Defaults[i];
+                storedDefaults[2 * i + 1] = SystemDefault(Defaults[i]);
             }
         }
 
@@ -45,8 +44,7 @@ namespace Partner.Tests
         {
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
             if (storedXml != null) TestDb.Exec("INSERT INTO PluginParam (Id, Value) VALUES (@id, @v)", "@id", Key, "@v", storedXml);
-            string set = "";
-            for (int i = 0; i < storedDefaults.Length; i += 2) set += (i > 0 ? ", " : "") + ((string)storedDefaults[i]).Substring(1) + " = " + storedDefaults[i];
+            string set = string.Join(", ", Array.ConvertAll(Defaults, column => column + " = @" + column));
             TestDb.Exec("UPDATE SystemDefault SET " + set + " WHERE Id = 1", storedDefaults);
             Modal.Reset();
         }
@@ -110,19 +108,24 @@ namespace Partner.Tests
             int phone = settings.PhoneChannelId == 2 ? 3 : 2;
             object storedVat = SystemDefault("VATNrClientNoId");
             int vat = (int)storedVat == 4 ? 1 : 4;
-            object shownPhone = null, shownVat = null;
+            int chars = settings.PartnerNameCheckingCharNumbers == 5 ? 6 : 5;
+            object shownPhone = null, shownVat = null, shownChars = null;
             DialogResult result = Open(dialog =>
             {
                 shownPhone = Get<ComboBox>(dialog, "phoneCombo").SelectedValue;
                 shownVat = Get<ComboBox>(dialog, "vatCombo").SelectedValue;
+                shownChars = (int)Get<NumericUpDown>(dialog, "charNumericUpDown").Value;
                 Get<ComboBox>(dialog, "phoneCombo").SelectedValue = phone;
                 Get<ComboBox>(dialog, "vatCombo").SelectedValue = vat;
+                Get<NumericUpDown>(dialog, "charNumericUpDown").Value = chars;
                 dialog.OkBtn.PerformClick();
             });
             Assert.AreEqual(settings.PhoneChannelId, shownPhone);
             Assert.AreEqual(storedVat, shownVat);
+            Assert.AreEqual(settings.PartnerNameCheckingCharNumbers, shownChars);
             Assert.AreEqual(DialogResult.OK, result);
             Assert.AreEqual(vat, SystemDefault("VATNrClientNoId"));
+            Assert.AreEqual(chars, SystemDefault("PartnerNameCheckingCharNumbers"));
             settings = new SettingsValue();
             settings.Load();
             Assert.AreEqual(phone, settings.PhoneChannelId);
@@ -154,7 +157,8 @@ namespace Partner.Tests
         {
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
             object notUnique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 0");
-            string[] texts = new string[2];
+            object unique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 1");
+            string[] texts = new string[3];
             DialogResult result = Open(dialog =>
             {
                 ComboBox clientNo = Get<ComboBox>(dialog, "clientNoCombo");
@@ -165,13 +169,18 @@ namespace Partner.Tests
                 clientNo.SelectedValue = notUnique;
                 dialog.OkBtn.PerformClick();
                 texts[1] = Cobra.Base.CMessageBox.LastText;
-                dialog.CancelBtn.PerformClick();
+                texts[2] = StoredXml();
+                clientNo.SelectedValue = unique;
+                dialog.OkBtn.PerformClick();
             });
-            Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual("Partner azonosító típus megadása kötelező!", texts[0]);
             Assert.AreEqual("Partner azonosítónak egyedi típusúnak kell lenni", texts[1]);
-            Assert.AreEqual(0, new SettingsValue().ClientNo);
-            StringAssert.DoesNotContain("MustIdentToPartner>true", StoredXml());
+            StringAssert.DoesNotContain("<MustIdentToPartner>true", texts[2]);
+            Assert.AreEqual(DialogResult.OK, result);
+            SettingsValue settings = new SettingsValue();
+            settings.Load();
+            Assert.IsTrue(settings.MustIdentToPartner);
+            Assert.AreEqual(unique, settings.ClientNo);
         }
 
         [Test]

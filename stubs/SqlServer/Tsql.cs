@@ -26,7 +26,7 @@ namespace SqlServer
 
     class Tsql
     {
-        static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE" };
+        static readonly HashSet<string> Starts = new HashSet<string> { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "BEGIN", "COMMIT", "ROLLBACK", "SAVE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT", "USE", "GO", "TRUNCATE", "ELSE", "END", "RETURN", "WHILE", "RAISERROR", "THROW" };
 
         static readonly Regex TokRx = new Regex(@"\s+|--[^\n]*|/\*.*?(?:\*/|$)|(?<s>N?'(?:[^']|'')*'?)|(?<i>\[(?:[^\]]|\]\])*\]?|""(?:[^""]|"""")*""?)|0x(?<x>[0-9a-f]*)" +
             @"|(?<n>(?:\d+\.?\d*|\.\d+)(?:e[-+]?\d+)?)|(?<w>[\p{L}_@#][\p{L}\p{N}_@#$]*)|(?<o><=|>=|<>|!=|!<|!>|\|\||.)", RegexOptions.Singleline | RegexOptions.IgnoreCase);
@@ -290,6 +290,8 @@ namespace SqlServer
             if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(on > 0 ? t[on + 1].V + "_" + t[2].V : t[2].V + "_" + t[4].V) };
             if (u0 == "CREATE" && on > 0 && t[on - 2].Is("INDEX")) t[on - 1] = new Tok('i', t[on + 1].V + "_" + t[on - 1].V);
             if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
+            if (u0 == "RAISERROR") throw new SqlError(50000, t[2].V);
+            if (u0 == "THROW") throw new SqlError(int.Parse(t[1].V), t[3].V);
             if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
             if (u0 == "SELECT") Hints = SelectHints();
             return new List<string> { Expr(t, 0, t.Count) };
@@ -337,7 +339,7 @@ namespace SqlServer
             return r;
         }
 
-        static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname", RegexOptions.IgnoreCase);
+        static readonly Regex TextType = new Regex(@"^n?(var)?char|^n?text|^sysname|^uniqueidentifier", RegexOptions.IgnoreCase);
 
         /// <summary>A column definition; rowversion is set when it is a timestamp.</summary>
         static string Column(List<Tok> c, bool pkIdentity, out bool rowversion)
@@ -394,10 +396,17 @@ namespace SqlServer
                     extra.Add("CREATE TRIGGER " + Q("id_" + table) + " AFTER INSERT ON " + Q(table) + " FOR EACH ROW WHEN NEW." + Q(ident) + " IS NULL BEGIN UPDATE " + Q(table) + " SET " + Q(ident) + " = NEW.rowid WHERE rowid = NEW.rowid; END");
                 }
             }
+            var dates = els.Where(e => !e[0].Is("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK") && e.Count > 1 && Regex.IsMatch(e[1].V, "^(small)?date(time2?)?$", RegexOptions.IgnoreCase)).Select(e => Q(e[0].V)).ToList();
+            foreach (var when in dates.Count > 0 ? new[] { "INSERT", "UPDATE" } : new string[0]) // dates are kept in one sortable text form
+                extra.Add("CREATE TRIGGER " + Q("dt_" + when + "_" + table) + " AFTER " + when + " ON " + Q(table) + " FOR EACH ROW BEGIN SELECT RAISE(ABORT, 'Conversion failed when converting date and/or time from character string.') WHERE " +
+                    string.Join(" OR ", dates.Select(d => "NEW." + d + " IS NOT NULL AND " + ToDate("NEW." + d) + " IS NULL")) + "; UPDATE " + Q(table) + " SET " +
+                    string.Join(", ", dates.Select(d => d + " = " + ToDate(d))) + " WHERE rowid = NEW.rowid; END");
             var r = new List<string> { "CREATE " + (table.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
             r.AddRange(extra);
             return r;
         }
+
+        static string ToDate(string col) { return "CONVERT('datetime', CAST(" + col + " AS TEXT))"; }
 
         static string RowVersionTrigger(string table, string col)
         {
