@@ -198,8 +198,8 @@ namespace Partner
       // 
       // departmentBindingSource
       // 
-      this.departmentBindingSource.DataMember = "Department";
-      this.departmentBindingSource.DataSource = this.miniPartnerDataSet;
+      this.departmentBindingSource.DataMember = "fDepartmentPartner";
+      this.departmentBindingSource.DataSource = this.partnerBindingSource;
       // 
       // realCountryIdCComboBox
       // 

@@ -64,12 +64,6 @@ namespace Partner.Tests
             Get<TextEdit>(form, field).Text = text;
         }
 
-        /// <summary>Clicks the buttons in turn once the running Modal action has returned (nested dialogs need the timer).</summary>
-        static void Click(params Button[] buttons)
-        {
-            buttons[0].BeginInvoke(new MethodInvoker(() => Array.ForEach(buttons, button => button.PerformClick())));
-        }
-
         static string Unique()
         {
             return "MP" + Guid.NewGuid().ToString("N").Substring(0, 10);
@@ -159,9 +153,9 @@ namespace Partner.Tests
                 Modal.Next<MiniPartnerDialog>(dialog =>
                 {
                     FillAndSave(dialog, name, DialogResult.OK);
-                    Click(dialog.OkBtn);
+                    dialog.OkBtn.PerformClick();
                     category = (int)Get<CComboBox>(dialog, "categoryCombo").SelectedValue;
-                    Modal.Next<MiniPartnerDialog>(next => Click(next.CancelBtn));
+                    Modal.Next<MiniPartnerDialog>(next => next.CancelBtn.PerformClick());
                 });
                 Grid(browser).PerformInsert(true);
                 Modal.Reset();
@@ -193,7 +187,7 @@ namespace Partner.Tests
                     Set(dialog, "nameTextEdit", name + " Kft.");
                     Set(dialog, "realStreetTextEdit", "Tisza u. 2.");
                     Set(dialog, "EmailChannelTextEdit", "new@example.hu");
-                    Click(dialog.OkBtn);
+                    dialog.OkBtn.PerformClick();
                 });
                 Grid(browser).PerformOpen(false);
                 Modal.Reset();
@@ -225,7 +219,8 @@ namespace Partner.Tests
             DialogResult result = ShowDialog(id, dialog =>
             {
                 Set(dialog, "nameTextEdit", "");
-                Click(dialog.OkBtn, dialog.CancelBtn);
+                dialog.OkBtn.PerformClick();
+                dialog.CancelBtn.PerformClick();
             });
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual(Cobra.Base.InvalidValueException.DefaultText, Modal.AllMessages);
@@ -240,7 +235,8 @@ namespace Partner.Tests
             DialogResult result = ShowDialog(0, dialog =>
             {
                 FillAndSave(dialog, name, DialogResult.Cancel);
-                Click(dialog.OkBtn, dialog.CancelBtn);
+                dialog.OkBtn.PerformClick();
+                dialog.CancelBtn.PerformClick();
             });
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual("Adatrögzítés megszakítva!", Modal.AllMessages);
@@ -250,8 +246,8 @@ namespace Partner.Tests
         [Test]
         public void WrongIdIsReported()
         {
-            // Load's Close() does not end the modal loop under Mono, so the test closes what is left open.
-            Assert.AreNotEqual(DialogResult.OK, ShowDialog(int.MaxValue, dialog => dialog.CancelBtn.PerformClick()));
+            using (MiniPartnerDialog dialog = new MiniPartnerDialog(int.MaxValue))
+                Assert.AreEqual(DialogResult.Cancel, dialog.ShowDialog());
             Assert.AreEqual("Hibás belső azonosító", Modal.AllMessages);
         }
 
@@ -273,26 +269,20 @@ namespace Partner.Tests
         public void ZipCountryAndCategoryEditorsReturnTheirChoice()
         {
             string country = Guid.NewGuid().ToString("N").Substring(0, 3).ToUpper(), category = Unique(), found = null;
-            Exception error = null;
-            ShowDialog(0, dialog => dialog.BeginInvoke(new MethodInvoker(() =>
+            ShowDialog(0, dialog =>
             {
-                try
-                {
-                    MiniPartnerDataSet data = Get<MiniPartnerDataSet>(dialog, "miniPartnerDataSet");
-                    Set(dialog, "realZipTextEdit", "4024");
-                    Modal.Next<ZipBrowserHandler>(zips => ((Button)zips.AcceptButton).PerformClick());
-                    Get<TextEdit>(dialog, "realZipTextEdit").PerformLookup();
-                    Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Id", country, "Name", "Ország " + country));
-                    ClickLabel(dialog, "realCountryIdLabel");
-                    Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Name", category, "TableTypeId", 97));
-                    ClickLabel(dialog, "categiryLinkLabel");
-                    found = string.Join("|", new object[] { Get<TextEdit>(dialog, "realCityTextEdit").Text, Get<CComboBox>(dialog, "realCountryIdCComboBox").SelectedValue,
-                        data.Country.FindById(country) != null, data.Category.Select("Name = '" + category + "'").Length, Get<CComboBox>(dialog, "categoryCombo").SelectedIndex });
-                }
-                catch (Exception ex) { error = ex; }
+                MiniPartnerDataSet data = Get<MiniPartnerDataSet>(dialog, "miniPartnerDataSet");
+                Set(dialog, "realZipTextEdit", "4024");
+                Modal.Next<ZipBrowserHandler>(zips => ((Button)zips.AcceptButton).PerformClick());
+                Get<TextEdit>(dialog, "realZipTextEdit").PerformLookup();
+                Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Id", country, "Name", "Ország " + country));
+                ClickLabel(dialog, "realCountryIdLabel");
+                Modal.Next<DialogBase>(editor => AddRowAndSave(editor, "Name", category, "TableTypeId", 97));
+                ClickLabel(dialog, "categiryLinkLabel");
+                found = string.Join("|", new object[] { Get<TextEdit>(dialog, "realCityTextEdit").Text, Get<CComboBox>(dialog, "realCountryIdCComboBox").SelectedValue,
+                    data.Country.FindById(country) != null, data.Category.Select("Name = '" + category + "'").Length, Get<CComboBox>(dialog, "categoryCombo").SelectedIndex });
                 dialog.CancelBtn.PerformClick();
-            })));
-            Assert.IsNull(error, "" + (error == null ? null : error.InnerException.StackTrace));
+            });
             Assert.AreEqual("Debrecen|HU|True|1|-1", found);
         }
     }
