@@ -24,16 +24,22 @@ namespace Partner.Tests
         public void SetSettings()
         {
             savedSettings = TestDb.Scalar("SELECT Value FROM PluginParam WHERE Id = @Id", "@Id", SettingsId);
+            StoreSettings(SettingsXml(ClientNoType));
+        }
+
+        /// <summary>The program's settings with the test's channels and the given client number type.</summary>
+        static string SettingsXml(int clientNoType)
+        {
             SettingParamDataSet settings = new SettingParamDataSet();
             SettingParamDataSet.SettingTableRow row = settings.SettingTable.NewSettingTableRow();
             row.EmailChannelId = Email;
             row.PhoneChannelId = Sms;
             row.HomePageId = HomePage;
-            row.PartnerClientNo = ClientNoType;
+            row.PartnerClientNo = clientNoType;
             settings.SettingTable.AddSettingTableRow(row);
             StringWriter xml = new StringWriter();
             settings.WriteXml(xml, XmlWriteMode.WriteSchema);
-            StoreSettings(xml.ToString());
+            return xml.ToString();
         }
 
         [TestFixtureTearDown]
@@ -241,6 +247,25 @@ namespace Partner.Tests
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual("Adatrögzítés megszakítva!", Modal.AllMessages);
             Assert.AreEqual(1, TestDb.Scalar("SELECT COUNT(*) FROM Partner WHERE Name = @Name", "@Name", name));
+        }
+
+        [Test]
+        public void FailingStepRollsTheWholeSaveBack()
+        {
+            string name = Unique();
+            StoreSettings(SettingsXml(int.MaxValue));
+            try
+            {
+                ShowDialog(0, dialog =>
+                {
+                    FillAndSave(dialog, name, DialogResult.OK);
+                    dialog.OkBtn.PerformClick();
+                    dialog.CancelBtn.PerformClick();
+                });
+            }
+            finally { StoreSettings(SettingsXml(ClientNoType)); }
+            StringAssert.Contains("FOREIGN KEY", CMessageBox.LastDetail);
+            Assert.AreEqual(0, TestDb.Scalar("SELECT COUNT(*) FROM Partner WHERE Name = @Name", "@Name", name));
         }
 
         [Test]
