@@ -134,8 +134,8 @@ namespace Partner.Tests
             }
         }
 
-        /// <summary>Fills the dialog; the name check will answer checkAnswer (none when null).</summary>
-        static void FillAndSave(MiniPartnerDialog dialog, string name, DialogResult? checkAnswer)
+        /// <summary>Fills the dialog; the name check that OK opens will answer checkAnswer (none when null).</summary>
+        static void Fill(MiniPartnerDialog dialog, string name, DialogResult? checkAnswer)
         {
             Set(dialog, "nameTextEdit", name);
             Set(dialog, "realZipTextEdit", "1011");
@@ -152,13 +152,14 @@ namespace Partner.Tests
         [Test]
         public void InsertMultiSavesPartnerWithHeadOfficeChannelsClientNoAndCategorySelectsItAndStopsOnCancel()
         {
-            string name = Unique();
+            string name = Unique(), before = name.Substring(0, 11);
             int category = 0;
-            using (MiniPartnerBrowser browser = OpenBrowser(name))
+            Seed(before, "b@example.hu", "+36206666666", "V-6");
+            using (MiniPartnerBrowser browser = OpenBrowser(before))
             {
                 Modal.Next<MiniPartnerDialog>(dialog =>
                 {
-                    FillAndSave(dialog, name, DialogResult.OK);
+                    Fill(dialog, name, DialogResult.OK);
                     dialog.OkBtn.PerformClick();
                     category = (int)Get<CComboBox>(dialog, "categoryCombo").SelectedValue;
                     Modal.Next<MiniPartnerDialog>(next => next.CancelBtn.PerformClick());
@@ -167,6 +168,7 @@ namespace Partner.Tests
                 Modal.Reset();
 
                 int id = PartnerIdOf(name);
+                Assert.AreEqual(new[] { 2, 1 }, new[] { Grid(browser).RowCount, Grid(browser).CurrentRow.Index });
                 Assert.AreEqual(id, browser.PartnerId);
                 Assert.AreEqual("Székhely|1011 Budapest, Fő utca 1.|1011 Budapest, Fő utca 1.",
                     Db("SELECT Name + '|' + RealAddress + '|' + PostAddress FROM Department WHERE PartnerId = @P AND Id = 1", id));
@@ -183,6 +185,7 @@ namespace Partner.Tests
         {
             string name = Unique();
             int id = Seed(name, "old@example.hu", "+36203333333", "V-3");
+            Seed(name + " A", "a@example.hu", "+36207777777", "V-7");
             using (MiniPartnerBrowser browser = OpenBrowser(name))
             {
                 Grid(browser).PerformRefresh();
@@ -203,6 +206,8 @@ namespace Partner.Tests
                     Db("SELECT RealAddress + '|' + PostAddress FROM Department WHERE PartnerId = @P AND Id = 1", id));
                 Assert.AreEqual("new@example.hu", Db("SELECT Value FROM DepartmentChannel WHERE PartnerId = @P AND ChannelId = " + Email, id));
                 Assert.AreEqual(1, Db("SELECT COUNT(*) FROM DepartmentChannel WHERE PartnerId = @P AND ChannelId = " + Email, id));
+                // The renamed partner sorts after the other one now, and the browser follows it.
+                Assert.AreEqual(1, Grid(browser).CurrentRow.Index);
                 Assert.AreEqual(id, browser.PartnerId);
             }
         }
@@ -240,7 +245,7 @@ namespace Partner.Tests
             Seed(name, "d@example.hu", "+36205555555", "V-5");
             DialogResult result = ShowDialog(0, dialog =>
             {
-                FillAndSave(dialog, name, DialogResult.Cancel);
+                Fill(dialog, name, DialogResult.Cancel);
                 dialog.OkBtn.PerformClick();
                 dialog.CancelBtn.PerformClick();
             });
@@ -258,7 +263,7 @@ namespace Partner.Tests
             {
                 ShowDialog(0, dialog =>
                 {
-                    FillAndSave(dialog, name, DialogResult.OK);
+                    Fill(dialog, name, DialogResult.OK);
                     dialog.OkBtn.PerformClick();
                     dialog.CancelBtn.PerformClick();
                 });
