@@ -49,16 +49,22 @@ namespace Partner
             }
         }
 
-        /// <summary>Saves the added, modified and deleted rows; insertSql may end with a SELECT that reads the new row back.</summary>
+        /// <summary>Saves the added, modified and deleted rows; insertSql may end with a SELECT that reads the new row back.
+        /// The rows are accepted after the commands have run (Mono accepts them while a command's reader is still open,
+        /// so a RowChanged handler could not use the connection).</summary>
         protected int Update(DataTable table, string insertSql, string updateSql, string deleteSql)
         {
+            int count;
             using (SqlDataAdapter adapter = new SqlDataAdapter())
             {
                 adapter.InsertCommand = RowCommand(insertSql);
                 adapter.UpdateCommand = RowCommand(updateSql);
                 adapter.DeleteCommand = RowCommand(deleteSql);
-                return adapter.Update(table);
+                adapter.AcceptChangesDuringUpdate = false;
+                count = adapter.Update(table);
             }
+            table.AcceptChanges();
+            return count;
         }
 
         private SqlCommand RowCommand(string sql)

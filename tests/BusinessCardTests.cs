@@ -151,6 +151,9 @@ namespace Partner.Tests
             }
         }
 
+        const string ChangeLogName = "SELECT l.NewValue FROM ChangeLog l INNER JOIN Contact c ON c.AvatarId = l.RecordId " +
+            "WHERE c.Id = @C AND l.TableTypeId = 23 AND l.ColumnName = N'Name'";
+
         [Test]
         public void NewCardIsSavedInOneGoReselectedAndEditedOnReopening()
         {
@@ -180,6 +183,7 @@ namespace Partner.Tests
                     Db(channel, "@C", id, "@Ch", Email), Db(channel, "@C", id, "@Ch", Phone),
                     Db("SELECT Title FROM DepartmentContact WHERE PartnerId = @P AND DepartmentId = 1 AND ContactId = @C", "@P", partner, "@C", id),
                     Db(firmChannel, "@P", partner, "@Ch", HomePage), Db(firmChannel, "@P", partner, "@Ch", Phone), Db(firmChannel, "@P", partner, "@Ch", Email) });
+                Assert.AreEqual(name, Db(ChangeLogName + " AND l.OldValue IS NULL", "@C", id), "the new card's change-log entry");
 
                 // Saving an existing card finds the card itself: the user goes on (No) and the edit is saved with its change-log entry.
                 Modal.Answer(DialogResult.OK, DialogResult.No);
@@ -192,8 +196,7 @@ namespace Partner.Tests
                 grid.PerformOpen(false);
                 StringAssert.StartsWith("Már létező kontakt/email/telefon\nAdatrögzítést folytatni??", Modal.AllMessages);
                 Assert.AreEqual(name + " dr.", Db("SELECT Name FROM Contact WHERE Id = @C", "@C", id));
-                Assert.AreEqual(name + " dr.", Db("SELECT l.NewValue FROM ChangeLog l INNER JOIN Contact c ON c.AvatarId = l.RecordId " +
-                    "WHERE c.Id = @C AND l.TableTypeId = 23 AND l.ColumnName = N'Name'", "@C", id));
+                Assert.AreEqual(name + " dr.", Db(ChangeLogName + " AND l.OldValue IS NOT NULL", "@C", id));
             }
         }
 
