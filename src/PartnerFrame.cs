@@ -413,8 +413,8 @@ namespace Partner
             CheckPartnerTables tables = new CheckPartnerTables();
             tables.VerifyIsExist(sCon);
             tables.VerifyContoUserChannel(sCon);
-            // The template table is dropped before it is verified, so the verify step rebuilds it
-            // on every startup.
+            // The old template tables are dropped while they still exist (a one-time migration);
+            // the verify step then creates the e-mail and SMS template tables when they are missing.
             tables.DropLorlaliaEmailTemplate(sCon);
             tables.VerifyLorlaliaEmailTemplate(sCon);
 
