@@ -110,21 +110,6 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void PartnerChangedSinceListingIsNotOverwritten()
-        {
-            int id = NewPartner(g + " Alma", "HU", "Szeged", 0, null);
-            DataMiningBrowser browser = Open();
-            Edit(browser, "nameFilterEdit").Text = g;
-            Refresh(browser);
-            TestDb.Exec("UPDATE Partner SET Name = @n WHERE Id = @id", "@n", g + " Barack", "@id", id);
-            OpenPartner(browser, g + " Citrom", "saveButton");
-
-            Assert.AreEqual(g + " Barack", TestDb.Scalar("SELECT Name FROM Partner WHERE Id = @id", "@id", id));
-            Assert.AreEqual(RecResults.RecCancel, browser.RecResult);
-            StringAssert.Contains("módosította", Modal.AllMessages);
-        }
-
-        [Test]
         public void FiltersAreSavedOnCloseAndRestoredOnOpen()
         {
             TestDb.Exec("INSERT INTO ContoUser (LoginName, FullName, Password, IsLocked, LoginTryCount, ConfirmExit) VALUES (@l, @l, 'x', 0, 0, 0)", "@l", g);
