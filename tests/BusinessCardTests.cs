@@ -98,8 +98,7 @@ namespace Partner.Tests
 
         static int SeedPartner(string name)
         {
-            return NewId("INSERT INTO Avatar (TableTypeId) VALUES (97); INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
-                "VALUES (@N, SCOPE_IDENTITY(), 1, 1, 0)", "@N", name);
+            return TestDb.NewPartner(name);
         }
 
         /// <summary>A contact with an e-mail and a phone, linked to the given partners.</summary>

@@ -79,8 +79,7 @@ namespace Partner.Tests
         /// <summary>A partner with its head office address and, when given, a category (conto.sql: 1 Vevő, 2 Szállító).</summary>
         static int Partner(string name, string address, int categoryId, out int avatar)
         {
-            avatar = Id("INSERT INTO Avatar (TableTypeId) VALUES (97)");
-            int id = Id("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId) VALUES (@N, @A, 1, 1)", "@N", name, "@A", avatar);
+            int id = TestDb.NewPartner(name, out avatar);
             TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealAddress) " +
                 "VALUES (@P, 1, N'Székhely', 0, 0, 1, @Address)", "@P", id, "@Address", address);
             if (categoryId > 0) TestDb.Exec("INSERT INTO AvatarCategory (AvatarId, CategoryId) VALUES (@A, @C)", "@A", avatar, "@C", categoryId);

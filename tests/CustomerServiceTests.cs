@@ -70,9 +70,7 @@ namespace Partner.Tests
 
         static int Partner(string name, out int avatar)
         {
-            avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
-            return Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) VALUES (@Name, @A, 1, 1, 1); SELECT SCOPE_IDENTITY()",
-                "@Name", name, "@A", avatar));
+            return TestDb.NewPartner(name, out avatar);
         }
 
         static int Partner(string name)

@@ -199,9 +199,8 @@ namespace Partner.Tests
         /// <summary>A partner with its head office (country, address), an optional category and 'Vevőkód' client number.</summary>
         static int NewPartner(string name, string country, string address, int categoryId, string code)
         {
-            int avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
-            int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
-                "VALUES (@n, @a, 1, 1, 0); SELECT SCOPE_IDENTITY()", "@n", name, "@a", avatar));
+            int avatar;
+            int id = TestDb.NewPartner(name, out avatar);
             TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealAddress) " +
                 "VALUES (@p, 1, N'Székhely', 0, 0, 1, @c, @r)", "@p", id, "@c", country, "@r", address);
             if (categoryId != 0)

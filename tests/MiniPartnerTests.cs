@@ -102,9 +102,7 @@ namespace Partner.Tests
         /// <summary>A partner as the program stores it, with its head office, e-mail, SMS and client number.</summary>
         static int Seed(string name, string email, string sms, string clientNo)
         {
-            int avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
-            int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) VALUES (@Name, @A, 1, 1, 1); SELECT SCOPE_IDENTITY()",
-                "@Name", name, "@A", avatar));
+            int id = TestDb.NewPartner(name);
             TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealZip, RealCity, RealAddress, " +
                 "PostCountryId, PostZip, PostCity, PostStreet) VALUES (@P, 1, N'Székhely', 0, 0, 0, N'HU', N'6720', N'Szeged', N'6720 Szeged', N'HU', N'6701', N'Szeged', N'Pf. 1.'); " +
                 "INSERT INTO DepartmentChannel (PartnerId, DepartmentId, ChannelId, Value) VALUES (@P, 1, @E, @Email), (@P, 1, @S, @Sms); " +

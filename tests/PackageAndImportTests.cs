@@ -56,8 +56,7 @@ namespace Partner.Tests
         /// <summary>A partner with a head-office channel value; returns its id.</summary>
         int NewPartner(string name, int channelId, string value)
         {
-            int id = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
-                "VALUES (@n, SCOPE_IDENTITY(), 1, 1, 1); SELECT SCOPE_IDENTITY()", "@n", name));
+            int id = TestDb.NewPartner(name);
             if (value != null)
                 TestDb.Exec("INSERT INTO DepartmentChannel (PartnerId, DepartmentId, ChannelId, Value) VALUES (@p, 1, @c, @v)", "@p", id, "@c", channelId, "@v", value);
             return id;

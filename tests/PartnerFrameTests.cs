@@ -30,7 +30,7 @@ namespace Partner.Tests
         [Test]
         public void LoginShowsUserCreatesTablesLoadsSettingsAndListsTodaysTodos()
         {
-            int partnerId = NewPartner();
+            int partnerId = TestDb.NewPartner("Teendő " + Guid.NewGuid().ToString("N").Substring(0, 8));
             int cobra = Convert.ToInt32(TestDb.Scalar("SELECT Id FROM ContoUser WHERE LoginName = 'cobra'"));
             int due = NewTodo(partnerId, cobra, DateTime.Today, null);
             int later = NewTodo(partnerId, cobra, DateTime.Today.AddDays(3), null);
@@ -109,7 +109,7 @@ namespace Partner.Tests
         public void TodoPanelClosesTodosByEventsMovesRepeatingOnesAndOpensTheirRecords()
         {
             TestDb.EnsurePartnerTables();
-            int partnerId = NewPartner();
+            int partnerId = TestDb.NewPartner("Teendő " + Guid.NewGuid().ToString("N").Substring(0, 8));
             int cobra = Convert.ToInt32(TestDb.Scalar("SELECT Id FROM ContoUser WHERE LoginName = 'cobra'"));
             DateTime monthly = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
             int oneOff = NewTodo(partnerId, cobra, DateTime.Today, null);
@@ -265,14 +265,6 @@ namespace Partner.Tests
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!condition() && DateTime.Now < end) Modal.Pump(50);
-        }
-
-        static int NewPartner()
-        {
-            int avatar = Convert.ToInt32(TestDb.Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
-            return Convert.ToInt32(TestDb.Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
-                "SELECT @n, @a, MIN(p.Id), MIN(t.Id), 1 FROM Payment p, PriceType t; SELECT SCOPE_IDENTITY()",
-                "@n", "Teendő " + Guid.NewGuid().ToString("N").Substring(0, 8), "@a", avatar));
         }
 
         static int NewTodo(int partnerId, int userId, DateTime deadLine, int? periodType)

@@ -35,6 +35,20 @@ namespace Partner.Tests
                 new CheckPartnerTables().VerifyIsExist(connection);
         }
 
+        /// <summary>A partner with its avatar (table type 97), the first payment and price type; returns its id.</summary>
+        public static int NewPartner(string name, out int avatarId)
+        {
+            avatarId = System.Convert.ToInt32(Scalar("INSERT INTO Avatar (TableTypeId) VALUES (97); SELECT SCOPE_IDENTITY()"));
+            return System.Convert.ToInt32(Scalar("INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) " +
+                "VALUES (@Name, @AvatarId, 1, 1, 1); SELECT SCOPE_IDENTITY()", "@Name", name, "@AvatarId", avatarId));
+        }
+
+        public static int NewPartner(string name)
+        {
+            int avatarId;
+            return NewPartner(name, out avatarId);
+        }
+
         static SqlCommand Command(SqlConnection connection, string sql, object[] pairs)
         {
             connection.Open();

@@ -106,27 +106,6 @@ namespace SqlServer
                     case "block": Run(n.Then); break;
                     case "tran": Tran(n.Toks[0].V.ToUpperInvariant(), n.Toks.Count > 1 ? n.Toks[1].V : "", w); break;
                     case "noop": break;
-                    case "declare":
-                        foreach (var d in Tsql.Split(n.Toks, 1, n.Toks.Count))
-                        {
-                            int eq = d.FindIndex(x => Tsql.Op(x, "="));
-                            prms[d[0].V] = eq < 0 ? DBNull.Value : Value(d, eq + 1);
-                        }
-                        break;
-                    case "setvar": prms[n.Toks[1].V] = Value(n.Toks, 3); break;
-                    case "selectvar":
-                        {
-                            var names = new List<string>(); var toks = new List<Tok>(n.Toks);
-                            for (int k = 1, d = 0; k + 1 < toks.Count; k++)
-                            {
-                                if (Tsql.Op(toks[k], "(")) d++; else if (Tsql.Op(toks[k], ")")) d--;
-                                else if (d == 0 && Tsql.Var(toks[k]) && Tsql.Op(toks[k + 1], "=") && (Tsql.Op(toks[k - 1], ",") || k == 1)) { names.Add(toks[k].V); toks.RemoveRange(k, 2); }
-                            }
-                            var rows = Query(Tsql.Expr(toks, 0, toks.Count));
-                            if (rows.Count > 0) for (int k = 0; k < names.Count; k++) prms[names[k]] = rows[rows.Count - 1][k];
-                            w.Done(doneToken, 0x11, 0xC1, rows.Count);
-                            break;
-                        }
                     case "createdb":
                         string f = FileOf(n.Toks[0].V);
                         if (File.Exists(f)) throw new SqlError(1801, "Database '" + n.Toks[0].V + "' already exists. Choose a different database name.");
@@ -138,7 +117,6 @@ namespace SqlServer
             }
         }
 
-        object Value(List<Tok> toks, int from) { return Query("SELECT " + Tsql.Expr(toks, from, toks.Count))[0][0]; }
 
         void Statement(Node n)
         {
@@ -227,7 +205,7 @@ namespace SqlServer
             }
         }
 
-        /// <summary>Transaction requests (from the transaction manager or BEGIN TRAN/COMMIT/ROLLBACK/SAVE in a batch).</summary>
+        /// <summary>Transaction requests (from the transaction manager or BEGIN TRAN/COMMIT/ROLLBACK in a batch).</summary>
         public void Tran(string op, string name, TdsWriter tw)
         {
             switch (op)
@@ -239,10 +217,8 @@ namespace SqlServer
                     tran = BitConverter.GetBytes(System.Threading.Interlocked.Increment(ref tranCounter));
                     tw.EnvChange(8, tran, null);
                     break;
-                case "SAVE": Exec("SAVEPOINT \"" + name + "\""); break;
                 case "COMMIT":
                 case "ROLLBACK":
-                    if (op == "ROLLBACK" && name != "" && tran != null) try { Exec("ROLLBACK TO \"" + name + "\""); return; } catch (SqliteException) { } // else the transaction's own name
                     if (op == "COMMIT" && depth > 1) { depth--; return; }
                     if (tran == null) throw new SqlError(op == "COMMIT" ? 3902 : 3903, "The " + op + " TRANSACTION request has no corresponding BEGIN TRANSACTION.");
                     try { Exec(op); } catch (SqliteException) { } // SQLite may have ended it already

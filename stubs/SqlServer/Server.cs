@@ -161,7 +161,6 @@ namespace SqlServer
                     case 5: r.U8(); db.Tran("BEGIN", name(), w); break;
                     case 7: db.Tran("COMMIT", name(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
                     case 8: db.Tran("ROLLBACK", name(), w); if (r.More && (r.U8() & 1) != 0) db.Tran("BEGIN", "", w); break;
-                    case 9: db.Tran("SAVE", name(), w); break;
                     default: throw new SqlError(4002, "Transaction manager request " + req + " is not supported.");
                 }
                 w.Done(0xFD, 0, 0, 0);

@@ -84,9 +84,9 @@ namespace SqlServer
                 return n;
             }
             if (tk.Is("BEGIN") && !nx.Is("TRAN", "TRANSACTION")) { i++; return new Node { Kind = "block", Then = Block(t, ref i, true) }; }
-            if (tk.Is("BEGIN", "COMMIT", "ROLLBACK", "SAVE"))
+            if (tk.Is("BEGIN", "COMMIT", "ROLLBACK"))
             {
-                var n = new Node { Kind = "tran" }; n.Toks.Add(new Tok('w', tk.U == "SAVE" ? "SAVE" : tk.U)); i++;
+                var n = new Node { Kind = "tran" }; n.Toks.Add(new Tok('w', tk.U)); i++;
                 if (i < t.Count && t[i].Is("TRAN", "TRANSACTION", "WORK")) i++;
                 if (i < t.Count && (t[i].K == 'i' || (t[i].K == 'w' && !Starts.Contains(t[i].U)))) n.Toks.Add(t[i++]);
                 return n;
@@ -95,9 +95,7 @@ namespace SqlServer
             int st = i;
             i = End(t, st, i + 1, false);
             var node = new Node { Toks = t.GetRange(st, i - st) };
-            if (tk.Is("SET", "PRINT", "USE", "GO")) node.Kind = tk.Is("SET") && Var(nx) ? "setvar" : "noop";
-            if (tk.Is("DECLARE")) node.Kind = "declare";
-            if (tk.Is("SELECT") && Var(nx) && i > st + 2 && Op(t[st + 2], "=")) node.Kind = "selectvar";
+            if (tk.Is("SET", "PRINT", "USE", "GO")) node.Kind = "noop";
             return node;
         }
 
@@ -136,7 +134,6 @@ namespace SqlServer
 
         public static bool Op(Tok x, string v) { return x.K == 'o' && x.V == v; }
 
-        public static bool Var(Tok x) { return x.K == 'w' && x.V.StartsWith("@") && !x.V.StartsWith("@@"); }
 
         static int Close(List<Tok> t, int open)
         {
@@ -285,14 +282,6 @@ namespace SqlServer
                 bool ifx = t.Count > 3 && t[2].Is("IF");
                 return t.Skip(ifx ? 4 : 2).Where(x => x.V != ",").Select(x => "DROP " + u1 + (ifx ? " IF EXISTS " : " ") + Q(x.V)).ToList();
             }
-            // index names are per table in SQL Server, per database in SQLite
-            int on = t.FindIndex(x => x.Is("ON"));
-            if (u0 == "DROP" && u1 == "INDEX") return new List<string> { "DROP INDEX IF EXISTS " + Q(on > 0 ? t[on + 1].V + "_" + t[2].V : t[2].V + "_" + t[4].V) };
-            if (u0 == "CREATE" && on > 0 && t[on - 2].Is("INDEX")) t[on - 1] = new Tok('i', t[on + 1].V + "_" + t[on - 1].V);
-            if (u0 == "TRUNCATE") { Cmd = 0xC4; return new List<string> { "DELETE FROM " + Q(t[2].V) }; }
-            if (u0 == "RAISERROR") throw new SqlError(50000, t[2].V);
-            if (u0 == "THROW") throw new SqlError(int.Parse(t[1].V), t[3].V);
-            if (u0 == "EXEC" || u0 == "EXECUTE") throw new SqlError(2812, "Could not find stored procedure '" + (t.Count > 1 ? t[1].V : "") + "'.");
             if (u0 == "SELECT") Hints = SelectHints();
             return new List<string> { Expr(t, 0, t.Count) };
         }
@@ -401,7 +390,7 @@ namespace SqlServer
                 extra.Add("CREATE TRIGGER " + Q("dt_" + when + "_" + table) + " AFTER " + when + " ON " + Q(table) + " FOR EACH ROW BEGIN SELECT RAISE(ABORT, 'Conversion failed when converting date and/or time from character string.') WHERE " +
                     string.Join(" OR ", dates.Select(d => "NEW." + d + " IS NOT NULL AND " + ToDate("NEW." + d) + " IS NULL")) + "; UPDATE " + Q(table) + " SET " +
                     string.Join(", ", dates.Select(d => d + " = " + ToDate(d))) + " WHERE rowid = NEW.rowid; END");
-            var r = new List<string> { "CREATE " + (table.StartsWith("#") ? "TEMP " : "") + "TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
+            var r = new List<string> { "CREATE TABLE " + Q(table) + " (\n  " + string.Join(",\n  ", outEls) + "\n)" };
             r.AddRange(extra);
             return r;
         }
