@@ -171,11 +171,8 @@ namespace SqlServer
         }
 
         /// <summary>Runs one SQLite statement and writes its result set (if any) and DONE with the row count.</summary>
-        static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") != null;
-
         void Run1(string sql, int cmd, Col[] hints)
         {
-            if (Trace) Console.WriteLine("sql: " + sql + "\n  with " + string.Join(", ", prms.Select(p => p.Key + "=" + Conv.Str(p.Value))));
             using (var c = Cmd(sql))
             using (var r = c.ExecuteReader())
             {
