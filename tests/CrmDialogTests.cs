@@ -113,7 +113,7 @@ namespace Partner.Tests
             TestDb.Exec("INSERT INTO PartnerClientNo (PartnerId, ClientNoId, Value) VALUES (@P, 4, N'V-77'); " +
                 "INSERT INTO DepartmentChannel (PartnerId, DepartmentId, ChannelId, Value) VALUES (@P, 1, 1, N'alfa@example.hu'); " +
                 "INSERT INTO DepartmentContact (PartnerId, DepartmentId, ContactId, Title) VALUES (@P, 1, @C, N'Igazgató'); " +
-                "INSERT INTO PartnerEvent (PartnerId, EventDate, Name, TypeId) VALUES (@P, '2026-01-05', N'Bemutató', 2); " +
+                "INSERT INTO PartnerEvent (PartnerId, EventDate, Name, TypeId, Description) VALUES (@P, '2026-01-05', N'Bemutató', 2, N'Termékbemutató'); " +
                 "INSERT INTO PartnerTodo (PartnerId, Todo, DeadLine, PeriodType, IsClosed) VALUES (@P, N'Visszahívni', '2026-02-01', 2, 0); " +
                 "INSERT INTO Contract (PartnerId, VoucherNum, Name, ResponsibleUserId) VALUES (@P, N'SZ-1', N'Keretszerződés', 1); " +
                 "INSERT INTO DebitManagement (PartnerId, Identifier, DebitAmount, StatusId) VALUES (@P, N'K-1', 1500.50, 1); " +
@@ -141,12 +141,18 @@ namespace Partner.Tests
                 CollectionAssert.AreEqual(new[] { tab[2] }, Column(tab[0], tab[1]), tab[0]);
             StringAssert.Contains("alfa.pdf", Texts("attachments"));
             StringAssert.Contains("nagy", Texts("extraDataControl"));
+            Assert.AreEqual("Termékbemutató", Get<TextBox>("eventDescriptionTextBox").Text);
 
             Click(next);
             CollectionAssert.AreEqual(new[] { "SZ-2" }, Column("contractBrowser", "VoucherNum"));
             foreach (string[] tab in expected.Where(t => t[0] != "contractBrowser"))
                 Assert.AreEqual(0, Get<CBrowserGrid>(tab[0]).Rows.Count, tab[0]);
             Assert.AreEqual("", Texts("attachments"));
+            Assert.AreEqual("", Get<TextBox>("eventDescriptionTextBox").Text);
+
+            Get<TextEdit>("nameFilterEdit").Text = tag + "X";
+            CollectionAssert.IsEmpty(Names());
+            Assert.AreEqual("", Get<Label>("partnerNameTextLabel").Text);
         }
 
         /// <summary>The texts of the items the control lists.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using Cobra.Base;
 
@@ -64,6 +65,22 @@ namespace Partner.Tests
             Exception failed = failure;
             failure = null;
             if (failed != null) throw new Exception("A Modal.Next action failed: " + failed.Message, failed);
+        }
+
+        /// <summary>A mouse click: the focus moves onto the button first (the left box validates), and the click comes only if it could.</summary>
+        public static void Click(Button button)
+        {
+            button.Focus();
+            if (button.Focused) button.PerformClick();
+        }
+
+        /// <summary>Presses the keys on the control as the keyboard does: key down, the character that Enter types, key up.</summary>
+        public static void Press(Control control, params Keys[] keys)
+        {
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (Keys key in keys)
+                foreach (int message in key == Keys.Return ? new[] { 0x100, 0x102, 0x101 } : new[] { 0x100, 0x101 })
+                    wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)(message == 0x102 ? '\r' : (int)key), IntPtr.Zero) });
         }
 
         /// <summary>Lets the message loop run for a while (for windows shown with Show).</summary>

@@ -221,19 +221,19 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void EmptyNameKeepsDialogOpenAndSavesNothing()
+        public void EmptyNameOfNewPartnerShowsTheMessageSavesNothingAndCancelCloses()
         {
-            string name = Unique();
-            int id = Seed(name, "e@example.hu", "+36204444444", "V-4");
-            DialogResult result = ShowDialog(id, dialog =>
+            object partners = TestDb.Scalar("SELECT COUNT(*) FROM Partner");
+            DialogResult result = ShowDialog(0, dialog =>
             {
-                Set(dialog, "nameTextEdit", "");
-                dialog.OkBtn.PerformClick();
-                dialog.CancelBtn.PerformClick();
+                Get<TextEdit>(dialog, "nameTextEdit").Focus();
+                Modal.Next<CheckPartnerDialog>(check => check.DialogResult = DialogResult.OK);
+                Modal.Click(dialog.OkBtn);
+                Modal.Click(dialog.CancelBtn);
             });
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual(Cobra.Base.InvalidValueException.DefaultText, Modal.AllMessages);
-            Assert.AreEqual(name, Db("SELECT Name FROM Partner WHERE Id = @P", id));
+            Assert.AreEqual(partners, TestDb.Scalar("SELECT COUNT(*) FROM Partner"));
         }
 
         [Test]

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Reflection;
 using System.Windows.Forms;
@@ -132,6 +133,29 @@ namespace Partner.Tests
         }
 
         [Test]
+        public void ChannelsChosenWithTheKeyboardAreSaved()
+        {
+            TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
+            new SettingsValue().Load();
+            string[] combos = { "emailCombo", "HomePageCombo", "partnerEmailCombo" };
+            object[] chosen = new object[combos.Length];
+            Open(dialog =>
+            {
+                for (int i = 0; i < combos.Length; i++)
+                {
+                    ComboBox combo = Get<ComboBox>(dialog, combos[i]);
+                    chosen[i] = ((DataRowView)combo.Items[combo.SelectedIndex + 1])["Id"];
+                    combo.Focus();
+                    Modal.Press(combo, Keys.Down, Keys.Return);
+                }
+                Modal.Click(dialog.OkBtn);
+            });
+            SettingsValue settings = new SettingsValue();
+            settings.Load();
+            Assert.AreEqual(chosen, new object[] { settings.EmailChannelId, settings.HomePageId, settings.PartnerEmailId });
+        }
+
+        [Test]
         public void OkSavesNothingWhenTheSystemDefaultRowFails()
         {
             new SettingsValue().Load();
@@ -158,10 +182,11 @@ namespace Partner.Tests
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
             object notUnique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 0");
             object unique = TestDb.Scalar("SELECT MIN(Id) FROM ClientNo WHERE IsUnique = 1");
-            string[] texts = new string[3];
+            string[] texts = new string[4];
             DialogResult result = Open(dialog =>
             {
                 ComboBox clientNo = Get<ComboBox>(dialog, "clientNoCombo");
+                texts[3] = clientNo.Text; // none stored: none shown
                 Get<CheckBox>(dialog, "mustPartnerCheckBox").Checked = true;
                 clientNo.SelectedIndex = -1;
                 dialog.OkBtn.PerformClick();
@@ -173,6 +198,7 @@ namespace Partner.Tests
                 clientNo.SelectedValue = unique;
                 dialog.OkBtn.PerformClick();
             });
+            Assert.AreEqual("", texts[3]);
             Assert.AreEqual("Partner azonosító típus megadása kötelező!", texts[0]);
             Assert.AreEqual("Partner azonosítónak egyedi típusúnak kell lenni", texts[1]);
             StringAssert.DoesNotContain("<MustIdentToPartner>true", texts[2]);

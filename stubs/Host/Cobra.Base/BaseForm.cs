@@ -74,7 +74,26 @@ namespace Cobra.Base
                 catch (Exception ex) { CApplicationContext.Log(ex); }
             GiveBindingContext(this);
             FollowRelations();
+            ClearWhenEmpty();
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono leaves a bound control's text as it was when the list of its BindingSource becomes empty; .NET
+        /// clears it. The text bindings of an emptied source are cleared here.
+        /// </summary>
+        private void ClearWhenEmpty()
+        {
+            foreach (FieldInfo f in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                BindingSource source = f.FieldType == typeof(BindingSource) ? (BindingSource)f.GetValue(this) : null;
+                if (source != null) source.ListChanged += delegate
+                {
+                    if (source.Count == 0)
+                        foreach (Binding binding in source.CurrencyManager.Bindings)
+                            if (binding.PropertyName == "Text" && binding.Control != null) binding.Control.Text = string.Empty;
+                };
+            }
         }
 
         /// <summary>
