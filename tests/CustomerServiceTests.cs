@@ -238,7 +238,7 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void BrowserListsRecordsInTheRangeAndOpensThemForEditing()
+        public void BrowserListsRecordsInTheRangeOpensThemForEditingAndAddsNoneInDemoMode()
         {
             Settings(true, true, false);
             string name = Unique();
@@ -270,6 +270,16 @@ namespace Partner.Tests
                 grid.PerformOpen(false);
                 Assert.AreEqual("ma is", Field("SELECT Name FROM PartnerEvent WHERE Id = @Id", id));
                 Assert.AreEqual("ma is", grid.CurrentRow.Cells[3].Value);
+
+                // Új passes the menu's licence check for new records: the demo licence refuses, nothing opens.
+                bool opened = false;
+                using (Timer closer = new Timer { Interval = 50, Enabled = true })
+                {
+                    closer.Tick += delegate { foreach (Form form in Application.OpenForms) if (form is CustomerServiceDialog) { opened = true; form.DialogResult = DialogResult.Cancel; break; } };
+                    C<ToolStrip>(browser, "browserToolStrip").Items["InsertButton"].PerformClick();
+                }
+                Assert.IsFalse(opened);
+                Assert.AreEqual("Demo módban több tétel nem rögzíthető", Modal.AllMessages);
             }
         }
 

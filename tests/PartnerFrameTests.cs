@@ -114,6 +114,8 @@ namespace Partner.Tests
             DateTime monthly = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
             int oneOff = NewTodo(partnerId, cobra, DateTime.Today, null);
             int repeating = NewTodo(partnerId, cobra, monthly, 3);
+            // A user first by name: the to-do dialog must still show and keep the to-do's own.
+            TestDb.Exec("INSERT INTO ContoUser (LoginName, FullName, IsLocked, LoginTryCount, ConfirmExit) VALUES (@l, @l, 0, 0, 0)", "@l", "A" + Guid.NewGuid().ToString("N"));
             Start("cobra", "cobra");
 
             Select(oneOff);
@@ -132,14 +134,21 @@ namespace Partner.Tests
             RecordEvent(oneOff, "todoEventBtn");
             Assert.AreEqual(true, TestDb.Scalar("SELECT IsClosed FROM PartnerTodo WHERE Id = @id", "@id", oneOff));
             Assert.AreEqual(1, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM PartnerTodoEvent WHERE PartnerTodoId = @id", "@id", oneOff)));
+            Assert.AreEqual(DBNull.Value, TestDb.Scalar("SELECT TypeId FROM PartnerEvent WHERE Id = (SELECT PartnerEventId FROM PartnerTodoEvent WHERE PartnerTodoId = @id)", "@id", oneOff));
             CollectionAssert.DoesNotContain(TodoIds(), oneOff);
 
             RecordEvent(repeating, "todoEventBtn");
             Assert.AreEqual(false, TestDb.Scalar("SELECT IsClosed FROM PartnerTodo WHERE Id = @id", "@id", repeating));
             Assert.AreEqual(monthly.AddMonths(1), TestDb.Scalar("SELECT DeadLine FROM PartnerTodo WHERE Id = @id", "@id", repeating));
 
-            RecordEvent(repeating, "closeNewDealineBtn", dialog => { ((DateTimePicker)Control("deadLinePicker", dialog)).Value = DateTime.Today.AddDays(9); dialog.OkBtn.PerformClick(); });
+            RecordEvent(repeating, "closeNewDealineBtn", dialog =>
+            {
+                Assert.AreEqual(ContoUser.FullName, Control("userCombo", dialog).Text);
+                ((DateTimePicker)Control("deadLinePicker", dialog)).Value = DateTime.Today.AddDays(9);
+                dialog.OkBtn.PerformClick();
+            });
             Assert.AreEqual(DateTime.Today.AddDays(9), TestDb.Scalar("SELECT DeadLine FROM PartnerTodo WHERE Id = @id", "@id", repeating));
+            Assert.AreEqual(cobra, TestDb.Scalar("SELECT ContoUserId FROM PartnerTodo WHERE Id = @id", "@id", repeating));
         }
 
         [Test]
@@ -215,7 +224,12 @@ namespace Partner.Tests
         void RecordEvent(int todoId, string button, Action<PartnerTodoDialog> newDeadLine = null)
         {
             Select(todoId);
-            Modal.Next<PartnerEventDialog>(dialog => { Control("nameTextBox", dialog).Text = "Hívás"; dialog.OkBtn.PerformClick(); });
+            Modal.Next<PartnerEventDialog>(dialog =>
+            {
+                Assert.AreEqual("", Control("typeCombo", dialog).Text);
+                Control("nameTextBox", dialog).Text = "Hívás";
+                dialog.OkBtn.PerformClick();
+            });
             if (newDeadLine != null) Modal.Next(newDeadLine);
             Click(button);
             Modal.Reset();

@@ -184,6 +184,28 @@ namespace Partner.Tests
         }
 
         [Test]
+        public void IdentifierTypeAddedInItsEditorIsListed()
+        {
+            string name = "Azonosító " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int listed = -1;
+            Open(dialog =>
+            {
+                Modal.Next<Cobra.Base.DialogBase>(editor =>
+                {
+                    Get<Button>(editor, "newBtn").PerformClick();
+                    Get<DataGridView>(editor, "grid").EditingControl.Text = name;
+                    editor.OkBtn.PerformClick();
+                });
+                Invoke(dialog, "ClientNoLabel_Click");
+                listed = Get<ComboBox>(dialog, "clientNoCombo").FindStringExact(name);
+                dialog.CancelBtn.PerformClick();
+            });
+            Assert.AreEqual(false, TestDb.Scalar("SELECT IsUnique FROM ClientNo WHERE Name = @n", "@n", name));
+            TestDb.Exec("DELETE FROM ClientNo WHERE Name = @n", "@n", name);
+            Assert.GreaterOrEqual(listed, 0);
+        }
+
+        [Test]
         public void ArchiveDatabaseIsCreatedOnceAndMeasured()
         {
             string name = "PartnerArchive" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -6,7 +6,7 @@ using Cobra.Util;
 
 namespace Partner.CustomerService
 {
-    /// <summary>The customer-service records (partner events) in a date range, filtered by partner name; insert and open through CustomerServiceDialog.</summary>
+    /// <summary>The customer-service records (partner events) in a date range, filtered by partner name; insert (behind the licence) and open through CustomerServiceDialog.</summary>
     public class CustomerServiceBrowser : DateRangeBrowser
     {
         private FComboBox partnerFilterTypeCombo = new FComboBox();
@@ -58,7 +58,14 @@ namespace Partner.CustomerService
 
         private void Browser_RecInsertCommand(object sender, EventArgs e)
         {
-            InvokeDetailDialog(0);
+            // New records pass the same licence check as the menu's new customer-service item.
+            ClicXoftLicence.Licence.LicenceInformation li = new ClicXoftLicence.Licence.LicenceInformation();
+            li.ProgramId = 11;
+            li.Loaded();
+            if (!(li.IsCostumeerService && !li.IsDemo))
+                CMessageBox.Warning(this, "Demo módban több tétel nem rögzíthető");
+            else
+                InvokeDetailDialog(0);
         }
 
         private void Browser_RecOpenCommand(object sender, EventArgs e)

@@ -52,7 +52,9 @@ namespace Cobra.Conto.Data
             return boxes;
         }
 
-        /// <summary>Lays the controls out in rows under each other, each after its label ('|'-separated labels).</summary>
+        /// <summary>Lays the controls out in rows under each other, each after its label ('|'-separated labels). They get the
+        /// window's BindingContext at once, so a bound list is bound before its value is set (bound on Load, it would
+        /// move onto its first row).</summary>
         internal static void Rows(Control host, string labels, params Control[] controls)
         {
             string[] texts = labels.Split('|');
@@ -63,6 +65,7 @@ namespace Cobra.Conto.Data
                 controls[i].TabIndex = i;
                 if (controls[i].Width < 150) controls[i].Width = 150;
                 host.Controls.Add(controls[i]);
+                controls[i].BindingContext = host.BindingContext;
             }
         }
 

@@ -1,5 +1,5 @@
 // Stand-in for the host framework: the plain editor window behind the *FormHandler classes: a grid over
-// one table's rows; OK saves the added, changed and deleted rows.
+// one table's rows; Új adds a row; OK saves the added, changed and deleted rows.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -42,9 +42,12 @@ namespace Cobra.Conto.Data
             adapter.Fill(table);
             if (fixedColumn != null) table.Columns[fixedColumn].DefaultValue = fixedValue;
             grid.AutoGenerateColumns = false;
+            // Mono's DataGridView throws when its new-row line is left: rows are added with the Új button instead.
+            grid.AllowUserToAddRows = false;
             foreach (DataColumn column in table.Columns)
             {
                 DataGridViewColumn gridColumn = column.DataType == typeof(bool) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                if (column.DataType == typeof(bool)) column.DefaultValue = false;
                 int i = Array.IndexOf(names, column.ColumnName);
                 gridColumn.Name = gridColumn.DataPropertyName = column.ColumnName;
                 gridColumn.HeaderText = i < 0 ? column.ColumnName : columns[i].Split(':')[1];
@@ -54,6 +57,18 @@ namespace Cobra.Conto.Data
             }
             grid.DataSource = table;
             DataPanel.Controls.Add(grid);
+            FunctionPanel.Controls.Add(NewButton("newBtn", "Új", 6, delegate { AddRow(); }));
+        }
+
+        /// <summary>Adds an empty row and starts editing its first editable cell.</summary>
+        private void AddRow()
+        {
+            DataRow added = table.NewRow();
+            table.Rows.Add(added);
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == added);
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible && !c.ReadOnly);
+            grid.Focus();
+            grid.BeginEdit(true);
         }
 
         private static string Join(IEnumerable<string> names, string format)

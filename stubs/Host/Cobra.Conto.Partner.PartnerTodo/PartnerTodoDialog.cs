@@ -49,7 +49,7 @@ namespace Cobra.Conto.Partner.PartnerTodo
             deadLinePicker.Value = (DateTime)row["DeadLine"];
             periodTypeCombo.SelectedIndex = row.IsNull("PeriodType") ? 0 : (int)row["PeriodType"];
             dayOfPeriodUpDown.Value = row.IsNull("DayOfPeriod") ? 0 : (int)row["DayOfPeriod"];
-            userCombo.SelectedValue = row["ContoUserId"];
+            if (row.IsNull("ContoUserId")) userCombo.SelectedIndex = -1; else userCombo.SelectedValue = row["ContoUserId"];
             closedCheckBox.Checked = (bool)row["IsClosed"];
             noteTextBox.Text = row["Note"] as string;
         }

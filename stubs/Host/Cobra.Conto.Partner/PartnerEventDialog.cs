@@ -37,7 +37,7 @@ namespace Cobra.Conto.Partner
             this.partnerId = (int)row["PartnerId"];
             eventDatePicker.Value = (DateTime)row["EventDate"];
             nameTextBox.Text = (string)row["Name"];
-            typeCombo.SelectedValue = row["TypeId"];
+            if (!row.IsNull("TypeId")) typeCombo.SelectedValue = row["TypeId"];
             descriptionTextBox.Text = row["Description"] as string;
         }
 
