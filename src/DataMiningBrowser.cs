@@ -283,6 +283,8 @@ namespace Partner
             nameFilterTypeCombo.FilterType = NameFilterType;
             nameFilterEdit.Value = NameFilter;
 
+            if (ClientNoType != 0) clientNoTypeCombo.SelectedValue = ClientNoType;
+            clientNoFilterTypeCombo.FilterType = ClientNoFilterType;
             clientNoFilterEdit.Value = ClientNoFilter;
 
 			addressFilterTypeCombo.FilterType = AddressFilterType;

@@ -45,8 +45,8 @@ namespace Partner.Tests
             CollectionAssert.AreEqual(new[] { "Alma", "Barack", "Citrom" }, Refresh(browser));
             Assert.IsFalse(Grid(browser).Columns["clientNoValueColumn"].Visible);
 
-            Category(browser).Rows.Add(new object[] { buyer });
-            Category(browser).Rows.Add(new object[] { supplier });
+            PickCategory(browser, "Vevő");
+            PickCategory(browser, "Szállító");
             CollectionAssert.AreEqual(new[] { "Alma", "Citrom" }, Refresh(browser));
 
             Combo(browser, "clientNoTypeCombo").SelectedValue = code;
@@ -92,6 +92,8 @@ namespace Partner.Tests
             CollectionAssert.AreEqual(new[] { "Alma" }, Names(browser));
             Assert.AreEqual(RecResults.RecNew, browser.RecResult);
             Assert.AreEqual(TestDb.Scalar("SELECT Id FROM Partner WHERE Name = @n", "@n", g + " Alma"), browser.PartnerId);
+            Assert.AreEqual(g + " Alma", TestDb.Scalar("SELECT l.NewValue FROM ChangeLog l INNER JOIN Partner p ON p.AvatarId = l.RecordId " +
+                "WHERE p.Name = @n AND l.ColumnName = 'Name' AND l.OldValue IS NULL", "@n", g + " Alma"), "the new partner's change-log entry");
         }
 
         [Test]
@@ -114,10 +116,14 @@ namespace Partner.Tests
         {
             TestDb.Exec("INSERT INTO ContoUser (LoginName, FullName, Password, IsLocked, LoginTryCount, ConfirmExit) VALUES (@l, @l, 'x', 0, 0, 0)", "@l", g);
             Assert.AreEqual(0, ContoUser.Login(g, "x"));
-            NewPartner(g + " Alma", "AT", "Ring 2", 0, null);
+            NewPartner(g + " Alma", "AT", "Ring 2", 0, "V" + g);
             NewPartner(g + " Barack", "HU", "Ring 2", 0, null);
+            NewPartner(g + " Citrom", "AT", "Ring 3", 0, null);
             DataMiningBrowser browser = Open();
             Edit(browser, "nameFilterEdit").Text = g;
+            Pick(Combo(browser, "clientNoTypeCombo"), "Vevőkód");
+            Pick(Combo(browser, "clientNoFilterTypeCombo"), "Tartalmazza");
+            Edit(browser, "clientNoFilterEdit").Text = g;
             Combo(browser, "countryFilterCombo").SelectedValue = "AT";
             Edit(browser, "addressFilterEdit").Text = "Ring";
             browser.Close();
@@ -132,25 +138,24 @@ namespace Partner.Tests
         }
 
         [Test]
-        public void ChangeLogOfCurrentPartnerOpens()
+        public void RenameInPartnerWindowShowsInChangeLog()
         {
-            int id = NewPartner(g + " Alma", "HU", "Szeged", 0, null);
-            object avatar = TestDb.Scalar("SELECT AvatarId FROM Partner WHERE Id = @id", "@id", id);
-            TestDb.Exec("INSERT INTO ChangeLog (TableTypeId, RecordId, ContoUserId, ChangeDate, ColumnName, OldValue, NewValue) " +
-                "VALUES (97, @a, 1, GETDATE(), 'Name', 'Régi', @n)", "@a", avatar, "@n", g);
+            NewPartner(g + " Alma", "HU", "Szeged", 0, null);
             DataMiningBrowser browser = Open();
             Edit(browser, "nameFilterEdit").Text = g;
             Refresh(browser);
-            int rows = -1;
+            OpenPartner(browser, g + " Zebra", "saveButton");
+            List<string> rows = new List<string>();
             Modal.Next<DataMiningBrowser>(form => { });   // the browser itself is not the log window
             Modal.Next<Form>(form =>
             {
-                rows = ((DataGridView)form.Controls["logGrid"]).Rows.Count;
+                foreach (DataGridViewRow row in ((DataGridView)form.Controls["logGrid"]).Rows)
+                    rows.Add(row.Cells["Mező"].Value + ": " + row.Cells["Régi érték"].Value + " > " + row.Cells["Új érték"].Value);
                 form.Close();
             });
             FormManager manager = (FormManager)typeof(BrowserBase).GetField("formManager", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(browser);
             manager.PerformChangeLog(browser);
-            Assert.AreEqual(1, rows);
+            CollectionAssert.AreEqual(new[] { "Name: " + g + " Alma > " + g + " Zebra" }, rows);
         }
 
         static DataMiningBrowser Open()
@@ -172,6 +177,16 @@ namespace Partner.Tests
             Grid(browser).PerformActivate();
         }
 
+        /// <summary>Picks the category in the category grid's new row as a user does: into the cell, choose in its combo, Enter.</summary>
+        static void PickCategory(DataMiningBrowser browser, string name)
+        {
+            DataGridView grid = Category(browser);
+            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+            grid.BeginEdit(true);
+            Pick((ComboBox)grid.EditingControl, name);
+            grid.EndEdit();
+        }
+
         static string[] Refresh(DataMiningBrowser browser)
         {
             Grid(browser).PerformRefresh();
@@ -187,6 +202,7 @@ namespace Partner.Tests
             return names.ToArray();
         }
 
+        static void Pick(ComboBox combo, string text) { combo.SelectedIndex = combo.FindStringExact(text); }
         static Control Find(Form form, string name) { return form.Controls.Find(name, true)[0]; }
         static TextEdit Edit(Form form, string name) { return (TextEdit)Find(form, name); }
         static ComboBox Combo(Form form, string name) { return (ComboBox)Find(form, name); }

@@ -1,11 +1,14 @@
 // Stand-in for the host framework: the partner window behind PartnerDialogHandler, a plain form that edits
-// the Partner row's name (new partner when the id is 0), deletes the partner, or cancels.
+// the Partner row's name (new partner when the id is 0), deletes the partner, or cancels. A save goes to the change log.
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Drawing;
 using System.Windows.Forms;
 using Cobra.Base;
+using Cobra.Conto.Data;
+using Cobra.Conto.Login;
 using Cobra.Db;
 
 namespace Cobra.Conto.Partner
@@ -23,10 +26,12 @@ namespace Cobra.Conto.Partner
             using (PartnerForm form = new PartnerForm())
             {
                 connection.Open();
+                DataTable partner = new DataTable("Partner");
+                new SqlDataAdapter(Exec(connection, null, "SELECT Id, AvatarId, Name FROM Partner WHERE Id = @Id", partnerId)).Fill(partner);
                 TextBox nameEdit = new TextBox { Name = "nameEdit", Location = new Point(80, 12), Width = 300 };
-                if (partnerId != 0)
+                if (partner.Rows.Count > 0)
                 {
-                    nameEdit.Text = (string)Exec(connection, null, "SELECT Name FROM Partner WHERE Id = @Id", partnerId).ExecuteScalar();
+                    nameEdit.Text = (string)partner.Rows[0]["Name"];
                 }
                 form.Text = partnerId == 0 ? "Új partner" : "Partner";
                 form.ClientSize = new Size(400, 90);
@@ -43,8 +48,13 @@ namespace Cobra.Conto.Partner
                 }
                 using (SqlTransaction transaction = connection.BeginTransaction())
                 {
+                    if (answer == DialogResult.OK)
+                    {
+                        (partner.Rows.Count > 0 ? partner.Rows[0] : partner.Rows.Add())["Name"] = nameEdit.Text;
+                        ChangeLog.StoreTableChangeLog(partner, 97, ContoUser.Id, connection, transaction);
+                    }
                     RecResults result = answer == DialogResult.Abort ? Delete(connection, transaction, partnerId)
-                        : partnerId == 0 ? Insert(connection, transaction, nameEdit.Text)
+                        : partnerId == 0 ? Insert(connection, transaction, partner.Rows[0])
                         : Save(connection, transaction, partnerId, timestamp, nameEdit.Text);
                     if (result == RecResults.RecCancel)
                     {
@@ -68,17 +78,21 @@ namespace Cobra.Conto.Partner
             return command.ExecuteNonQuery() == 1 ? RecResults.RecSave : RecResults.RecCancel;
         }
 
-        private RecResults Insert(SqlConnection connection, SqlTransaction transaction, string name)
+        /// <summary>Inserts the new partner's row; once it has its ids, the change log stores it.</summary>
+        private RecResults Insert(SqlConnection connection, SqlTransaction transaction, DataRow row)
         {
             SqlCommand command = Exec(connection, transaction,
                 "INSERT INTO Avatar (TableTypeId) VALUES (@Id); " +
                 "INSERT INTO Partner (Name, AvatarId, PaymentId, PriceTypeId, VatRegistated) VALUES (@Name, SCOPE_IDENTITY(), " +
                 "(SELECT TOP 1 Id FROM Payment WHERE IsDefault = 1), (SELECT TOP 1 Id FROM PriceType WHERE IsDefault = 1), 0); " +
                 "SELECT CAST(SCOPE_IDENTITY() AS int)", 97);
-            command.Parameters.AddWithValue("@Name", name);
+            command.Parameters.AddWithValue("@Name", row["Name"]);
             PartnerId = Convert.ToInt32(command.ExecuteScalar());
             Exec(connection, transaction, "INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal) " +
                 "VALUES (@Id, 1, N'Székhely', 0, 0, 1)", PartnerId).ExecuteNonQuery();
+            row["Id"] = PartnerId;
+            row["AvatarId"] = Exec(connection, transaction, "SELECT AvatarId FROM Partner WHERE Id = @Id", PartnerId).ExecuteScalar();
+            row.AcceptChanges();
             return RecResults.RecNew;
         }
 
