@@ -21,16 +21,16 @@ namespace Partner
 
         private void contactBrowser_RecRefreshCommand(object sender, EventArgs e)
         {
-            // Ids of 1 or less are skipped; with no partner chosen the contact list keeps its
-            // previous rows instead of being cleared.
-            if (partnerEdit.PartnerId > 1)
+            // With no partner chosen (id 0) the contact list keeps its previous rows instead of
+            // being cleared.
+            if (partnerEdit.PartnerId > 0)
                 contactTableAdapter.Fill(contactPartnerSearchBrowserDataSet.Contact, partnerEdit.PartnerId);
         }
 
         private void partnerBrowser_RecRefreshCommand(object sender, EventArgs e)
         {
-            // Same guard as the contact list: ids of 1 or less leave the partner list unchanged.
-            if (contactEdit.ContactId > 1)
+            // Same guard as the contact list: with no contact chosen the partner list stays unchanged.
+            if (contactEdit.ContactId > 0)
                 partnerTableAdapter.Fill(contactPartnerSearchBrowserDataSet.Partner, contactEdit.ContactId);
         }
 

@@ -112,6 +112,14 @@ namespace Partner.Tests
             return id;
         }
 
+        /// <summary>Gives the table's first record (id 1; seeded when the database has none) the name and no contact-partner links.</summary>
+        static int First(string table, string name, Func<int> seed)
+        {
+            if (TestDb.Scalar("SELECT Id FROM " + table + " WHERE Id = 1") == null) Assert.AreEqual(1, seed(), "a fresh database");
+            TestDb.Exec("UPDATE " + table + " SET Name = @N WHERE Id = 1; DELETE FROM DepartmentContact WHERE " + table + "Id = 1", "@N", name);
+            return 1;
+        }
+
         static BusinessCardBrowser OpenBrowser(string nameFilter)
         {
             BusinessCardBrowser browser = new BusinessCardBrowser();
@@ -283,10 +291,10 @@ namespace Partner.Tests
         public void FinderListsContactsOfPartnerAndPartnersOfContactAndOpensThem()
         {
             string tag = Unique();
-            // The finder skips the ids below 2 (src/ContactPartnerSearchBrowser.cs:26,33), so the records used here never get id 1.
-            SeedContact(tag + " Előző", "elozo@" + tag + ".hu", "+36 1 555 5555", SeedPartner(tag + " Előző"));
-            int kft = SeedPartner(tag + " Kft"), bt = SeedPartner(tag + " Bt");
-            SeedContact(tag + " Anna", "anna@" + tag + ".hu", "+36 1 333 3333", kft, bt);
+            // Kft and Anna are the database's first partner and contact (id 1), which the finder lists as any other.
+            int kft = First("Partner", tag + " Kft", () => SeedPartner(tag + " Kft")), bt = SeedPartner(tag + " Bt");
+            First("Contact", tag + " Anna", () => SeedContact(tag + " Anna", "anna@" + tag + ".hu", "+36 1 333 3333"));
+            TestDb.Exec("INSERT INTO DepartmentContact (PartnerId, DepartmentId, ContactId, Title) VALUES (@K, 1, 1, N'titkár'), (@B, 1, 1, N'titkár')", "@K", kft, "@B", bt);
             SeedContact(tag + " Béla", "bela@" + tag + ".hu", "+36 1 444 4444", kft);
             using (ContactPartnerSearchBrowser finder = new ContactPartnerSearchBrowser())
             {
