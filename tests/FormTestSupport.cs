@@ -73,6 +73,16 @@ namespace Partner.Tests
             do Application.DoEvents(); while (DateTime.Now < end);
         }
 
+        /// <summary>A mouse click at the point of the control, sent through the window system's message path as a user's is.</summary>
+        public static void Click(Control control, System.Drawing.Point point)
+        {
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            System.Reflection.MethodInfo send = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage",
+                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            foreach (int message in new[] { 0x200, 0x201, 0x202 }) // WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
+                send.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, message), (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(point.Y << 16 | point.X) });
+        }
+
         private static void Tick(object sender, EventArgs e)
         {
             if (handlers.Count == 0) { timer.Stop(); return; }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -40,6 +41,12 @@ namespace Partner.Tests
 
             Assert.IsTrue(frame.Visible);
             Assert.AreEqual(ContoUser.FullName, StatusText("User"));
+            ToolStrip menu = Field<ToolStrip>("mainMenuToolStrip");
+            using (Bitmap shot = new Bitmap(menu.Width, menu.Height))
+            {
+                menu.DrawToBitmap(shot, new Rectangle(Point.Empty, menu.Size));
+                Assert.Greater(shot.GetPixel(menu.Width - 2, menu.Height / 2).GetBrightness(), 0.5f, "the menu's black texts need a light bar");
+            }
             StringAssert.StartsWith("Adatbázis verzió: ", StatusText("DatabaseVersion"));
             Assert.AreEqual(0, Convert.ToInt32(TestDb.Scalar("SELECT COUNT(*) FROM ContoUserChannel WHERE ContoUserId = 0")));
             Assert.AreEqual(cobra, Field<ComboBox>("userCombo").SelectedValue);
@@ -194,6 +201,63 @@ namespace Partner.Tests
 
             Field<ToolStripItem>("Exit").PerformClick();
             Assert.IsTrue(frame.IsDisposed || !frame.Visible);
+        }
+
+        [Test]
+        public void ExitAsksWhenTheUserWantsItNoKeepsTheProgramYesClosesIt()
+        {
+            TestDb.Exec("UPDATE ContoUser SET ConfirmExit = 1 WHERE LoginName = 'cobra'");
+            try
+            {
+                Start("cobra", "cobra");
+                Modal.Answer(DialogResult.No, DialogResult.Yes);
+                Field<ToolStripItem>("Exit").PerformClick();
+                Assert.IsTrue(frame.Visible);
+                frame.Close();
+                Assert.IsTrue(frame.IsDisposed || !frame.Visible);
+                Assert.AreEqual("Valóban kilép a programból?\nValóban kilép a programból?", Modal.AllMessages);
+            }
+            finally
+            {
+                TestDb.Exec("UPDATE ContoUser SET ConfirmExit = 0 WHERE LoginName = 'cobra'");
+            }
+        }
+
+        [Test]
+        public void AnErrorAWindowLetsThroughIsShownAndLoggedAndTheProgramGoesOn()
+        {
+            File.Delete(CApplicationContext.LogFileName);
+            Modal.Reset();
+            Modal.Next<LoginDialog>(dialog => Login(dialog, "cobra", "cobra"));
+            Modal.Next<PartnerFrame>(main =>
+            {
+                frame = main;
+                Until(() => StatusText("User") != null);
+                Field<ToolStripItem>("DataMiningBtn").PerformClick();
+                Assert.IsTrue(frame.Visible);
+                Field<ToolStripItem>("Exit").PerformClick();
+            });
+            Modal.Next<ContactPartnerSearchBrowser>(browser =>
+            {
+                ToolStrip tools = (ToolStrip)Control("browserToolStrip", browser);
+                Modal.Click(tools, tools.Items["OpenButton"].Bounds.Location + new Size(5, 5));
+                Assert.IsTrue(browser.Visible);
+                browser.Close();
+            });
+            // Without a handler Mono closes every window from inside the dialog and the loop runs on: quit it then.
+            Timer ended = new Timer { Interval = 500 };
+            ended.Tick += delegate
+            {
+                if (Application.OpenForms.OfType<PartnerFrame>().Any()) return;
+                object thread = typeof(Application).GetNestedType("MWFThread", BindingFlags.NonPublic).GetProperty("Current").GetValue(null, null);
+                ((ApplicationContext)thread.GetType().GetProperty("Context").GetValue(thread, null)).MainForm = null;
+                Application.ExitThread();
+            };
+            ended.Start();
+            try { typeof(PartnerFrame).Assembly.EntryPoint.Invoke(null, null); }
+            finally { ended.Dispose(); }
+            StringAssert.StartsWith("Object reference not set to an instance of an object", Modal.AllMessages);
+            StringAssert.Contains("NullReferenceException", File.ReadAllText(CApplicationContext.LogFileName));
         }
 
         void Start(string login, string password)
