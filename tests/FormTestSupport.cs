@@ -67,13 +67,6 @@ namespace Partner.Tests
             if (failed != null) throw new Exception("A Modal.Next action failed: " + failed.Message, failed);
         }
 
-        /// <summary>A mouse click: the focus moves onto the button first (the left box validates), and the click comes only if it could.</summary>
-        public static void Click(Button button)
-        {
-            button.Focus();
-            if (button.Focused) button.PerformClick();
-        }
-
         /// <summary>Presses the keys on the control as the keyboard does: key down, the character that Enter types, key up.</summary>
         public static void Press(Control control, params Keys[] keys)
         {
@@ -94,8 +87,8 @@ namespace Partner.Tests
         public static void Click(Control control, System.Drawing.Point point)
         {
             Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-            System.Reflection.MethodInfo send = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage",
-                System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            MethodInfo send = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage",
+                BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
             foreach (int message in new[] { 0x200, 0x201, 0x202 }) // WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
                 send.Invoke(null, new object[] { control.Handle, Enum.ToObject(msg, message), (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(point.Y << 16 | point.X) });
         }

@@ -228,8 +228,8 @@ namespace Partner.Tests
             {
                 Get<TextEdit>(dialog, "nameTextEdit").Focus();
                 Modal.Next<CheckPartnerDialog>(check => check.DialogResult = DialogResult.OK);
-                Modal.Click(dialog.OkBtn);
-                Modal.Click(dialog.CancelBtn);
+                Modal.Click(dialog.OkBtn, new System.Drawing.Point(5, 5));
+                Modal.Click(dialog.CancelBtn, new System.Drawing.Point(5, 5));
             });
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual(Cobra.Base.InvalidValueException.DefaultText, Modal.AllMessages);

@@ -148,7 +148,7 @@ namespace Partner.Tests
                     combo.Focus();
                     Modal.Press(combo, Keys.Down, Keys.Return);
                 }
-                Modal.Click(dialog.OkBtn);
+                Modal.Click(dialog.OkBtn, new System.Drawing.Point(5, 5));
             });
             SettingsValue settings = new SettingsValue();
             settings.Load();

@@ -1,4 +1,5 @@
 // Stand-in for the host framework (Cobra.Custom): written from the callers in src/.
+using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -29,13 +30,14 @@ namespace Cobra.Custom
             DataGridViewComboBoxColumn column = Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
             if (column != null && column.DataSource != null && !string.IsNullOrEmpty(column.ValueMember) && e.Value != null)
             {
-                foreach (object item in (System.Collections.IList)ListBindingHelper.GetList(column.DataSource, null))
+                foreach (object item in (IList)ListBindingHelper.GetList(column.DataSource, null))
                 {
                     PropertyDescriptorCollection members = TypeDescriptor.GetProperties(item);
                     if (Equals(members[column.ValueMember].GetValue(item), e.Value))
                     {
                         e.Value = members[column.DisplayMember].GetValue(item);
                         e.FormattingApplied = true;
+                        break;
                     }
                 }
             }
