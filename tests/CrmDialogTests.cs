@@ -46,15 +46,15 @@ namespace Partner.Tests
             return (T)typeof(CRMDialog).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
         }
 
-        /// <summary>The values of the grid's column with that DataPropertyName, row by row, read with its tab shown.</summary>
-        string[] Column(string grid, string property)
+        /// <summary>The values (or the shown texts) of the grid's column with that DataPropertyName, row by row, read with its tab shown.</summary>
+        string[] Column(string grid, string property, bool shown = false)
         {
             CBrowserGrid browser = Get<CBrowserGrid>(grid);
             for (Control c = browser; c != null; c = c.Parent)
                 if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
             Modal.Pump(20);
             int index = browser.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == property).Index;
-            return browser.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[index].Value)).ToArray();
+            return browser.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(shown ? r.Cells[index].FormattedValue : r.Cells[index].Value)).ToArray();
         }
 
         string[] Names()
@@ -139,6 +139,9 @@ namespace Partner.Tests
                 new[] { "leasingBrowser", "VoucherNum", "K-9" }, new[] { "salesBrowser", "Subject", "Licenc" } };
             foreach (string[] tab in expected)
                 CollectionAssert.AreEqual(new[] { tab[2] }, Column(tab[0], tab[1]), tab[0]);
+            foreach (string[] combo in new[] { new[] { "todoBrowser", "PeriodType", "Heti" }, new[] { "taskBrowser", "ProcessStatus", "Folyamatban" },
+                new[] { "taskBrowser", "TypeId", "Általános" }, new[] { "worksheetBrowser", "ProcessStatus", "Átadva" } })
+                CollectionAssert.AreEqual(new[] { combo[2] }, Column(combo[0], combo[1], true), combo[0] + " shows the name");
             StringAssert.Contains("alfa.pdf", Texts("attachments"));
             StringAssert.Contains("nagy", Texts("extraDataControl"));
             Assert.AreEqual("Termékbemutató", Get<TextBox>("eventDescriptionTextBox").Text);

@@ -37,21 +37,24 @@ namespace Partner.Tests
         public void FiltersListMatchingPartnersSortedByName()
         {
             int buyer = CategoryId("Vevő"), supplier = CategoryId("Szállító"), code = ClientNoId("Vevőkód");
-            NewPartner(g + " Citrom", "HU", "Szeged, Fő utca 1", supplier, null);
-            NewPartner(g + " Alma", "AT", "Wien, Ring 2", buyer, "V" + g);
+            NewPartner(g + " Citrom", "HU", "Szeged, Fő utca 1", supplier, "V" + g);
+            NewPartner(g + " Alma", "AT", "Wien, Ring 2", buyer, null);
             NewPartner(g + " Barack", "HU", "Debrecen, Piac utca 3", 0, null);
+            NewPartner(g + " Dinnye", "HU", "Pécs", CategoryId("Érdeklődő"), null);
             DataMiningBrowser browser = Open();
             Edit(browser, "nameFilterEdit").Text = g;
-            CollectionAssert.AreEqual(new[] { "Alma", "Barack", "Citrom" }, Refresh(browser));
+            CollectionAssert.AreEqual(new[] { "Alma", "Barack", "Citrom", "Dinnye" }, Refresh(browser));
             Assert.IsFalse(Grid(browser).Columns["clientNoValueColumn"].Visible);
 
             PickCategory(browser, "Vevő");
-            PickCategory(browser, "Szállító");
+            Assert.AreEqual("", PickCategory(browser, Category(browser).NewRowIndex, "Szállító"), "a new row's drop-down opens on no category");
             CollectionAssert.AreEqual(new[] { "Alma", "Citrom" }, Refresh(browser));
+            Assert.AreEqual("Vevő", PickCategory(browser, 0, "Érdeklődő"), "the drop-down opens on the cell's own category");
+            CollectionAssert.AreEqual(new[] { "Citrom", "Dinnye" }, Refresh(browser));
 
             Combo(browser, "clientNoTypeCombo").SelectedValue = code;
             Edit(browser, "clientNoFilterEdit").Text = "V" + g;
-            CollectionAssert.AreEqual(new[] { "Alma" }, Refresh(browser));
+            CollectionAssert.AreEqual(new[] { "Citrom" }, Refresh(browser));
             DataGridViewColumn column = Grid(browser).Columns["clientNoValueColumn"];
             Assert.IsTrue(column.Visible);
             Assert.AreEqual("Vevőkód", column.HeaderText);
@@ -177,14 +180,24 @@ namespace Partner.Tests
             Grid(browser).PerformActivate();
         }
 
-        /// <summary>Picks the category in the category grid's new row as a user does: into the cell, choose in its combo, Enter.</summary>
+        /// <summary>Picks the category in the category grid's new row.</summary>
         static void PickCategory(DataMiningBrowser browser, string name)
         {
+            PickCategory(browser, Category(browser).NewRowIndex, name);
+        }
+
+        /// <summary>Picks the category in a row of the category grid as a user does: into the cell, choose in its combo,
+        /// Enter; gives the item the combo opened on.</summary>
+        static string PickCategory(DataMiningBrowser browser, int row, string name)
+        {
             DataGridView grid = Category(browser);
-            grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells[0];
+            grid.CurrentCell = grid.Rows[row].Cells[0];
             grid.BeginEdit(true);
-            Pick((ComboBox)grid.EditingControl, name);
-            grid.EndEdit();
+            ComboBox combo = (ComboBox)grid.EditingControl;
+            string opened = combo.Text;
+            Pick(combo, name);
+            Assert.IsTrue(grid.EndEdit(), "the cell can be left");
+            return opened;
         }
 
         static string[] Refresh(DataMiningBrowser browser)

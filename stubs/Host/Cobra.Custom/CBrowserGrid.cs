@@ -88,6 +88,12 @@ namespace Cobra.Custom
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            ValueComboBoxCell.Use(e.Column);   // combo columns show their items' names
+            base.OnColumnAdded(e);
+        }
+
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
