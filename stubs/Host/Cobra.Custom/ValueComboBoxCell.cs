@@ -12,18 +12,12 @@ namespace Cobra.Custom
     /// </summary>
     public class ValueComboBoxCell : DataGridViewComboBoxCell
     {
-        /// <summary>Gives a combo column of the grid this cell, with the settings the column has so far.</summary>
+        /// <summary>Gives a combo column of the grid this cell as it is added; the settings made on the column after that
+        /// (the designers' DataSource, DisplayMember, ValueMember) go to this cell.</summary>
         public static void Use(DataGridViewColumn column)
         {
             DataGridViewComboBoxColumn combo = column as DataGridViewComboBoxColumn;
-            if (combo == null || combo.CellTemplate is ValueComboBoxCell) return;
-            ValueComboBoxCell cell = new ValueComboBoxCell();
-            cell.DataSource = combo.DataSource;
-            cell.DisplayMember = combo.DisplayMember;
-            cell.ValueMember = combo.ValueMember;
-            cell.DisplayStyle = combo.DisplayStyle;
-            cell.DisplayStyleForCurrentCellOnly = combo.DisplayStyleForCurrentCellOnly;
-            combo.CellTemplate = cell;
+            if (combo != null) combo.CellTemplate = new ValueComboBoxCell();
         }
 
         protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle,
