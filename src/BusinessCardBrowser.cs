@@ -95,6 +95,7 @@ namespace Partner
                 recResult = RecResults.Multi;
             }
 
+            BusinessCardDialog.Dispose();
             ShowRecDetailResult(recResult);
 
             return recResult;
@@ -123,11 +124,11 @@ namespace Partner
         private void Browser_RecOpenMultiCommand(object sender, EventArgs e)
         {
             // Walks from the current row downward, opening each contact in turn until the last row
-            // or until a dialog returns Quit; with no current row the start is -1 and nothing
-            // opens.
+            // or until a dialog is not closed with OK (Multi); with no current row the start is -1
+            // and nothing opens.
             for (int i = Browser.CurrentRow == null ? -1 : Browser.CurrentRow.Index ;
                 i >= 0 && i < Browser.RowCount && 
-                InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value) != RecResults.Quit; i++) ;
+                InvokeDetailDialog((int)Browser.Rows[i].Cells[idColumn.Index].Value) == RecResults.Multi; i++) ;
         }
 
         private void Browser_RecRefreshCommand(object sender, EventArgs e)

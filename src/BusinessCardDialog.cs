@@ -102,6 +102,7 @@ namespace Partner
                     // No contact row was found for the given id, so the dialog is closed.
                     CMessageBox.Warning(this, "Hibás belső azonosító.");
                     this.Close();
+                    return;
                 }
 
 
@@ -258,7 +259,8 @@ namespace Partner
         /// <summary>
         /// Copies the edited fields into the rows of each table, then saves. Each field follows the
         /// same rule: if a row already exists, its value is overwritten; if not, a new row is
-        /// added. A field left empty never creates a row and never clears an existing value.
+        /// added. A field left empty never creates a row and never clears an existing value. The
+        /// firm's rows are created only when a partner is selected.
         /// </summary>
         protected override void AcceptChanges()
         {
@@ -304,7 +306,7 @@ namespace Partner
             }
             else
             {
-                if (partnerPhoneTextEdit.TextLength > 0)
+                if (partnerPhoneTextEdit.TextLength > 0 && partnerRow != null)
                 {
                     dChannelRow = businessCardDialogDataSet.DepartmentChannelPhone.NewDepartmentChannelPhoneRow();
                     dChannelRow.ChannelId = settingsValue.PhoneChannelId;
@@ -326,7 +328,7 @@ namespace Partner
             }
             else
             {
-                if (homaPageTextEdit.TextLength > 0)
+                if (homaPageTextEdit.TextLength > 0 && partnerRow != null)
                 {
                     hChannelRow = businessCardDialogDataSet.DepartmentChannel.NewDepartmentChannelRow();
                     hChannelRow.ChannelId = settingsValue.HomePageId;
@@ -348,7 +350,7 @@ namespace Partner
             }
             else
             {
-                if (emailFirmTextEdit.TextLength > 0)
+                if (emailFirmTextEdit.TextLength > 0 && partnerRow != null)
                 {
                     eChannelRow = businessCardDialogDataSet.DepartmentChannelEmail.NewDepartmentChannelEmailRow();
                     eChannelRow.ChannelId = settingsValue.EmailChannelId;

@@ -43,6 +43,7 @@ namespace Partner
                     command.ExecuteNonQuery();
                 }
                 sqlTran.Commit();
+                if (isClosed) workConnection.Close();
             }
             catch
             {
@@ -54,8 +55,8 @@ namespace Partner
                     // The script is looked up in the executable's folder, not the working
                     // directory. If the file is missing, the exception is caught below, the
                     // transaction is rolled back and the error is rethrown.
-                    StreamReader sqlStreamReader = new StreamReader(sqlFile);
-                    script = sqlStreamReader.ReadToEnd();
+                    using (StreamReader sqlStreamReader = new StreamReader(sqlFile))
+                        script = sqlStreamReader.ReadToEnd();
                     using (SqlCommand command = new SqlCommand())
                     {
                         command.CommandText = script;
@@ -117,6 +118,7 @@ namespace Partner
                     command.ExecuteNonQuery();
                 }
                 sqlTran.Commit();
+                if (isClosed) workConnection.Close();
             }
             catch
             {
@@ -254,6 +256,7 @@ namespace Partner
                     command.ExecuteNonQuery();
                 }
                 sqlTran.Commit();
+                if (isClosed) workConnection.Close();
             }
             catch
             {
@@ -268,6 +271,7 @@ namespace Partner
                         command.ExecuteNonQuery();
                     }
                     sqlTran.Commit();
+                    if (isClosed) workConnection.Close();
                 }
                 catch
                 {

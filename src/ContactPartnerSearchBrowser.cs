@@ -38,8 +38,8 @@ namespace Partner
         {
             // The cast assumes the hidden Id cell holds a boxed int; it throws when no row is
             // current.
-            var f = new ContactDialog((int) contactBrowser.CurrentRow.Cells[contactIdColumn.Index].Value);
-            f.ShowDialog();
+            using (var f = new ContactDialog((int) contactBrowser.CurrentRow.Cells[contactIdColumn.Index].Value))
+                f.ShowDialog();
         }
 
         private void partnerBrowser_RecOpenCommand(object sender, EventArgs e)

@@ -325,7 +325,7 @@ namespace Partner
             }
             ClientNoFilterValue = SqlFilter.BuildFilter(ClientNoFilterType, ClientNoFilter);
 
-			if(communicationFilterTypeCombo.SelectedValue != null)
+			if(communicationFilterTypeCombo.SelectedItem != null)
 			{
 				communicationFilter = SqlFilter.BuildFilter(communicationFilterTypeCombo.FilterType, communicationFilterEdit.Text);
 			}
@@ -349,11 +349,12 @@ namespace Partner
 			AddressFilterValue = SqlFilter.BuildFilter(AddressFilterType, AddressFilter);
 
             // Builds a comma-separated id list from every committed category row, skipping the
-            // grid's new-row placeholder. For example, ids 3 and 7 give "3,7,".
+            // grid's new-row placeholder and rows with no category picked. For example, ids 3 and
+            // 7 give "3,7,".
             categoryFilter = string.Empty;
             foreach (DataGridViewRow row in categoryGrid.Rows)
             {
-                if (row.IsNewRow)
+                if (row.IsNewRow || row.Cells[idColumn.Index].Value == null)
                     continue;
 
                 categoryFilter += row.Cells[idColumn.Index].Value.ToString() + ',';
@@ -388,7 +389,7 @@ namespace Partner
             // The row count is limited by the browser's current top count. The constructor sets
             // the base limit to 100.
             partnerTableAdapter.Fill(dataMiningBrowserDataSet.Partner, categoryFilter, Browser.CurrentTopCount, ClientNoType, NameFilterValue, 
-                ClientNoFilterValue, CountryFilter, AddressFilterValue);
+                ClientNoFilterValue, CountryFilter, AddressFilterValue, communicationFilter);
             clientNoValueColumn.Visible = ClientNoType != 0;
 
             Browser.ResumeLayout(false);
@@ -401,15 +402,14 @@ namespace Partner
         {
             Browser.SuspendLayout();
 
-            // The partner id is taken from the field, not the getter, so an id assigned just
-            // before the call (as after a new record) is honoured. The department id still comes
-            // from the current row.
+            // The ids are taken from the fields, not the getters, so ids assigned just before the
+            // call (as after a new record, or by a caller before an auto-fill load) are honoured.
             partnerBindingSource.Position = BindingSourceHelper.Find(
                 partnerBindingSource, 
                 new BindingSourceHelper.Key[]
                 {
                     new BindingSourceHelper.Key { PropertyName = "PartnerId", Value = mPartnerId },
-                    new BindingSourceHelper.Key { PropertyName = "DepartmentId", Value = DepartmentId }
+                    new BindingSourceHelper.Key { PropertyName = "DepartmentId", Value = mDepartmentId }
                 }
                 );
 
@@ -458,6 +458,8 @@ namespace Partner
                     Browser.SuspendLayout();
                     Refill();
                     PartnerId = handler.PartnerId;
+                    // A new partner has only its head office, department 1.
+                    DepartmentId = 1;
                     SetPrimaryKey();
                     Browser.ResumeLayout(false);
                     break;

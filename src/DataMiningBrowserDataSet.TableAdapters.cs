@@ -2,9 +2,10 @@ namespace Partner.DataMiningBrowserDataSetTableAdapters
 {
     public class PartnerTableAdapter : TableAdapterBase
     {
-        /// <summary>One row per partner department; categoryFilter is an id list with a trailing comma ("3,7,"), "" for any.</summary>
+        /// <summary>One row per partner department; categoryFilter is an id list with a trailing comma ("3,7,"), "" for any;
+        /// communicationFilter matches one of the department's channel values, "" or "%" for any.</summary>
         public int Fill(DataMiningBrowserDataSet.PartnerDataTable dataTable, string categoryFilter, int top, int clientNoId,
-            string nameFilter, string clientNoFilter, string countryId, string addressFilter)
+            string nameFilter, string clientNoFilter, string countryId, string addressFilter, string communicationFilter)
         {
             return Fill(dataTable,
                 "SELECT TOP (@Top) p.Id AS PartnerId, d.Id AS DepartmentId, p.Name AS PartnerName, pc.Value AS ClientNoValue, " +
@@ -15,9 +16,12 @@ namespace Partner.DataMiningBrowserDataSetTableAdapters
                 "AND (@CountryId = '' OR d.RealCountryId = @CountryId) AND ISNULL(d.RealAddress, '') LIKE @AddressFilter " +
                 "AND (@CategoryFilter = '' OR EXISTS (SELECT * FROM dbo.AvatarCategory ac WHERE ac.AvatarId = p.AvatarId " +
                 "AND ',' + @CategoryFilter LIKE '%,' + CAST(ac.CategoryId AS nvarchar(10)) + ',%')) " +
+                "AND (@CommunicationFilter IN ('', '%') OR EXISTS (SELECT * FROM dbo.DepartmentChannel dc WHERE dc.PartnerId = p.Id " +
+                "AND dc.DepartmentId = d.Id AND dc.Value LIKE @CommunicationFilter)) " +
                 "ORDER BY p.Name, p.Id, d.Id",
                 "@Top", top, "@ClientNoId", clientNoId, "@NameFilter", nameFilter, "@ClientNoFilter", clientNoFilter,
-                "@CountryId", countryId ?? "", "@AddressFilter", addressFilter, "@CategoryFilter", categoryFilter ?? "");
+                "@CountryId", countryId ?? "", "@AddressFilter", addressFilter, "@CategoryFilter", categoryFilter ?? "",
+                "@CommunicationFilter", communicationFilter ?? "");
         }
     }
 

@@ -106,10 +106,11 @@ namespace Partner
 				clientNoColumn.HeaderText = miniPartnerBrowserDataSet.ClientNo.Rows[0][miniPartnerBrowserDataSet.ClientNo.NameColumn].ToString();
 			}
 
-            // A name filter preset by the caller runs the query right away. With an empty filter
-            // the grid stays empty until a refresh.
+            // A name filter preset by the caller runs the query right away, with the caller's
+            // filter type. With an empty filter the grid stays empty until a refresh.
             if (NameFilter != string.Empty)
             {
+                nameFilterTypeCombo.SelectedIndex = FSelectedIndex;
                 nameFilterEdit.Value = NameFilter;
                 Refill();
             }
@@ -214,13 +215,14 @@ namespace Partner
 		{
 			if (Browser.CurrentRow != null)
 			{
-				DialogResult result = System.Windows.Forms.DialogResult.OK;
-				// The run starts at the current row and continues to the last loaded row.
+				bool result = true;
+				// The run starts at the current row and continues to the last loaded row, until a
+				// dialog is closed with anything other than OK.
 				int index = Browser.CurrentRow.Index;
 				//process every row from currentrows index till the end
-				while (result != System.Windows.Forms.DialogResult.Abort && index < Browser.RowCount)
+				while (result && index < Browser.RowCount)
 				{
-					InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value);
+					result = InvokeDetailDialog((int)Browser.Rows[index].Cells[idColumn.Index].Value);
 					index++;
 				}
 			}
@@ -228,8 +230,8 @@ namespace Partner
 
 		private void Browser_RecSelectCommand(object sender, System.EventArgs e)
 		{
-            // Selecting only acts when the OK button is visible.
-            if (OkBtn.Visible)
+            // Selecting only acts when the OK button is visible and a row is current.
+            if (OkBtn.Visible && Browser.CurrentRow != null)
             {
                 this.OkBtn_Click(sender, e);
                 this.mPartnerId = (int)Browser.CurrentRow.Cells["idColumn"].Value;

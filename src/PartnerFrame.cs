@@ -1083,7 +1083,8 @@ namespace Partner
         }
 
         /// <summary>
-        /// Disposes the designer components container together with the form.
+        /// Disposes the designer components container and the shared connection together with the
+        /// form.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -1091,6 +1092,7 @@ namespace Partner
             {
                 components.Dispose();
             }
+            if (disposing && frameConnection != null) frameConnection.Dispose();
             base.Dispose(disposing);
 
         }

@@ -16,8 +16,8 @@ namespace Partner
     public partial class SettingDialog : DialogBase
     {
         /// <summary>
-        /// This row is null until it is created on first run or read from the stored plugin
-        /// parameters.
+        /// This row is null until it is created on first run, read from the stored plugin
+        /// parameters, or added blank when they are empty or cannot be read.
         /// </summary>
         SettingParamDataSet.SettingTableRow row = null;
 
@@ -107,8 +107,8 @@ namespace Partner
                 }
                 else
                 {
-                    // An empty stored value is skipped without reading, so row keeps whatever it
-                    // held before; until a read succeeds it is null.
+                    // An empty stored value is skipped without reading. When it is empty or cannot
+                    // be read, a blank row is added, whose empty columns read as the defaults.
                     if ((string)this.settingDataSet.PluginParam.Rows[0][this.settingDataSet.PluginParam.ValueColumn] != string.Empty)
                     {                        
                         try
@@ -121,6 +121,11 @@ namespace Partner
                         {
                             CMessageBox.Warning(this, ex.Message);
                         }
+                    }
+                    if (row == null)
+                    {
+                        row = this.settingParamDataSet.SettingTable.NewSettingTableRow();
+                        this.settingParamDataSet.SettingTable.AddSettingTableRow(row);
                     }
                 }
             }
@@ -201,6 +206,7 @@ namespace Partner
                 // Changes are accepted only after the commit succeeds, so a rollback leaves the
                 // rows still marked as modified.
                 this.settingDataSet.AcceptChanges();
+                this.settingParamDataSet.AcceptChanges();
             }
             catch (Exception ex)
             {
@@ -217,16 +223,17 @@ namespace Partner
         protected override void RejectChanges()
         {
             this.settingDataSet.RejectChanges();
+            this.settingParamDataSet.RejectChanges();
         }
 
 
         protected override bool HasChanges()
         {
             // Pending edits in the bound controls are ended first so they reach the rows before
-            // the change check runs. Only the settings dataset is checked for changes.
+            // the change check runs. Both the settings and the system defaults are checked.
             Cobra.Util.Developer.EndEditBinding(settingTableBindingSource);
             Cobra.Util.Developer.EndEditBinding(systemDefaultBindingSource);
-            return this.settingParamDataSet.HasChanges();
+            return this.settingParamDataSet.HasChanges() || this.settingDataSet.HasChanges();
         }
 
 

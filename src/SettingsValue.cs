@@ -81,8 +81,7 @@ namespace Partner
         }
 
         /// <summary>
-        /// Returns true on success and otherwise throws; the connection is closed only on the
-        /// success path.
+        /// Returns true on success and otherwise throws; the connection is closed on both paths.
         /// </summary>
         public bool Load()
         {
@@ -155,7 +154,7 @@ namespace Partner
                 transaction.Commit();
                 connection.Close();
             }
-            catch (Exception ex) { transaction.Rollback(); throw ex; }
+            catch (Exception ex) { transaction.Rollback(); connection.Close(); throw ex; }
             return true;
         }
     }

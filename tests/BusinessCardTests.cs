@@ -208,6 +208,52 @@ namespace Partner.Tests
         }
 
         [Test]
+        public void OpenMultiGoesOnAfterOkAndStopsAtTheFirstCancel()
+        {
+            string tag = Unique();
+            foreach (string name in new[] { "Antal", "Bodó", "Czakó" }) SeedContact(tag + " " + name, name + "@" + tag + ".hu", "+36 1 " + name);
+            bool third = false;
+            using (BusinessCardBrowser browser = OpenBrowser(tag))
+            {
+                CBrowserGrid grid = Get<CBrowserGrid>(browser, "Browser");
+                grid.PerformRefresh();
+                Modal.Answer(DialogResult.OK, DialogResult.No);
+                Modal.Next<BusinessCardDialog>(dialog => Click(dialog.OkBtn));
+                Modal.Next<BusinessCardDialog>(dialog => Click(dialog.CancelBtn));
+                Modal.Next<BusinessCardDialog>(dialog => { third = true; Click(dialog.CancelBtn); });
+                grid.PerformOpen(true);
+                Assert.IsFalse(third, "no dialog after the cancelled one");
+                Assert.Throws<Exception>(Modal.Reset, "the third dialog never appeared");
+            }
+        }
+
+        [Test]
+        public void UnknownCardIsReportedAndFirmChannelsWithoutAPartnerAreLeftOut()
+        {
+            Exception thrown = null;
+            System.Threading.ThreadExceptionEventHandler keep = (sender, e) => thrown = e.Exception;
+            Application.ThreadException += keep;
+            using (BusinessCardDialog dialog = new BusinessCardDialog(int.MaxValue))
+            {
+                Assert.AreEqual(DialogResult.Cancel, dialog.ShowDialog());
+                Assert.AreEqual("Hibás belső azonosító.", CMessageBox.LastText);
+            }
+            Application.ThreadException -= keep;
+            Assert.IsNull(thrown, "the load stops without an exception");
+
+            string tag = Unique(), name = tag + " Tóth Lili";
+            using (BusinessCardDialog dialog = new BusinessCardDialog(0))
+            {
+                dialog.Show();
+                Modal.Pump();
+                TypeIn(dialog, "contactTextEdit", name, "partnerPhoneTextEdit", "+36 1 555 0000", "homaPageTextEdit", "www." + tag + ".hu", "emailFirmTextEdit", "info@" + tag + ".hu");
+                Assert.IsTrue(dialog.Save());
+            }
+            Assert.AreEqual("1", Db("SELECT COUNT(*) FROM Contact WHERE Name = @N", "@N", name));
+            Assert.AreEqual("0", Db("SELECT COUNT(*) FROM DepartmentChannel WHERE Value LIKE @V", "@V", "%" + tag + "%"));
+        }
+
+        [Test]
         public void CheckContactShowsMatchesAndSavingAsksWhetherToGoOn()
         {
             string tag = Unique(), name = tag + " Új Kontakt", phone = "+36 70 " + tag;

@@ -70,6 +70,7 @@ namespace Partner.Tests
 
             tables.VerifyIsExist(connection);
 
+            Assert.AreEqual(ConnectionState.Closed, connection.State, "the connection it opened is closed again");
             Assert.AreEqual(types, Count(connection, "PartnerEventType"));
             Assert.AreEqual(1, Count(connection, "PartnerEvent"));
         }
@@ -103,6 +104,8 @@ namespace Partner.Tests
             Run(connection, @"INSERT INTO [dbo].[ContoUser] ([LoginName], [FullName]) VALUES (N'u', N'U')
                 INSERT INTO [dbo].[ContoUserChannel] ([ContoUserId], [EmailChannel], [SmsChannel])
                 SELECT [Id], N'u@example.hu', N'+36301234567' FROM [dbo].[ContoUser] WHERE [LoginName] = N'u'");
+            new CheckPartnerTables().VerifyContoUserChannel(connection);
+            Assert.AreEqual(ConnectionState.Closed, connection.State, "the connection it opened is closed again");
             Assert.AreEqual(1, Count(connection, "ContoUserChannel"));
 
             Run(connection, "DELETE FROM [dbo].[ContoUser] WHERE [LoginName] = N'u'");
@@ -137,7 +140,9 @@ namespace Partner.Tests
             Run(connection, InsertTemplate);
 
             tables.DropLorlaliaEmailTemplate(connection);
+            tables.VerifyLorlaliaEmailTemplate(connection);
 
+            Assert.AreEqual(ConnectionState.Closed, connection.State, "the connection it opened is closed again");
             Assert.AreEqual(1, Count(connection, "LorlaliaEmailTemplate"));
             Assert.IsTrue(Exists(connection, "LorlaliaSmsTemplate"));
         }

@@ -37,7 +37,7 @@ namespace Partner.Tests
         public void FiltersListMatchingPartnersSortedByName()
         {
             int buyer = CategoryId("Vevő"), supplier = CategoryId("Szállító"), code = ClientNoId("Vevőkód");
-            NewPartner(g + " Citrom", "HU", "Szeged, Fő utca 1", supplier, "V" + g);
+            int citrom = NewPartner(g + " Citrom", "HU", "Szeged, Fő utca 1", supplier, "V" + g);
             NewPartner(g + " Alma", "AT", "Wien, Ring 2", buyer, null);
             NewPartner(g + " Barack", "HU", "Debrecen, Piac utca 3", 0, null);
             NewPartner(g + " Dinnye", "HU", "Pécs", CategoryId("Érdeklődő"), null);
@@ -51,6 +51,8 @@ namespace Partner.Tests
             CollectionAssert.AreEqual(new[] { "Alma", "Citrom" }, Refresh(browser));
             Assert.AreEqual("Vevő", PickCategory(browser, 0, "Érdeklődő"), "the drop-down opens on the cell's own category");
             CollectionAssert.AreEqual(new[] { "Citrom", "Dinnye" }, Refresh(browser));
+            Category(browser).Rows.Add();
+            CollectionAssert.AreEqual(new[] { "Citrom", "Dinnye" }, Refresh(browser), "a row with no category picked is left out");
 
             Combo(browser, "clientNoTypeCombo").SelectedValue = code;
             Edit(browser, "clientNoFilterEdit").Text = "V" + g;
@@ -66,6 +68,11 @@ namespace Partner.Tests
             ((FComboBox)Find(browser, "addressFilterTypeCombo")).FilterType = SqlFilter.Value.Contains;
             Edit(browser, "addressFilterEdit").Text = "Piac";
             CollectionAssert.AreEqual(new[] { "Barack" }, Refresh(browser));
+
+            TestDb.Exec("INSERT INTO DepartmentChannel (PartnerId, DepartmentId, ChannelId, Value) VALUES (@p, 1, 1, @v)", "@p", citrom, "@v", "info@" + g);
+            Edit(browser, "addressFilterEdit").Text = "";
+            Edit(browser, "communicationFilterEdit").Text = "info@" + g;
+            CollectionAssert.AreEqual(new[] { "Citrom" }, Refresh(browser));
         }
 
         [Test]
@@ -97,6 +104,19 @@ namespace Partner.Tests
             Assert.AreEqual(TestDb.Scalar("SELECT Id FROM Partner WHERE Name = @n", "@n", g + " Alma"), browser.PartnerId);
             Assert.AreEqual(g + " Alma", TestDb.Scalar("SELECT l.NewValue FROM ChangeLog l INNER JOIN Partner p ON p.AvatarId = l.RecordId " +
                 "WHERE p.Name = @n AND l.ColumnName = 'Name' AND l.OldValue IS NULL", "@n", g + " Alma"), "the new partner's change-log entry");
+        }
+
+        [Test]
+        public void AutoFillSelectsThePresetPartnersDepartment()
+        {
+            NewPartner(g + " Alma", "HU", g + " Szeged", 0, null);
+            int id = NewPartner(g + " Barack", "HU", g + " Szeged", 0, null);
+            TestDb.Exec("INSERT INTO Department (PartnerId, Id, Name, RealAddrInherited, PostAddrInherited, PostAddrReal, RealCountryId, RealAddress) " +
+                "VALUES (@p, 2, N'Telephely', 0, 0, 1, N'HU', @r)", "@p", id, "@r", g + " Pécs");
+            DataMiningBrowser browser = new DataMiningBrowser { AutoFill = true, AddressFilter = g, PartnerId = id, DepartmentId = 2 };
+            browser.SafeShow();
+            Modal.Pump();
+            CollectionAssert.AreEqual(new[] { id, 2 }, new[] { browser.PartnerId, browser.DepartmentId });
         }
 
         [Test]

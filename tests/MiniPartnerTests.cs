@@ -7,6 +7,7 @@ using Clicxoft.Util;
 using Cobra.Base;
 using Cobra.Conto.Common;
 using Cobra.Custom;
+using Cobra.Util;
 using NUnit.Framework;
 
 namespace Partner.Tests
@@ -207,6 +208,43 @@ namespace Partner.Tests
                 // The renamed partner sorts after the other one now, and the browser follows it.
                 Assert.AreEqual(1, Grid(browser).CurrentRow.Index);
                 Assert.AreEqual(id, browser.PartnerId);
+            }
+        }
+
+        [Test]
+        public void OpenMultiGoesOnAfterOkAndStopsAtTheFirstCancel()
+        {
+            string name = Unique();
+            foreach (string suffix in new[] { " A", " B", " C" }) Seed(name + suffix, "m@example.hu", "+36208888888", "V-8");
+            bool third = false;
+            using (MiniPartnerBrowser browser = OpenBrowser(name))
+            {
+                Grid(browser).PerformRefresh();
+                Modal.Next<MiniPartnerDialog>(dialog => dialog.OkBtn.PerformClick());
+                Modal.Next<MiniPartnerDialog>(dialog => dialog.CancelBtn.PerformClick());
+                Modal.Next<MiniPartnerDialog>(dialog => { third = true; dialog.CancelBtn.PerformClick(); });
+                Grid(browser).PerformOpen(true);
+                Assert.IsFalse(third, "no dialog after the cancelled one");
+                Assert.Throws<Exception>(Modal.Reset, "the third dialog never appeared");
+            }
+        }
+
+        [Test]
+        public void PresetNameFilterIsQueriedWithThePresetFilterTypeAndSelectNeedsARow()
+        {
+            string name = Unique();
+            Seed("Q" + name, "q@example.hu", "+36209999999", "V-9");
+            using (MiniPartnerBrowser browser = new MiniPartnerBrowser { NameFilter = name, FSelectedIndex = (int)SqlFilter.Value.Contains })
+            {
+                browser.Show();
+                Modal.Pump();
+                Assert.AreEqual(1, Grid(browser).RowCount);
+            }
+            using (MiniPartnerBrowser browser = OpenBrowser(name))
+            {
+                browser.SelectMode = true;
+                Grid(browser).PerformActivate();
+                Assert.AreEqual(DialogResult.None, browser.DialogResult, "an empty list selects nothing");
             }
         }
 

@@ -133,6 +133,26 @@ namespace Partner.Tests
         }
 
         [Test]
+        public void SystemDefaultEditedAloneIsSavedAlsoWhenTheStoredSettingsAreEmpty()
+        {
+            new SettingsValue().Load();
+            foreach (string stored in new[] { StoredXml(), "" })
+            {
+                TestDb.Exec("UPDATE PluginParam SET Value = @v WHERE Id = @id", "@id", Key, "@v", stored);
+                int chars = (int)SystemDefault("PartnerNameCheckingCharNumbers") == 5 ? 6 : 5;
+                DialogResult result = Open(dialog =>
+                {
+                    Get<NumericUpDown>(dialog, "charNumericUpDown").Value = chars;
+                    dialog.OkBtn.PerformClick();
+                    if (dialog.DialogResult != DialogResult.OK) dialog.CancelBtn.PerformClick();
+                });
+                Assert.AreEqual(DialogResult.OK, result);
+                Assert.AreEqual(chars, SystemDefault("PartnerNameCheckingCharNumbers"));
+                Assert.IsTrue(new SettingsValue().Load(), "the stored settings can be read");
+            }
+        }
+
+        [Test]
         public void ChannelsChosenWithTheKeyboardAreSaved()
         {
             TestDb.Exec("DELETE FROM PluginParam WHERE Id = @id", "@id", Key);
