@@ -354,7 +354,7 @@ namespace Partner
             categoryFilter = string.Empty;
             foreach (DataGridViewRow row in categoryGrid.Rows)
             {
-                if (row.IsNewRow || row.Cells[idColumn.Index].Value == null)
+                if (row.IsNewRow || Convert.ToString(row.Cells[idColumn.Index].Value) == string.Empty)
                     continue;
 
                 categoryFilter += row.Cells[idColumn.Index].Value.ToString() + ',';

@@ -51,8 +51,6 @@ namespace Partner.Tests
             CollectionAssert.AreEqual(new[] { "Alma", "Citrom" }, Refresh(browser));
             Assert.AreEqual("Vevő", PickCategory(browser, 0, "Érdeklődő"), "the drop-down opens on the cell's own category");
             CollectionAssert.AreEqual(new[] { "Citrom", "Dinnye" }, Refresh(browser));
-            Category(browser).Rows.Add();
-            CollectionAssert.AreEqual(new[] { "Citrom", "Dinnye" }, Refresh(browser), "a row with no category picked is left out");
 
             Combo(browser, "clientNoTypeCombo").SelectedValue = code;
             Edit(browser, "clientNoFilterEdit").Text = "V" + g;
@@ -63,6 +61,10 @@ namespace Partner.Tests
             Assert.AreEqual("V" + g, Grid(browser).Rows[0].Cells[column.Index].Value);
 
             Category(browser).Rows.Clear();
+            Category(browser).CurrentCell = Category(browser).Rows[0].Cells[0];
+            Category(browser).BeginEdit(true);
+            Category(browser).EndEdit();
+            Assert.AreEqual(2, Category(browser).RowCount, "a row left with no pick stays, and is no filter");
             Edit(browser, "clientNoFilterEdit").Text = "";
             Combo(browser, "countryFilterCombo").SelectedValue = "HU";
             ((FComboBox)Find(browser, "addressFilterTypeCombo")).FilterType = SqlFilter.Value.Contains;
