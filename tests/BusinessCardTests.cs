@@ -212,7 +212,6 @@ namespace Partner.Tests
         {
             string tag = Unique();
             foreach (string name in new[] { "Antal", "Bodó", "Czakó" }) SeedContact(tag + " " + name, name + "@" + tag + ".hu", "+36 1 " + name);
-            bool third = false;
             using (BusinessCardBrowser browser = OpenBrowser(tag))
             {
                 CBrowserGrid grid = Get<CBrowserGrid>(browser, "Browser");
@@ -220,10 +219,9 @@ namespace Partner.Tests
                 Modal.Answer(DialogResult.OK, DialogResult.No);
                 Modal.Next<BusinessCardDialog>(dialog => Click(dialog.OkBtn));
                 Modal.Next<BusinessCardDialog>(dialog => Click(dialog.CancelBtn));
-                Modal.Next<BusinessCardDialog>(dialog => { third = true; Click(dialog.CancelBtn); });
+                Modal.Next<BusinessCardDialog>(dialog => Click(dialog.CancelBtn));
                 grid.PerformOpen(true);
-                Assert.IsFalse(third, "no dialog after the cancelled one");
-                Assert.Throws<Exception>(Modal.Reset, "the third dialog never appeared");
+                Assert.Throws<Exception>(Modal.Reset, "no dialog after the cancelled one");
             }
         }
 
@@ -233,12 +231,12 @@ namespace Partner.Tests
             Exception thrown = null;
             System.Threading.ThreadExceptionEventHandler keep = (sender, e) => thrown = e.Exception;
             Application.ThreadException += keep;
+            DialogResult result;
             using (BusinessCardDialog dialog = new BusinessCardDialog(int.MaxValue))
-            {
-                Assert.AreEqual(DialogResult.Cancel, dialog.ShowDialog());
-                Assert.AreEqual("Hibás belső azonosító.", CMessageBox.LastText);
-            }
+                result = dialog.ShowDialog();
             Application.ThreadException -= keep;
+            Assert.AreEqual(DialogResult.Cancel, result);
+            Assert.AreEqual("Hibás belső azonosító.", CMessageBox.LastText);
             Assert.IsNull(thrown, "the load stops without an exception");
 
             string tag = Unique(), name = tag + " Tóth Lili";

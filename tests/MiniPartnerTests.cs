@@ -216,16 +216,14 @@ namespace Partner.Tests
         {
             string name = Unique();
             foreach (string suffix in new[] { " A", " B", " C" }) Seed(name + suffix, "m@example.hu", "+36208888888", "V-8");
-            bool third = false;
             using (MiniPartnerBrowser browser = OpenBrowser(name))
             {
                 Grid(browser).PerformRefresh();
                 Modal.Next<MiniPartnerDialog>(dialog => dialog.OkBtn.PerformClick());
                 Modal.Next<MiniPartnerDialog>(dialog => dialog.CancelBtn.PerformClick());
-                Modal.Next<MiniPartnerDialog>(dialog => { third = true; dialog.CancelBtn.PerformClick(); });
+                Modal.Next<MiniPartnerDialog>(dialog => dialog.CancelBtn.PerformClick());
                 Grid(browser).PerformOpen(true);
-                Assert.IsFalse(third, "no dialog after the cancelled one");
-                Assert.Throws<Exception>(Modal.Reset, "the third dialog never appeared");
+                Assert.Throws<Exception>(Modal.Reset, "no dialog after the cancelled one");
             }
         }
 
